@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace IxbeTec
+{
+    public partial class FrmBomDetail : Form
+    {
+        public Common.CMenus cmenu { get; set; }
+        public string EditModel { get; set; }
+        string strLoad = "Load";
+        public string uid { get; set; }
+        public string uName { get; set; }
+        public FrmBomDetail()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Static fields, so bomAdds keeps its lines across every instance of this form until the
+        /// process ends.
+        /// </summary>
+        private static List<Common.CBom> cList = null, bomAdds = new List<Common.CBom>();
+        private void FrmBomDetail_Load(object sender, EventArgs e)
+        {
+            if (cmenu != null)
+            {
+                txtMenuname.Text = cmenu.CmsName1;
+                InitMTypeCombox();
+                InitData();
+                strLoad = "Loaded";
+            }
+        }
+
+        /// <summary>
+        /// Load is wired here only; the parameterless constructor never subscribes, so
+        /// FrmBomDetail_Load does not run for forms built that way.
+        /// </summary>
+        public FrmBomDetail(Common.CMenus cmenu, string EditModel)
+        {
+            InitializeComponent();
+            this.Load += FrmBomDetail_Load;
+            this.cmenu = cmenu;
+            this.EditModel = EditModel;
+        }
+        /// <summary>
+        /// 初始化data数据
+        /// </summary>
+        private void InitData()
+        {
+            GetBomInfobyMenu();
+            if (EditModel == "Add")
+            {
+                if (cmenu != null)
+                {
+                    txtMenuname.Text = cmenu.CmsName1;
+                }
+            }
+            else if (EditModel == "Update")
+            {
+                if (cmenu != null)
+                {
+                    txtMenuname.Text = cmenu.CmsName1;
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// 初始化物料类别
+        /// </summary>
+        private void InitMTypeCombox()
+        {
+            List<Common.CProductType> cts = new List<Common.CProductType>();
+            try
+            {
+                cts = BLL.BLLProductType.BLLProductTypeQU();
+                cmbMtype.DisplayMember = "ProductTypeName1";
+                cmbMtype.ValueMember = "ProductTypeID1";
+                // DisplayMember and ValueMember are set before DataSource so the binding uses them
+                // from the start.
+                cmbMtype.DataSource = cts;
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// 通过菜单的id来获取组成菜品的item集
+        /// </summary>
+        private void GetBomInfobyMenu()
+        {
+            try
+            {
+                if (cmenu != null)
+                {
+                    List<Common.CBom> cos = new List<Common.CBom>();
+                    cos = BLL.BLLBom.DBBomNamebyMenuId(cmenu.CmsId1);
+                    if (cos.Count() > 0)
+                    {
+                        // Any existing lines switch the form to "Update", which makes the add and
+                        // delete handlers do nothing.
+                        EditModel = "Update";
+                        // Clearing the source first makes the grid rebind even if the same list
+                        // instance is assigned.
+                        dgvDetails.DataSource = null;
+                        dgvDetails.DataSource = cos;
+                    }
+                }
+            }
+            catch { }
+        }
+
+
+        private void cmbMtype_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Category changes that fire while the combo is being data-bound during load are
+            // ignored; strLoad becomes "Loaded" only after InitMTypeCombox and InitData finish, so
+            // materials load only on user selection.
+            if (strLoad == "Load")
+            {
+                return;
+            }
+            else
+            {
+                if (cmbMtype.SelectedIndex > -1)
+                {
+                    Common.CProductType ctype = cmbMtype.SelectedItem as Common.CProductType;
+                    List<Common.CProduct> lsProduct = new List<Common.CProduct>();
+                    lsProduct = BLL.BLLProduct.BLLProductTypeQueryID(ctype.ProductTypeID);
+                    cmbMaterial.ValueMember = "ProductID1";
+                    cmbMaterial.DisplayMember = "ProductName1";
+                    cmbMaterial.DataSource = lsProduct;
+                }
+            }
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btnAddDetail_Click(object sender, EventArgs e)
+        {
+            if (EditModel == "Add")
+            {
+                Common.CBom c = new Common.CBom();
+                if (cmbMaterial.SelectedIndex > -1)
+                {
+                    c.ProductId = cmbMaterial.SelectedValue.ToString();
+                    c.menuName = cmenu.CmsName1;
+                    c.ProductName = cmbMaterial.Text;
+                    c.MenuId = cmenu.CmsId1.ToString();
+                }
+                // Any text other than "0" is stored as is, including empty or non-numeric input;
+                // with "0", Qty keeps its default.
+                if (txtUnitQty.Text != "0")
+                {
+                    c.Qty = txtUnitQty.Text;
+                }
+                c.ProductType = cmbMtype.Text;
+                // The line is added even when no material is selected, leaving product fields at
+                // their defaults.
+                bomAdds.Add(c);
+            }
+            else if (EditModel == "Update") { }
+        }
+
+
+        private void btnDel_Click(object sender, EventArgs e)
+        {
+            if (EditModel == "Add") { }
+            else if (EditModel == "Update") { }
+        }
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using BLL;
+
+namespace IxbeTec
+{
+    public partial class UFZhuState : Form
+    {
+        public UFZhuState()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Static and only displayed by Load, so it must be assigned before the form is shown.
+        /// </summary>
+        public static string rtState;
+
+        private void UZhuState_Load(object sender, EventArgs e) 
+        {
+            // The table comes from Zhu.lvSelect, so a selection must exist when the dialog opens.
+            lblSuoXuanCT.Text = Zhu.lvSelect.Text;
+            lblDangQianZT.Text = rtState;
+        }
+
+        //委托刷新主窗体中的显示
+        private DelUpdateRoomsImage di;
+        public event DelUpdateRoomsImage EveUpdateRoomsImage
+        {
+            add
+            {
+                // Combine onto a snapshot and retry if another thread replaced di meanwhile, so no
+                // subscriber is lost.
+                DelUpdateRoomsImage current = this.di;
+                DelUpdateRoomsImage previous;
+                do
+                {
+                    previous = current;
+                    DelUpdateRoomsImage combined = (DelUpdateRoomsImage)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.di, combined, previous);
+                } while (current != previous);
+            }
+            remove
+            {
+                // Same retry loop for removal.
+                DelUpdateRoomsImage current = this.di;
+                DelUpdateRoomsImage previous;
+                do
+                {
+                    previous = current;
+                    DelUpdateRoomsImage reduced = (DelUpdateRoomsImage)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.di, reduced, previous);
+                } while (current != previous);
+            }
+        }
+
+        //可供使用
+        private void btnKG_Click(object sender, EventArgs e)
+        {
+            BLLRooms.BLLUpdateRooms("空闲", Zhu.lvSelect.Text);
+            // di is called without a null check, so a handler must be subscribed before any status
+            // button is clicked. Codes: 0 free, 2 reserved, 3 cleaning, 4 out of use.
+            this.di(0);
+            this.Close();
+        }
+
+        //已被预订
+        private void btnYD_Click(object sender, EventArgs e)
+        {
+            BLLRooms.BLLUpdateRooms("预定", Zhu.lvSelect.Text);
+            this.di(2);
+            this.Close();
+        }
+
+        //正在打扫
+        private void btnZT_Click(object sender, EventArgs e)
+        {
+            BLLRooms.BLLUpdateRooms("脏台", Zhu.lvSelect.Text);
+            this.di(3);
+            this.Close();
+        }
+
+        //停止使用
+        private void btnTY_Click(object sender, EventArgs e)
+        {
+            BLLRooms.BLLUpdateRooms("停用", Zhu.lvSelect.Text);
+            this.di(4);
+            this.Close();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

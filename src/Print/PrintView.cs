@@ -1,0 +1,284 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Drawing.Printing;
+
+using Common;
+using System.Drawing.Drawing2D;
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Print {
+    public partial class PrintView : Form {
+        private Struct gtempItemList = new Struct();
+        private Graphics formGraphics;
+        private SolidBrush drawBrush;
+
+        private int gsize = Common.gsize;
+        private String gfontName = Print.Properties.Resources.str_gdisfont;
+        private int widthPaper = 320;
+
+        private float x;
+        private float y = 10;
+
+        public PrintView() {
+            InitializeComponent();
+
+            WindowState = FormWindowState.Minimized;
+
+            //初始化数据
+            gtempItemList.ItemList = new List<PrintItem>();
+            this.gtempItemList.arryname = new List<PrintItem>();
+            this.gtempItemList.pays = new List<PrintItem>();
+
+            this.Font = new Font(Common.gDisfontName, gsize);
+            this.Text = Print.Properties.Resources.printview_title;
+        }
+
+        //设置打印参数
+        public void SetParam(int paperWidth, string tplFile) {
+            gtempItemList.fileName = tplFile;
+            // The extra 16 pixels leave room for the window border, so the drawable width stays
+            // equal to the scaled paper width.
+            this.Width = (int)(paperWidth * Common.gExpandNum + 16);
+            widthPaper = (int)(paperWidth * Common.gExpandNum);
+
+            gtempItemList.ItemList.Clear();
+            this.gtempItemList.arryname.Clear();
+            this.gtempItemList.pays.Clear();
+            gtempItemList.width = paperWidth;
+
+            // Template files are read as GB2312 text, so they must be saved in that encoding.
+            using (StreamReader jsonFile = new StreamReader(tplFile, Encoding.GetEncoding("GB2312"))) {
+                try {
+                    JsonTextReader reader = new JsonTextReader(jsonFile);
+                    JObject root = JObject.Load(reader);
+                    JToken gb = root["general"];
+                    foreach (JToken pi in gb) {
+                        PrintItem tpe = new PrintItem();
+                        string s1 = pi.ToString();
+                        //单据主体循环节点
+                        if (s1.Contains("arryname")) {
+                            string s2 = pi["arryname"].ToString();
+                            tpe.arryName = s2;
+                            JToken jv = pi["value"];
+                            foreach (JToken s3 in jv) {
+                                PrintItem tsp = new PrintItem();
+                                string s4 = s3.ToString();
+                                if (s4.Contains("size")) {
+                                    tsp.size = Common.Convert2Int(s3["size"].ToString());
+                                }
+                                if (s4.Contains("format")) {
+                                    tsp.format = s3["format"].ToString();
+                                }
+                                if (s4.Contains("value")) {
+                                    tsp.value = s3["value"].ToString();
+                                }
+                                if (s4.Contains("align")) {
+                                    tsp.align = Common.Convert2Int(s3["align"].ToString());
+                                }
+                                if (s4.Contains("style")) {
+                                    tsp.style = Common.Convert2Int(s3["style"].ToString());
+                                }
+                                if (s4.Contains("left")) {
+                                    tsp.left = Common.Convert2Int(s3["left"].ToString());
+                                }
+                                // Only "items" and "pays" collect child fields; a loop with any
+                                // other name is kept as a marker with no children.
+                                if (s2 == "items") {
+                                    this.gtempItemList.arryname.Add(tsp);
+                                }
+                                else if (s2 == "pays") {
+                                    this.gtempItemList.pays.Add(tsp);
+                                }
+                            }
+                            // The loop marker stays in ItemList, so My_Paint draws the repeated
+                            // rows at this point in the receipt order.
+                            gtempItemList.ItemList.Add(tpe);
+                            continue;
+                        }
+                        if (s1.Contains("size")) {
+                            tpe.size = Common.Convert2Int(pi["size"].ToString());
+                        }
+                        if (s1.Contains("format")) {
+                            tpe.format = pi["format"].ToString();
+                        }
+                        if (s1.Contains("value")) {
+                            tpe.value = pi["value"].ToString();
+                        }
+                        if (s1.Contains("align")) {
+                            tpe.align = Common.Convert2Int(pi["align"].ToString());
+                        }
+                        if (s1.Contains("style")) {
+                            tpe.style = Common.Convert2Int(pi["style"].ToString());
+                        }
+                        if (s1.Contains("left")) {
+                            tpe.left = Common.Convert2Int(pi["left"].ToString());
+                            gtempItemList.ItemList.Add(tpe);
+                            continue;
+                        }
+                        gtempItemList.ItemList.Add(tpe);
+                    }
+                }
+                catch (Exception) { throw new Exception("打印配置错误_printview_1"); }
+            }
+
+            // Refresh raises Paint, which redraws the whole receipt from the new template.
+            this.Refresh();
+        }
+
+        //画单个的打印项目
+        private void DrawItem(PrintItem pi) {
+            FontStyle FS = FontStyle.Regular;
+            if (pi.style == 1) {
+                FS = FontStyle.Bold;
+            }
+            else if (pi.style == 2) {
+                FS = FontStyle.Underline;
+            }
+            int gfontsize = gsize;
+            int widthPaper1 = widthPaper;
+            formGraphics.ScaleTransform(1f, 1f);
+            // Size 3 doubles the font but halves horizontal scale, giving tall, normal-width text;
+            // the rect width is doubled to still span the paper, e.g. 320 becomes 640 and is drawn
+            // back at 320 pixels.
+            if (pi.size == 2) {
+                gfontsize = gsize * 2;
+            } else if (pi.size == 3) {
+                widthPaper1 = widthPaper * 2;
+                gfontsize = gsize * 2;
+                formGraphics.ScaleTransform(0.5f, 1f);
+            } else if (pi.size == 4) {
+                widthPaper1 = widthPaper / 2;
+                formGraphics.ScaleTransform(2f, 1f);
+            }
+
+            float xx;
+            // With no left offset and left alignment, the item continues on the same line right
+            // after the previous one; otherwise it starts at its own scaled left position.
+            if (pi.left == 0 && pi.align == 0) {
+                xx = x;
+            } else {
+                xx = pi.left * Common.gExpandNum;
+            }
+
+            formGraphics.TranslateTransform(xx, y);
+            Font drawFont = new Font(gfontName, gfontsize, FS);
+
+            RectangleF drawRect = new RectangleF(0, y, widthPaper1, drawFont.Height);
+
+            StringFormat drawFormat = new StringFormat();
+            drawFormat.Alignment = StringAlignment.Near;
+
+            if (pi.align == 1) {
+                drawFormat.Alignment = StringAlignment.Center;
+            } else if (pi.align == 2) {
+                drawFormat.Alignment = StringAlignment.Far;
+            }
+
+            string sTmpName = pi.format;
+            formGraphics.DrawString(sTmpName, drawFont, drawBrush, drawRect, drawFormat);
+
+            // Each line break in the format moves y down by half the font height.
+            int hasSecondLine = Common.GetHuanhang(pi.format);
+            for (int i = 0; i < hasSecondLine; i++) {
+                y = y + drawFont.Height / 2;
+            }
+
+            // Width is measured under the current scale, before the transform is reset, so x
+            // advances by the scaled text width.
+            int sWidth = (int)formGraphics.MeasureString(sTmpName, drawFont).Width;
+            if (pi.left == 0 && pi.align == 0) {
+                x = xx + sWidth;
+            }
+            // After a line break the next inline item starts again at the left edge.
+            if (hasSecondLine > 0) { x = 0; }
+            drawFont.Dispose();
+            // Resetting here keeps one item's scale and offset from carrying into the next item.
+            formGraphics.ResetTransform();
+        }
+
+        protected override void OnPaint(PaintEventArgs e) {
+            base.OnPaint(e);
+        }
+
+        //实际绘图方法
+        private void My_Paint() {
+            // Position restarts at the top on every paint, so repeated paints draw the same
+            // layout.
+            x = 0;
+            y = 10;
+            // This Graphics and brush are created per paint and disposed at its end.
+            formGraphics = this.CreateGraphics();
+            drawBrush = new SolidBrush(Color.Black);
+            for (int i = 0; i < gtempItemList.ItemList.Count; i++) {
+                if (gtempItemList.ItemList[i].arryName != null && gtempItemList.ItemList[i].arryName.Length > 0) {
+                    //items和pays是关联数据
+                    if (gtempItemList.ItemList[i].arryName == "items" || gtempItemList.ItemList[i].arryName == "pays") {
+                        List<ItemDataInfo> idi;
+                        if (gtempItemList.ItemList[i].arryName == "items") {
+                            idi = Common.gDataInfo.itemList;
+                        }
+                        else {
+                            idi = Common.gDataInfo.paysList;
+                        }
+
+                        // The template fields are drawn once for each data row; with no rows
+                        // nothing is drawn for this loop.
+                        for (int tmpint = 0; tmpint < idi.Count; tmpint++) {
+
+                            if (gtempItemList.ItemList[i].arryName == "items") {
+                                for (int j = 0; j < gtempItemList.arryname.Count; j++) {
+                                    bool bvalue = false;
+                                    // A "class" field is drawn only for rows that actually carry a
+                                    // "class" entry; every other field is always drawn.
+                                    if (gtempItemList.arryname[j].value == "class") {
+                                        for (int a = 0; a < Common.gDataInfo.itemList[tmpint].itemInfo.Count; a++) {
+                                            if (Common.gDataInfo.itemList[tmpint].itemInfo[a].name == "class") {
+                                                bvalue = true;
+                                            }
+                                        }
+                                    } else bvalue = true;
+
+                                    if (bvalue) {
+                                        PrintItem tmpPri = gtempItemList.arryname[j];
+                                        // The resolved text is written back into the template
+                                        // entry's format before drawing.
+                                        tmpPri.format = Common.GetValueName(tmpPri.format, Common.GetValue(tmpPri.value, Common.gDataInfo.itemList[tmpint]));
+                                        //写图
+                                        DrawItem(tmpPri);
+                                    }
+                                }
+                            } else {
+                                for (int j = 0; j < gtempItemList.pays.Count; j++) {
+                                    PrintItem tmpPri = gtempItemList.pays[j];
+                                    tmpPri.format = Common.GetValueName(tmpPri.format, Common.GetValue(tmpPri.value, Common.gDataInfo.paysList[tmpint]));
+                                    //写图
+                                    DrawItem(tmpPri);
+                                }
+                            }
+                        }
+                    }
+                }
+                else {
+                    PrintItem pri = gtempItemList.ItemList[i];
+
+                    // Non-loop items take their values from the sale as a whole, not from a row.
+                    pri.format = Common.GetValueName(pri.format, Common.GetValue(pri.value));
+                    //写图
+                    DrawItem(pri);
+                }
+            }
+            drawBrush.Dispose();
+            formGraphics.Dispose();
+        }
+
+        private void PrintView_Paint(object sender, PaintEventArgs e) {
+            My_Paint();
+        }
+    }
+}
