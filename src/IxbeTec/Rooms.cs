@@ -151,5 +151,4 @@ namespace IxbeTec
         }
 
     }
-    public delegate void Del();
 }

@@ -580,7 +580,7 @@ namespace IxbeTec
             memberpaybil.CreateTime = DateTime.Now;
             memberpaybil.Giving = 0;
             memberpaybil.CardNum = cardnum;
-            memberpaybil.UserId = UMain.uid;
+            memberpaybil.UserId = UFrontAlone.uid;
             // The new balance is written as a double, and the returned value is what the receipt
             // shows as the remaining card balance.
             Boolean flag = BLL.BLLMembers.BLLMembersUpMoney(dat1.Tables[0].Rows[0]["mId"].ToString(), Convert.ToDouble(newMoney));

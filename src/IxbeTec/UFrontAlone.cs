@@ -26,7 +26,6 @@ namespace IxbeTec
         }
 
         #region 变量区
-        private System.ComponentModel.IContainer components = null;
         private string _parameter = null;//销售的数量
 
 
@@ -124,9 +123,9 @@ namespace IxbeTec
             //socket监听
             startListen();
             //显示所有的菜单项
-            subShopInfo.Text = this.CName;
+            subShopInfo.Text = CName;
             shopName.Text = SName;
-            unameLable.Text += this.uName;
+            unameLable.Text += uName;
             timeLable1.Text += System.DateTime.Now.ToString();
 
             // An order number is fetched before any dish is added, so the order lines saved later
@@ -184,7 +183,7 @@ namespace IxbeTec
             string roleId;
             try
             {
-                roleId = BLLUserss.SearchRoleId(uid);
+                roleId = BLLUsers.SearchRoleId(uid);
                 // Only role "1" keeps the system-settings and stock-in menu items. Every other
                 // role has them hidden.
                 if (!"1".Equals(roleId))
@@ -709,7 +708,7 @@ namespace IxbeTec
         /// </summary>
         public void GetSumNumMoney()
         {
-            // With an empty order every total shows zero. lblSaveMoney is not set on this path.
+            // With an empty order every total shows zero.
             if (this.lvBillLists.Items.Count == 0)
             {
                 this.tsslblNum.Text = "数量：" + "0";
@@ -718,6 +717,7 @@ namespace IxbeTec
                 label5.Text = "数量：" + "0";
                 label6.Text = "0.00";
                 label7.Text = "0.00";
+                lblSaveMoney.Text = "0.00";
             }
             else
             {
@@ -813,7 +813,7 @@ namespace IxbeTec
 
                 // A payment mode that contains the member-card text saves the member-price total
                 // from [1]. Any other mode saves the regular total from [2].
-                if (this.ufrontBills2.payModeStr.Contains("会员卡"))
+                if (payModeStr.Contains("会员卡"))
                 {
 
                     mfront.MsMoney = Convert.ToDecimal(li.SubItems[1].Text); //会员2

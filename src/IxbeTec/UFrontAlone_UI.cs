@@ -1927,11 +1927,11 @@ namespace IxbeTec
                 this.menu_Fun,
                 this.入库ToolStripMenuItem,
                 this.打印机配置ToolStripMenuItem});
-            this.menuStrip1.Location = new Point(0, 0);
+            this.menuStrip1.Location = new Point(400, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.RightToLeft = RightToLeft.Yes;
             this.menuStrip1.ShowItemToolTips = true;
-            this.menuStrip1.Size = new Size(887, 61);
+            this.menuStrip1.Size = new Size(487, 61);
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
             // 

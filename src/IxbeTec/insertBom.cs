@@ -66,7 +66,7 @@ namespace IxbeTec {
 				// Any exception in this block, including the menu ID lookup by name, shows the
 				// conversion-failure message and saves nothing.
 				try {
-					cbs.userName = UMain.uName;
+					cbs.userName = UFrontAlone.uName;
 					cbs.CreateUserId = UsersUId;
 					cbs.MenuId = BLL.BLLBom.BLLMenuMsIdQuery(cbs.MenuName);    //菜品ID
 					cbs.BomName = comboProductName.Text;
@@ -83,7 +83,7 @@ namespace IxbeTec {
 					cbs.Unit = comboBox1.Text;
                     cbs.Qty = Convert.ToInt32(txtQty.Text.Trim());
 
-                    cbs.userName = UMain.uName;
+                    cbs.userName = UFrontAlone.uName;
 				} catch (Exception) {
 					MessageBoxNew.Show("数据类型转换失败!", "警告", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;

@@ -120,10 +120,10 @@ namespace Print
                                         }
                                         if (add)
                                         {
-                                            // PrintItem is used as a reference type here, so
-                                            // assigning format writes back into the template list;
+                                            // PrintItem is a value type: item is a copy, so filling
+                                            // its format leaves the template entry as it was, and
                                             // the next item and the next paint start from the
-                                            // already filled text rather than the original format.
+                                            // original format.
                                             PrintItem item = this.gtempItemList.arryname[k];
                                             item.format = Common.GetValueName(item.format, Common.GetValue(item.value, Common.gDataInfo.itemList[j]));//根据值取出商品所对应的名字
                                             this.DrawItem(item);
@@ -151,10 +151,9 @@ namespace Print
                         this.DrawItem(item);
                     }
                 }
-                // Both objects are disposed at the end of each page, so they must be made again
-                // before every draw.
+                // The brush is made again for every page. The page's Graphics belongs to the print
+                // controller, which still ends the page with it, so it is not disposed here.
                 this.drawBrush.Dispose();
-                this.formGraphics.Dispose(); 
             }
             catch(Exception ex)
             {
@@ -383,6 +382,9 @@ namespace Print
 
                 StringFormat format = new StringFormat();
                 format.Alignment = StringAlignment.Near;
+                // Mono's printer page clips to the layout box in other units than it draws in,
+                // which hides every line below the first few; so the box must not clip.
+                format.FormatFlags = StringFormatFlags.NoClip;
                 if (pi.align == 1)
                 {
                     format.Alignment = StringAlignment.Center;

@@ -246,8 +246,8 @@ namespace Print {
 
                                     if (bvalue) {
                                         PrintItem tmpPri = gtempItemList.arryname[j];
-                                        // The resolved text is written back into the template
-                                        // entry's format before drawing.
+                                        // The resolved text goes into the copy's format before
+                                        // drawing; the template entry keeps its format.
                                         tmpPri.format = Common.GetValueName(tmpPri.format, Common.GetValue(tmpPri.value, Common.gDataInfo.itemList[tmpint]));
                                         //写图
                                         DrawItem(tmpPri);

@@ -344,8 +344,8 @@ namespace Print
                                     if (isValue)
                                     {
                                         PrintItem item2 = gtempItemList.arryname[k];
-                                        // The entry's format is overwritten with the filled-in
-                                        // text before drawing.
+                                        // The copy's format is overwritten with the filled-in
+                                        // text before drawing; the template entry keeps its own.
                                         item2.format = Common.GetValueName(item2.format, Common.GetValue(item2.value, Common.gDataInfo.itemList[j]));
                                         DrawItem(item2);
                                     }

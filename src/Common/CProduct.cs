@@ -1,0 +1,11 @@
+namespace Common
+{
+    /// <summary>
+    /// 物料(商品)
+    /// </summary>
+    public class CProduct
+    {
+        public int ProductID1 { get; set; }
+        public string ProductName1 { get; set; }
+    }
+}

@@ -1,0 +1,341 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using Common;
+using BLL;
+
+namespace IxbeTec
+{
+    public partial class UFrontAlone : Form
+    {
+        #region 时钟、退出
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            timeLable1.Text = "当前时间：" + DateTime.Now.ToString();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void UFront_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (MessageBoxNew.Show("确定退出系统吗?", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
+            {
+                e.Cancel = true;
+            }
+        }
+
+        #endregion
+
+        #region 数量
+
+        /// <summary>
+        /// 数量框: 用数字键盘输入
+        /// </summary>
+        private void txtShuLiang_Click(object sender, EventArgs e)
+        {
+            UNumberInput u = new UNumberInput();
+            u.button_point.Enabled = false;     //数量为整数
+            int num;
+            if (u.ShowDialog() == DialogResult.OK && int.TryParse(u.Str, out num) && num > 0)
+            {
+                txtShuLiang.Text = num.ToString();
+            }
+        }
+
+        private void txtShuLiang_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // 只能输入数字和回退键
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != 8)
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void NumButton_Click(object sender, EventArgs e)
+        {
+            txtShuLiang_Click(sender, e);
+        }
+
+        #endregion
+
+        #region 订单列表的编辑
+
+        /// <summary>
+        /// 点击订单列表: 取得鼠标下的菜
+        /// </summary>
+        private void lvBillLists_MouseDown(object sender, MouseEventArgs e)
+        {
+            lvicbillMenu = lvBillLists.GetItemAt(e.X, e.Y) as MyListViewItem;
+            if (lvicbillMenu != null)
+            {
+                lvicbillMenu.Selected = true;
+            }
+        }
+
+        /// <summary>
+        /// 选中的菜; 没有选中时提示并返回 null
+        /// </summary>
+        private MyListViewItem SelectedBillLine()
+        {
+            if (lvicbillMenu == null || lvicbillMenu.ListView == null)
+            {
+                MessageBoxNew.Show("请选中菜品!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return null;
+            }
+            return lvicbillMenu;
+        }
+
+        /// <summary>
+        /// 订单变了: 重算原价总额 money、会员价总额 money1 和显示的合计
+        /// </summary>
+        private void BillListChanged()
+        {
+            money = 0;
+            money1 = 0;
+            foreach (ListViewItem li in lvBillLists.Items)
+            {
+                money += Convert.ToDecimal(li.SubItems[2].Text);
+                money1 += Convert.ToDecimal(li.SubItems[1].Text);
+            }
+            GetSumNumMoney();
+        }
+
+        /// <summary>
+        /// 选中的菜数量加 n; 减到 0 时去掉这一行
+        /// </summary>
+        private void ChangeBillLineNum(int n)
+        {
+            MyListViewItem li = SelectedBillLine();
+            if (li == null)
+                return;
+            int num = Convert.ToInt32(li.SubItems[3].Text) + n;
+            if (num <= 0)
+            {
+                lvBillLists.Items.Remove(li);
+            }
+            else
+            {
+                // [4] 原价单价, [6] 会员单价
+                li.SubItems[3].Text = num.ToString();
+                li.SubItems[1].Text = string.Format("{0:N}", num * Convert.ToDecimal(li.SubItems[6].Text));
+                li.SubItems[2].Text = string.Format("{0:N}", num * Convert.ToDecimal(li.SubItems[4].Text));
+            }
+            BillListChanged();
+        }
+
+        private void RemoveBillLine(string question)
+        {
+            MyListViewItem li = SelectedBillLine();
+            if (li == null)
+                return;
+            if (question == null || MessageBoxNew.Show(question, "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
+            {
+                lvBillLists.Items.Remove(li);
+                BillListChanged();
+            }
+        }
+
+        private void deleone_Click(object sender, EventArgs e)
+        {
+            ChangeBillLineNum(-1);
+        }
+
+        private void addone_Click(object sender, EventArgs e)
+        {
+            ChangeBillLineNum(1);
+        }
+
+        private void delete_Click(object sender, EventArgs e)
+        {
+            RemoveBillLine(null);
+        }
+
+        private void tsmiDelMenu_Click(object sender, EventArgs e)
+        {
+            RemoveBillLine("确定删除菜品吗?");
+        }
+
+        private void BtnGiveUpBill_Click(object sender, EventArgs e)
+        {
+            RemoveBillLine("确定退菜吗?");
+        }
+
+        /// <summary>
+        /// 刷新: 按订单列表重算合计
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            BillListChanged();
+            lvBillLists.Refresh();
+        }
+
+        private void btnClear_Click(object sender, EventArgs e)
+        {
+            lvBillLists.Items.Clear();
+            BillListChanged();
+        }
+
+        #endregion
+
+        #region 拼音速查、增加菜品、拖放
+
+        private void txtCaiPing_MouseClick(object sender, MouseEventArgs e)
+        {
+            txtCaiPing.SelectAll();
+        }
+
+        private void txtCaiPing_Enter(object sender, EventArgs e)
+        {
+            tcMenus.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// 按拼音缩写列出菜品
+        /// </summary>
+        private void txtCaiPing_TextChanged(object sender, EventArgs e)
+        {
+            this.MenusPanel.Controls.Clear();
+            if (txtCaiPing.Text == "")
+                return;
+            try
+            {
+                List<CMenus> lms = BLLMenus.BLLMenusQueryMsSpell(txtCaiPing.Text);
+                for (int i = 0; i < lms.Count; i++)
+                {
+                    Button mbut = new Button();
+                    mbut.Size = new Size(100, 80);
+                    mbut.Location = new Point(i % 4 * 105, i / 4 * 85);
+                    mbut.Text = lms[i].CmsName1;
+                    mbut.Tag = lms[i].CmsId1;
+                    mbut.Enabled = !lms[i].CmsGuQing1;
+                    mbut.Click += new EventHandler(buttonMemnu_Click);
+                    this.MenusPanel.Controls.Add(mbut);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBoxNew.Show("菜单查询失败!" + ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void tcMenus_Selecting(object sender, TabControlCancelEventArgs e)
+        {
+            // 只有一个菜单页, 切换时无事可做
+        }
+
+        private void tsmiAddMenu_Click(object sender, EventArgs e)
+        {
+            if (cmsMenus.SourceControl is Button)
+                buttonMemnu_Click(cmsMenus.SourceControl, e);
+        }
+
+        private void lvBillLists_DragEnter(object sender, DragEventArgs e)
+        {
+            e.Effect = DragDropEffects.Copy;
+        }
+
+        /// <summary>
+        /// 菜品按钮拖到订单列表: 加这个菜
+        /// </summary>
+        private void lvBillLists_DragDrop(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(typeof(Button)))
+                buttonMemnu_Click(e.Data.GetData(typeof(Button)), e);
+        }
+
+        #endregion
+
+        #region 其它问题实现
+
+        private void startListen()
+        {
+        }
+
+        private void btnPay_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void memberAddMoneyBtn_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void memberManagerBtn_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnStoptel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnStartTel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 商品类型管理ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 商品管理ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 修改密码ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 系统设置ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 检查更新ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 会员管理ToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 会员预冲卡ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 预冲卡转正ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 会员转账ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void MenuAccount_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 日结信息查询ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 导出数据ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ProductTypeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void ProductToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 打印机配置ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+    }
+}

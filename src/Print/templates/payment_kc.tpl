@@ -1,0 +1,29 @@
+{"general":[
+ {"size":2,"format":"{0}\n","value":"shopname","align":1},
+ {"format":"结账单\n","align":1},
+ {"format":"单号:{0}\n","value":"billno"},
+ {"format":"时间:{0}\n","value":"time"},
+ {"format":"收银:{0}","value":"cashier"},
+ {"format":"牌号:{0}\n","value":"plate","left":40},
+ {"format":"类型:{0}\n","value":"eattype"},
+ {"format":"------------------------------------------------------------\n"},
+ {"format":"品名"},
+ {"format":"数量","left":36},
+ {"format":"金额\n","left":46},
+ {"arryname":"items","value":[
+   {"format":"{0}","value":"name"},
+   {"format":"{0}","value":"num","left":36},
+   {"format":"{0}\n","value":"money","left":46},
+   {"format":"  ({0})\n","value":"class"}]},
+ {"format":"------------------------------------------------------------\n"},
+ {"size":2,"format":"合计:{0}\n","value":"total"},
+ {"arryname":"pays","value":[
+   {"format":"{0}:","value":"payname"},
+   {"format":"{0}\n","value":"paymoney","left":20}]},
+ {"format":"实收:{0}","value":"received"},
+ {"format":"找零:{0}\n","value":"change","left":40},
+ {"format":"会员卡:{0}","value":"cardno"},
+ {"format":"余额:{0}\n","value":"balance","left":40},
+ {"format":"------------------------------------------------------------\n"},
+ {"format":"谢谢惠顾，欢迎再次光临\n","align":1}
+]}

@@ -1,0 +1,11 @@
+{"general":[
+ {"size":2,"format":"{0}\n","value":"plate"},
+ {"format":"{0}\n","value":"shopname"},
+ {"arryname":"items","value":[
+   {"format":"------------------------------\n"},
+   {"style":1,"format":"{0}","value":"name"},
+   {"format":"x{0}\n","value":"num","left":30},
+   {"format":"({0})\n","value":"class"}]},
+ {"format":"------------------------------\n"},
+ {"format":"{0}\n","value":"time"}
+]}
