@@ -10,7 +10,7 @@ namespace IxbeTec.Tests
     /// </summary>
     public class TestDb
     {
-        public const string Name = "TeaManage_test";
+        public static readonly string Name = Environment.GetEnvironmentVariable("TEST_DB") ?? "TeaManage_test";
 
         public TestDb()
         {
