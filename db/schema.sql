@@ -118,6 +118,18 @@ CREATE TABLE members (
   KEY (mCardNum)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- 会员卡流水 (CMemberPayBills): 充值 Money 实收 + Giving 赠送; 消费、转出为负数
+DROP TABLE IF EXISTS memberpaybills;
+CREATE TABLE memberpaybills (
+  mpId INT AUTO_INCREMENT PRIMARY KEY,
+  CardNum VARCHAR(30) NOT NULL,
+  Money DECIMAL(12,2) NOT NULL DEFAULT 0,
+  Giving DECIMAL(12,2) NOT NULL DEFAULT 0,
+  UserId INT NOT NULL,
+  CreateTime DATETIME NOT NULL,
+  KEY (CardNum)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 -- 系统参数 (一行)
 DROP TABLE IF EXISTS paramsettings;
 CREATE TABLE paramsettings (

@@ -45,6 +45,61 @@ namespace BLL
             return SqlHelper.GetDataSet("select * from members where mId = @id", SqlHelper.P("@id", mId));
         }
 
+        /// <summary>
+        /// 来电号码对应的会员
+        /// </summary>
+        public static DataSet BLLMembersPhoneQuery(string phone)
+        {
+            return SqlHelper.GetDataSet("select mName, mCardNum, mMoney from members where mLinkPhone = @p", SqlHelper.P("@p", phone));
+        }
+
+        /// <summary>
+        /// 会员卡充值: 余额加 实收 + 赠送, 记一笔流水
+        /// </summary>
+        public static void BLLMembersRecharge(CMemberPayBills b)
+        {
+            SqlHelper.InTransaction(tran =>
+            {
+                SqlHelper.Exec(tran, "update members set mMoney = mMoney + @m where mCardNum = @c", SqlHelper.P("@m", b.Money + b.Giving), SqlHelper.P("@c", b.CardNum));
+                PayBill(tran, b.CardNum, b.Money, b.Giving, b.UserId);
+            });
+        }
+
+        private static void PayBill(MySqlConnector.MySqlTransaction tran, string cardNum, decimal money, decimal giving, int userId)
+        {
+            SqlHelper.Exec(tran, "insert into memberpaybills (CardNum, Money, Giving, UserId, CreateTime) values (@c, @m, @g, @u, now())",
+                SqlHelper.P("@c", cardNum), SqlHelper.P("@m", money), SqlHelper.P("@g", giving), SqlHelper.P("@u", userId));
+        }
+
+        /// <summary>
+        /// 会员转账: 转出卡余额不足时不转, 返回 false; 转入卡不存在时出错
+        /// </summary>
+        public static bool BLLMembersTransfer(string fromCard, string toCard, decimal money, int userId)
+        {
+            bool ok = false;
+            SqlHelper.InTransaction(tran =>
+            {
+                if (SqlHelper.Exec(tran, "update members set mMoney = mMoney - @m where mCardNum = @c and mMoney >= @m", SqlHelper.P("@m", money), SqlHelper.P("@c", fromCard)) == 0)
+                    return;
+                if (SqlHelper.Exec(tran, "update members set mMoney = mMoney + @m where mCardNum = @c", SqlHelper.P("@m", money), SqlHelper.P("@c", toCard)) == 0)
+                    throw new Exception("不存在转入会员卡号!");
+                PayBill(tran, fromCard, -money, 0, userId);
+                PayBill(tran, toCard, money, 0, userId);
+                ok = true;
+            });
+            return ok;
+        }
+
+        /// <summary>
+        /// 预冲卡转正: 填上持卡人资料, 状态改为可用; 不是预冲卡时返回 false
+        /// </summary>
+        public static bool BLLMembersPreToRegular(CMembers m)
+        {
+            return SqlHelper.ExecuteNonQuery("update members set mName = @n, mSex = @sex, mLinkPhone = @ph, mgId = @g, mPoint = @pt, mSpell = @sp, mState = '可用' where mCardNum = @c and mState = '预冲'",
+                SqlHelper.P("@n", m.CmName1), SqlHelper.P("@sex", m.CmSex1), SqlHelper.P("@ph", m.CmLinkphone1), SqlHelper.P("@g", m.CmgId1),
+                SqlHelper.P("@pt", m.CmPoint1), SqlHelper.P("@sp", m.CmSpell1), SqlHelper.P("@c", m.CmCardNum1)) > 0;
+        }
+
         public static List<CMembers> BLLMembersQueryID()
         {
             List<CMembers> list = new List<CMembers>();

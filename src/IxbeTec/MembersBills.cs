@@ -274,7 +274,7 @@ namespace IxbeTec
                     DataSet dsB = null;
                     try
                     {
-                        dsB = BLL.BLLOpenBills.BLLOpenBillsRoomsBillList(lviCMBill.SubItems[2].Text);
+                        dsB = BLL.BLLOpenBills.BLLOpenBillsRoomsBillList(lviCMBill.SubItems[3].Text);
                     }
                     catch (Exception)
                     {

@@ -252,8 +252,29 @@ namespace IxbeTec
 
         #region 其它问题实现
 
+        /// <summary>
+        /// 来电显示: 在本机 App.config TelPort 端口监听, 每行一个来电号码
+        /// </summary>
         private void startListen()
         {
+            if (telListener != null)
+                return;
+            dlwritelogM = new dlwritelog(ShowTel);
+            try
+            {
+                telListener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["TelPort"]));
+                telListener.Start();
+            }
+            catch (Exception ex)
+            {
+                telListener = null;
+                txtVipInfo.Text = "来电显示启动失败!" + ex.Message;
+                return;
+            }
+            this.FormClosed += btnStoptel_Click;
+            System.Threading.Thread t = new System.Threading.Thread(TelListen);
+            t.IsBackground = true;
+            t.Start(telListener);
         }
 
         private void btnPay_Click(object sender, EventArgs e)
@@ -262,18 +283,85 @@ namespace IxbeTec
 
         private void memberAddMoneyBtn_Click(object sender, EventArgs e)
         {
+            FrmMemberCard f = new FrmMemberCard("充值");
+            if (f.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    new FrmUpdate2(f.Member, BLLMemberGrade.BLLMemberMgName(f.Member.CmgId1)).ShowDialog();
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxNew.Show("查询会员等级失败!" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
         }
 
         private void memberManagerBtn_Click(object sender, EventArgs e)
         {
+            FrmAddMembers f = new FrmAddMembers();
+            f.EveNewMembers += () => MessageBoxNew.Show("添加会员成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            f.ShowDialog();
         }
 
         private void btnStoptel_Click(object sender, EventArgs e)
         {
+            if (telListener != null)
+            {
+                telListener.Stop();
+                telListener = null;
+            }
         }
 
         private void btnStartTel_Click(object sender, EventArgs e)
         {
+            startListen();
+        }
+
+        private System.Net.Sockets.TcpListener telListener;
+
+        /// <summary>
+        /// 后台线程: 接收来电号码, 交给界面线程显示; Stop 后结束
+        /// </summary>
+        private void TelListen(object listener)
+        {
+            try
+            {
+                while (true)
+                {
+                    using (System.Net.Sockets.TcpClient client = ((System.Net.Sockets.TcpListener)listener).AcceptTcpClient())
+                    using (System.IO.StreamReader reader = new System.IO.StreamReader(client.GetStream()))
+                    {
+                        string line;
+                        while ((line = reader.ReadLine()) != null)
+                        {
+                            if (line.Trim() != "")
+                                this.Invoke(dlwritelogM, line.Trim());
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// 来电号码和它的会员
+        /// </summary>
+        private void ShowTel(string phone)
+        {
+            telphone = phone;
+            txtTelPhone.Text = phone;
+            try
+            {
+                System.Data.DataTable dt = BLLMembers.BLLMembersPhoneQuery(phone).Tables[0];
+                txtVipInfo.Text = dt.Rows.Count == 0 ? "无此会员" : "姓名:" + dt.Rows[0]["mName"] + " 卡号:" + dt.Rows[0]["mCardNum"] + " 余额:" + dt.Rows[0]["mMoney"];
+            }
+            catch (Exception ex)
+            {
+                txtVipInfo.Text = "查询会员失败!" + ex.Message;
+            }
         }
 
         private void 商品类型管理ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -298,18 +386,27 @@ namespace IxbeTec
 
         private void 会员管理ToolStripMenuItem2_Click(object sender, EventArgs e)
         {
+            Form f = new Form();
+            f.Text = "会员管理";
+            f.StartPosition = FormStartPosition.CenterScreen;
+            f.AutoSize = true;
+            f.Controls.Add(new MembersBills());
+            f.ShowDialog();
         }
 
         private void 会员预冲卡ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new FrmMemberCard("预冲").ShowDialog();
         }
 
         private void 预冲卡转正ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new FrmPreCardUp().ShowDialog();
         }
 
         private void 会员转账ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new FrmMemberCard("转账").ShowDialog();
         }
 
         private void MenuAccount_Click(object sender, EventArgs e)
