@@ -10,5 +10,10 @@ namespace BLL
         {
             return new CParamSettings { PointCheckYes = Convert.ToBoolean(SqlHelper.ExecuteScalar("select PointCheckYes from paramsettings limit 1")) };
         }
+
+        public static void SaveParamSettings(CParamSettings ps)
+        {
+            SqlHelper.ExecuteNonQuery("update paramsettings set PointCheckYes = @PointCheckYes", SqlHelper.P("@PointCheckYes", ps.PointCheckYes));
+        }
     }
 }

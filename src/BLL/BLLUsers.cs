@@ -42,5 +42,39 @@ namespace BLL
                 SqlHelper.P("@uName", uName), SqlHelper.P("@uPwd", uPwd));
             return o == null ? 0 : Convert.ToInt32(o);
         }
+
+        /// <summary>
+        /// 增加用户; 用户名已被使用时不保存, 返回 false
+        /// </summary>
+        public bool BllUserAdd(Common.CUsers u)
+        {
+            if (UserNameTaken(u)) return false;
+            return SqlHelper.ExecuteNonQuery("insert into users (uName, uPwd, rId) values (@uName, @uPwd, @rId)",
+                SqlHelper.P("@uName", u.CuName1), SqlHelper.P("@uPwd", u.CuPwd1), SqlHelper.P("@rId", u.CrId1)) > 0;
+        }
+
+        /// <summary>
+        /// 修改用户名、密码、职位; 新用户名已被其他用户使用时不保存, 返回 false
+        /// </summary>
+        public bool BllUserUpdate(Common.CUsers u)
+        {
+            if (UserNameTaken(u)) return false;
+            return SqlHelper.ExecuteNonQuery("update users set uName = @uName, uPwd = @uPwd, rId = @rId where uId = @uId",
+                SqlHelper.P("@uName", u.CuName1), SqlHelper.P("@uPwd", u.CuPwd1), SqlHelper.P("@rId", u.CrId1), SqlHelper.P("@uId", u.CuId1)) > 0;
+        }
+
+        /// <summary>
+        /// 删除用户
+        /// </summary>
+        public bool BllUserDel(Common.CUsers u)
+        {
+            return SqlHelper.ExecuteNonQuery("delete from users where uId = @uId", SqlHelper.P("@uId", u.CuId1)) > 0;
+        }
+
+        private static bool UserNameTaken(Common.CUsers u)
+        {
+            return Convert.ToInt32(SqlHelper.ExecuteScalar("select count(*) from users where uName = @uName and uId <> @uId",
+                SqlHelper.P("@uName", u.CuName1), SqlHelper.P("@uId", u.CuId1))) > 0;
+        }
     }
 }

@@ -290,10 +290,31 @@ namespace IxbeTec
 
         private void 系统设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new FrmSettings().ShowDialog();
         }
 
         private void 检查更新ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Version mine = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+            try
+            {
+                // 更新地址 (App.config UpdateUrl) 相对程序所在目录; 文件中第一行非 # 的内容为最新版本号
+                Uri url = new Uri(new Uri(AppDomain.CurrentDomain.BaseDirectory), System.Configuration.ConfigurationManager.AppSettings["UpdateUrl"]);
+                string text = new System.Net.WebClient().DownloadString(url);
+                Version latest = null;
+                foreach (string line in text.Split('\n'))
+                {
+                    if (line.Trim() != "" && !line.Trim().StartsWith("#")) { latest = new Version(line.Trim()); break; }
+                }
+                int c = latest.CompareTo(mine);
+                MessageBoxNew.Show(c > 0 ? "发现新版本 " + latest + "，当前版本 " + mine
+                    : c == 0 ? "当前已是最新版本 " + mine
+                    : "当前版本 " + mine + " 比更新地址的版本 " + latest + " 新", "检查更新", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBoxNew.Show("无法读取更新地址!" + ex.Message, "检查更新", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void 会员管理ToolStripMenuItem2_Click(object sender, EventArgs e)
