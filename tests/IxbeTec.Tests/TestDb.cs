@@ -18,7 +18,7 @@ namespace IxbeTec.Tests
             while (!File.Exists(Path.Combine(dir, "db", "schema.sql"))) dir = Path.GetDirectoryName(dir);
             Mysql("DROP DATABASE IF EXISTS " + Name + "; CREATE DATABASE " + Name + " CHARACTER SET utf8mb4;", "");
             Mysql(File.ReadAllText(Path.Combine(dir, "db", "schema.sql")), Name);
-            DA.SqlHelper.ConnStr = "Server=localhost;Database=" + Name + ";User ID=ixbetec;Password=ixbetec;CharSet=utf8mb4;AllowUserVariables=true";
+            DA.SqlHelper.ConnStr = "Server=localhost;Database=" + Name + ";User ID=ixbetec;Password=ixbetec;CharSet=utf8mb4;AllowUserVariables=true;Pooling=false";
         }
 
         public static void Mysql(string sql, string db)
