@@ -29,6 +29,27 @@ namespace BLL
         }
 
         /// <summary>
+        /// 保存菜品的物料清单: 替换原有的行
+        /// </summary>
+        public static void BLLBomSave(int menuId, List<CBom> lines, string userName)
+        {
+            SqlHelper.InTransaction(tran =>
+            {
+                SqlHelper.Exec(tran, "delete from bom where MenuId = @m", SqlHelper.P("@m", menuId));
+                foreach (CBom c in lines)
+                {
+                    SqlHelper.Exec(tran, "insert into bom (MenuId, ProductId, Qty, CreateUser, CreateTime) values (@m, @p, @q, @u, now())",
+                        SqlHelper.P("@m", menuId), SqlHelper.P("@p", Convert.ToInt32(c.ProductId)), SqlHelper.P("@q", Convert.ToInt32(c.Qty)), SqlHelper.P("@u", userName));
+                }
+            });
+        }
+
+        public static void BLLBomDelete(int menuId)
+        {
+            SqlHelper.ExecuteNonQuery("delete from bom where MenuId = @m", SqlHelper.P("@m", menuId));
+        }
+
+        /// <summary>
         /// 菜品的物料清单
         /// </summary>
         public static List<CBom> DBBomNamebyMenuId(int menuId)

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using Common;
 using DA;
 
@@ -15,6 +16,27 @@ namespace BLL
         public static bool BLLProductQuery(int productId)
         {
             return Convert.ToInt32(SqlHelper.ExecuteScalar("select count(*) from product where ProductID = @p", SqlHelper.P("@p", productId))) > 0;
+        }
+
+        /// <summary>
+        /// 入库明细列表
+        /// </summary>
+        public static DataTable BLLDepotQuery()
+        {
+            return SqlHelper.GetTable("select d.DetailID, d.OrderID, d.ProductID, p.ProductName, d.Qty, d.StockID, d.StoreID, d.CreateUser, d.CreateTime from depot d left join product p on p.ProductID = d.ProductID order by d.DetailID desc");
+        }
+
+        /// <summary>
+        /// 新增入库明细并增加物料库存
+        /// </summary>
+        public static void BLLDepotInsert(CDepot cd, string userName)
+        {
+            SqlHelper.InTransaction(tran =>
+            {
+                SqlHelper.Exec(tran, "insert into depot (ProductID, Qty, CreateUser, CreateTime) values (@p, @q, @u, now())",
+                    SqlHelper.P("@p", Convert.ToInt32(cd.ProductID)), SqlHelper.P("@q", cd.Qty11), SqlHelper.P("@u", userName));
+                SqlHelper.Exec(tran, "update product set Qty = Qty + @q where ProductID = @p", SqlHelper.P("@q", cd.Qty11), SqlHelper.P("@p", Convert.ToInt32(cd.ProductID)));
+            });
         }
 
         /// <summary>

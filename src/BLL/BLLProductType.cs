@@ -20,5 +20,20 @@ namespace BLL
             }
             return list;
         }
+
+        public static void BLLProductTypeInsert(string name)
+        {
+            SqlHelper.ExecuteNonQuery("insert into producttype (ProductTypeName) values (@n)", SqlHelper.P("@n", name));
+        }
+
+        public static void BLLProductTypeUpdate(int id, string name)
+        {
+            SqlHelper.ExecuteNonQuery("update producttype set ProductTypeName = @n where ProductTypeID = @id", SqlHelper.P("@n", name), SqlHelper.P("@id", id));
+        }
+
+        public static void BLLProductTypeDelete(int id)
+        {
+            SqlHelper.ExecuteNonQuery("delete from producttype where ProductTypeID = @id", SqlHelper.P("@id", id));
+        }
     }
 }

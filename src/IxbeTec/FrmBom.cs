@@ -46,12 +46,11 @@ namespace IxbeTec
             const String OP = "Add";//操作类型
             try
             {
-                // Exactly one selected row is required, but the dish passed on is the one bound to
-                // CurrentRow.
+                // Exactly one selected row is required, and the dish passed on is that row's.
                 if (this.dgvMenus.SelectedRows != null && this.dgvMenus.SelectedRows.Count == 1)
                 {
                     // If the bound item is not a CMenus, null is passed to the detail window.
-                    CMenus menus = this.dgvMenus.CurrentRow.DataBoundItem as CMenus;
+                    CMenus menus = this.dgvMenus.SelectedRows[0].DataBoundItem as CMenus;
                     FrmBomDetail frmBomDetail = new FrmBomDetail(menus,OP);
                     // Blocks this window until the detail window closes.
                     frmBomDetail.ShowDialog();
@@ -84,7 +83,7 @@ namespace IxbeTec
                 {
                     string sqlWhere = "where mspell ='{0}' or msName like '%{1}%'";
                     sqlWhere = string.Format(sqlWhere, cmsName, cmsName);
-                    cMenusList = BLLMenus.BLLMenusQuerySqlWhere("");
+                    cMenusList = BLLMenus.BLLMenusQuerySqlWhere(sqlWhere);
                     // On a null or empty result the grid keeps its previous data.
                     if(cMenusList!=null && cMenusList.Count() > 0)
                     {
@@ -113,7 +112,7 @@ namespace IxbeTec
             {
                 if (this.dgvMenus.SelectedRows != null && this.dgvMenus.SelectedRows.Count == 1)
                 {
-                    CMenus menus = this.dgvMenus.CurrentRow.DataBoundItem as CMenus;
+                    CMenus menus = this.dgvMenus.SelectedRows[0].DataBoundItem as CMenus;
                     FrmBomDetail frmBomDetail = new FrmBomDetail(menus,OP);
                     frmBomDetail.ShowDialog();
                 }
@@ -141,10 +140,10 @@ namespace IxbeTec
             {
                 if (this.dgvMenus.SelectedRows != null && this.dgvMenus.SelectedRows.Count == 1)
                 {
-                    CMenus menus = this.dgvMenus.CurrentRow.DataBoundItem as CMenus;
-
+                    CMenus menus = this.dgvMenus.SelectedRows[0].DataBoundItem as CMenus;
+                    BLLBom.BLLBomDelete(menus.CmsId1);
                     s = "菜品:{0}物料清单删除完成";
-                    // A null menus throws here and ends in the generic failure message.
+                    // A null menus throws and ends in the generic failure message.
                     s = string.Format(s, menus.CmsName1);
                     MessageBox.Show(s);
                 }

@@ -200,19 +200,20 @@ namespace IxbeTec
             // 
             // clmUseQty
             // 
+            this.clmUseQty.DataPropertyName = "Qty";
             this.clmUseQty.HeaderText = "用量";
             this.clmUseQty.Name = "clmUseQty";
             // 
             // ClmMaterailType
             // 
-            this.ClmMaterailType.DataPropertyName = "MaterailType";
+            this.ClmMaterailType.DataPropertyName = "ProductType";
             this.ClmMaterailType.HeaderText = "物料类别";
             this.ClmMaterailType.Name = "ClmMaterailType";
             // 
             // clmMeterialName
             // 
-            this.clmMeterialName.DataPropertyName = "MeterialName";
-            this.clmMeterialName.HeaderText = "单位用量";
+            this.clmMeterialName.DataPropertyName = "ProductName";
+            this.clmMeterialName.HeaderText = "物料名称";
             this.clmMeterialName.Name = "clmMeterialName";
             // 
             // btnDel
@@ -352,6 +353,7 @@ namespace IxbeTec
             this.btnSaveBomdetail.TabIndex = 0;
             this.btnSaveBomdetail.Text = "保存";
             this.btnSaveBomdetail.UseVisualStyleBackColor = false;
+            this.btnSaveBomdetail.Click += new System.EventHandler(this.btnSaveBomdetail_Click);
             // 
             // label3
             // 

@@ -18,18 +18,19 @@ namespace IxbeTec
         }
 
         /// <summary>
-        /// Static fields, so bomAdds keeps its lines across every instance of this form until the
-        /// process ends.
+        /// 本菜品的明细行 (保存时替换原有的)
         /// </summary>
-        private static List<Common.CBom> cList = null, bomAdds = new List<Common.CBom>();
+        private List<Common.CBom> cList = null, bomAdds = new List<Common.CBom>();
         private void FrmBomDetail_Load(object sender, EventArgs e)
         {
             if (cmenu != null)
             {
+                dgvDetails.AutoGenerateColumns = false;
                 txtMenuname.Text = cmenu.CmsName1;
                 InitMTypeCombox();
                 InitData();
                 strLoad = "Loaded";
+                cmbMtype_SelectedIndexChanged(cmbMtype, e); //显示当前类别的物料
             }
         }
 
@@ -98,8 +99,7 @@ namespace IxbeTec
                     cos = BLL.BLLBom.DBBomNamebyMenuId(cmenu.CmsId1);
                     if (cos.Count() > 0)
                     {
-                        // Any existing lines switch the form to "Update", which makes the add and
-                        // delete handlers do nothing.
+                        bomAdds = cos;
                         EditModel = "Update";
                         // Clearing the source first makes the grid rebind even if the same list
                         // instance is assigned.
@@ -115,8 +115,8 @@ namespace IxbeTec
         private void cmbMtype_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Category changes that fire while the combo is being data-bound during load are
-            // ignored; strLoad becomes "Loaded" only after InitMTypeCombox and InitData finish, so
-            // materials load only on user selection.
+            // ignored; strLoad becomes "Loaded" only after InitMTypeCombox and InitData finish, and
+            // Load then loads the materials of the category shown.
             if (strLoad == "Load")
             {
                 return;
@@ -142,7 +142,7 @@ namespace IxbeTec
 
         private void btnAddDetail_Click(object sender, EventArgs e)
         {
-            if (EditModel == "Add")
+            if (EditModel == "Add" || EditModel == "Update")
             {
                 Common.CBom c = new Common.CBom();
                 if (cmbMaterial.SelectedIndex > -1)
@@ -162,15 +162,39 @@ namespace IxbeTec
                 // The line is added even when no material is selected, leaving product fields at
                 // their defaults.
                 bomAdds.Add(c);
+                ShowLines();
             }
-            else if (EditModel == "Update") { }
         }
 
 
         private void btnDel_Click(object sender, EventArgs e)
         {
-            if (EditModel == "Add") { }
-            else if (EditModel == "Update") { }
+            if (dgvDetails.SelectedCells.Count > 0)
+            {
+                bomAdds.Remove(dgvDetails.SelectedCells[0].OwningRow.DataBoundItem as Common.CBom);
+                ShowLines();
+            }
+        }
+
+        private void ShowLines()
+        {
+            dgvDetails.CurrentCell = null;
+            dgvDetails.DataSource = null;
+            dgvDetails.DataSource = bomAdds;
+        }
+
+        private void btnSaveBomdetail_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                BLL.BLLBom.BLLBomSave(cmenu.CmsId1, bomAdds, UFrontAlone.uName);
+                MessageBoxNew.Show("保存成功！");
+                this.Close();
+            }
+            catch (Exception)
+            {
+                MessageBoxNew.Show("保存失败！");
+            }
         }
     }
 }

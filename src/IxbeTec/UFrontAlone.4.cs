@@ -326,10 +326,12 @@ namespace IxbeTec
 
         private void ProductTypeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UProductType().ShowDialog();
         }
 
         private void ProductToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new UProduct().ShowDialog();
         }
 
         private void 打印机配置ToolStripMenuItem_Click(object sender, EventArgs e)
