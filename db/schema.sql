@@ -249,6 +249,32 @@ CREATE TABLE t_account_date (
   obj2 VARCHAR(100)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+-- 会员同步 (数据同步): 总部 CRM 会员库 (stubs/crm.sql) 的库名只写在 crm_db() 里
+CREATE OR REPLACE FUNCTION crm_db() RETURNS VARCHAR(64) DETERMINISTIC RETURN 'crm';
+
+DELIMITER //
+-- 上传: 本店会员中总部还没有的送到总部; 影响行数 = 送出的个数 (0 = 已经上传过)
+CREATE OR REPLACE PROCEDURE proc_sycn_member(IN retailname VARCHAR(20), IN startdate VARCHAR(10))
+BEGIN
+  SET @sycn_r = retailname, @sycn_d = startdate;
+  SET @sycn = CONCAT('insert into ', crm_db(), '.member (mId, mName, mSex, mgId, mPoint, mMoney, mBirthday, mLinkPhone, mStartDate, mState, mRemark, mCardNum, mSpell, mAddress1, mAddress2, mAddress3, retailname, syncdate) ',
+    'select mId, mName, mSex, mgId, mPoint, mMoney, mBirthday, mLinkPhone, mStartDate, mState, mRemark, mCardNum, mSpell, mAddress1, mAddress2, mAddress3, ?, ? from members m ',
+    'where not exists (select 1 from ', crm_db(), '.member c where c.mId = m.mId)');
+  PREPARE sycn FROM @sycn;
+  EXECUTE sycn USING @sycn_r, @sycn_d;
+END//
+
+-- 下载: 总部有而本店没有的会员加到本店; 影响行数 = 取来的个数 (两个参数不用)
+CREATE OR REPLACE PROCEDURE proc_sycn_member_fromCrm(IN retailname VARCHAR(20), IN strdate VARCHAR(10))
+BEGIN
+  SET @sycn = CONCAT('insert into members (mId, mName, mSex, mgId, mPoint, mMoney, mBirthday, mLinkPhone, mStartDate, mState, mRemark, mCardNum, mSpell, mAddress1, mAddress2, mAddress3) ',
+    'select mId, mName, mSex, mgId, mPoint, mMoney, mBirthday, mLinkPhone, mStartDate, mState, mRemark, mCardNum, mSpell, mAddress1, mAddress2, mAddress3 from ', crm_db(), '.member c ',
+    'where not exists (select 1 from members m where m.mId = c.mId)');
+  PREPARE sycn FROM @sycn;
+  EXECUTE sycn;
+END//
+DELIMITER ;
+
 INSERT INTO roles (rId, rName) VALUES (1, '管理员'), (2, '收银员');
 INSERT INTO users (uName, uPwd, rId) VALUES ('admin', 'admin', 1);
 INSERT INTO employeetype (etName) VALUES ('服务员'), ('收银员'), ('厨师'), ('店长');

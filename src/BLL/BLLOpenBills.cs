@@ -88,6 +88,42 @@ namespace BLL
                 SqlHelper.P("@ob", obId));
         }
 
+        private const string InRange = " o.opTime >= @f and o.opTime < @t ";
+
+        private static MySqlParameter[] Range(DateTime from, DateTime to)
+        {
+            return new[] { SqlHelper.P("@f", from.Date), SqlHelper.P("@t", to.Date.AddDays(1)) };
+        }
+
+        /// <summary>
+        /// 日期 from..to (含两端) 结账的账单: 单号, 时间, 就餐方式, 牌号, 会员, 金额, 实收, 付款方式(种类:金额;...)
+        /// </summary>
+        public static DataTable BLLOpenBillsByDate(DateTime from, DateTime to)
+        {
+            return SqlHelper.GetTable("select o.obId, o.opTime, o.tName, o.opTableRemark, o.mId, o.opMoney, o.opClientPay, " +
+                "(select group_concat(concat(p.ptPayType, ':', p.ptMoney) order by p.ptId separator ';') from oppaytype p where p.obId = o.obId) payTypes " +
+                "from openbills o where" + InRange + "order by o.opTime, o.obId", Range(from, to));
+        }
+
+        /// <summary>
+        /// 日期 from..to 结账账单中售出的菜品: msName, 数量 msAmount, 金额 msMoney
+        /// </summary>
+        public static DataTable BLLSaleMenus(DateTime from, DateTime to)
+        {
+            return SqlHelper.GetTable("select m.msName, sum(l.msAmount) msAmount, sum(l.msMoney) msMoney from openbills o join " +
+                "(select tId obId, msId, msAmount, msMoney from front union all select obId, msId, msAmount, msMoney from billconsume) l on l.obId = o.obId " +
+                "join menus m on m.msId = l.msId where" + InRange + "group by m.msId, m.msName order by m.msName", Range(from, to));
+        }
+
+        /// <summary>
+        /// 日期 from..to 结账账单按付款方式的合计: ptPayType, ptMoney
+        /// </summary>
+        public static DataTable BLLSalePayTypes(DateTime from, DateTime to)
+        {
+            return SqlHelper.GetTable("select p.ptPayType, sum(p.ptMoney) ptMoney from oppaytype p join openbills o on o.obId = p.obId where" + InRange + "group by p.ptPayType",
+                Range(from, to));
+        }
+
         /// <summary>
         /// 按物料清单扣物料库存: 每种物料减去 售出数量 × 清单用量
         /// </summary>

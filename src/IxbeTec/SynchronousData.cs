@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Configuration;
 using System.Threading;
 
@@ -14,7 +14,7 @@ namespace IxbeTec
         /// <summary>
         /// One connection per form instance, opened and closed on each button click.
         /// </summary>
-        private SqlConnection sqlcon = new SqlConnection(connStr);
+        private MySqlConnection sqlcon = new MySqlConnection(connStr);
         Thread thread = null;
 
         public SynchronousData()
@@ -36,7 +36,7 @@ namespace IxbeTec
             {
                 // Uploads member records through the stored procedure, keyed by store code and
                 // today's date.
-                SqlCommand sqlcomm = new SqlCommand("proc_sycn_member", sqlcon);
+                MySqlCommand sqlcomm = new MySqlCommand("proc_sycn_member", sqlcon);
                 sqlcomm.CommandType = System.Data.CommandType.StoredProcedure;
                 string retailname = "10"; 
                 // Six digits, two each for year, month and day, so every run on the same day sends
@@ -127,12 +127,12 @@ namespace IxbeTec
             {
                 // Downloads member records through the stored procedure, with the same store code
                 // and date format as the upload.
-                SqlCommand sqlcomm = new SqlCommand("proc_sycn_member_fromCrm", sqlcon);
+                MySqlCommand sqlcomm = new MySqlCommand("proc_sycn_member_fromCrm", sqlcon);
                 sqlcomm.CommandType = System.Data.CommandType.StoredProcedure;
                 string retailname = "10";
                 string strdate = DateTime.Now.ToString("yyMMdd");
                 sqlcomm.Parameters.AddWithValue("@retailname", System.Data.SqlDbType.VarChar).Value = retailname;
-                sqlcomm.Parameters.AddWithValue("@strdate ", System.Data.SqlDbType.VarChar).Value = strdate;
+                sqlcomm.Parameters.AddWithValue("@strdate", System.Data.SqlDbType.VarChar).Value = strdate;
 
                 sqlcon.Open();
                 // As with the upload, the procedure runs before the user is asked, and a zero row

@@ -314,14 +314,17 @@ namespace IxbeTec
 
         private void MenuAccount_Click(object sender, EventArgs e)
         {
+            new FrmAccountDay(uName, uid.ToString()).ShowDialog();
         }
 
         private void 日结信息查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new SaleSummary().ShowDialog();
         }
 
         private void 导出数据ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new SaleSummary { Text = "导出数据" }.ShowDialog();
         }
 
         private void ProductTypeToolStripMenuItem_Click(object sender, EventArgs e)

@@ -2077,6 +2077,7 @@ namespace IxbeTec
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new Size(198, 24);
             this.toolStripMenuItem1.Text = "数据同步";
+            this.toolStripMenuItem1.Click += (s, e) => new SynchronousData().ShowDialog();
             // 
             // 入库ToolStripMenuItem
             // 
