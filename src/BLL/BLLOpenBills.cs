@@ -28,7 +28,7 @@ namespace BLL
         /// </summary>
         public static DataSet BLLOpenBillsFrontBillList(string obId)
         {
-            return SqlHelper.GetDataSet("select t.mtName, b.msId, m.msName, m.msPrice, b.msAmount, b.msMoney from front" + string.Format(BillList, "tId") + " order by b.fId",
+            return SqlHelper.GetDataSet("select t.mtName, b.msId, m.msName, m.msPrice, b.msAmount, b.msMoney, b.msTaste from front" + string.Format(BillList, "tId") + " order by b.fId",
                 SqlHelper.P("@ob", obId));
         }
 

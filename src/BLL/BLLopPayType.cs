@@ -1,3 +1,4 @@
+using System.Data;
 using Common;
 using DA;
 
@@ -12,6 +13,14 @@ namespace BLL
         {
             SqlHelper.ExecuteNonQuery("insert into oppaytype (obId, ptPayType, ptMoney, ptTime) values (@ob, @pt, @m, @t)",
                 SqlHelper.P("@ob", payType.ObID), SqlHelper.P("@pt", payType.PTPayType), SqlHelper.P("@m", payType.PTMoney), SqlHelper.P("@t", payType.PTTime));
+        }
+
+        /// <summary>
+        /// 账单的付款行(ptPayType, ptMoney)
+        /// </summary>
+        public static DataSet BLLOpPayTypeQuery(string obId)
+        {
+            return SqlHelper.GetDataSet("select ptPayType, ptMoney from oppaytype where obId = @ob order by ptId", SqlHelper.P("@ob", obId));
         }
     }
 }

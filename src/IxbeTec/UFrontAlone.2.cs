@@ -155,6 +155,7 @@ namespace IxbeTec
             btnhyyhk.Visible = false;
             btnhycq.Visible = false;
             btnhytg.Visible = false;
+            membercardnumber = "";//上一单或取消前选的会员卡不带入本单
 
             string strZ = "0.00";
 
@@ -450,6 +451,7 @@ namespace IxbeTec
                                 payType.PTPayType = "积分";//支付方式
                                 payModeStr += "积分;";
                                 payType.PTMoney = Convert.ToDecimal(hyk.Text);//支付方式为积分的金额
+                                isCard = Convert.ToDecimal(membercardmoney);//卡余额不变, 小票照印
                                 BLL.BLLopPayType.BLLOpPayTypeinsert(payType);
                             }
                             else
@@ -502,15 +504,15 @@ namespace IxbeTec
                             MessageBoxNew.Show("支付失败");
                             return;
                         }
-                        // Stock is also reduced later by productstockup under the same bill
-                        // number, so the two steps run in this order on every paid bill.
+                        // AddFrongUpdateStore moves lblTId on to the next sale, so the steps below
+                        // use the paid bill's number, openbill.CobId1.
                         AddFrongUpdateStore();
 
                         if (isPointPay)
                         {
                             // The member card amount is truncated to whole points, e.g. 12.80
                             // gives 12.
-                            ptPrice = BLL.BLLMembers.PointReduce(membercardnumber, Convert.ToInt32(hykzf), lblTId.Text);
+                            ptPrice = BLL.BLLMembers.PointReduce(membercardnumber, Convert.ToInt32(hykzf), openbill.CobId1);
                         }
                     }
                     else
@@ -528,24 +530,26 @@ namespace IxbeTec
                 string datatt;
                 // Any member card amount makes the printed payment mode just "member card", even
                 // when other tenders were also used.
+                // AddFrongUpdateStore has cleared the pay panel, so received and change come from
+                // the tenders and the change read above.
                 if (hykzf == 0)
                 {
                     payMode = payModeStr;//付款方式
-                    datak = lblptzl.Text;
-                    datatt = txtptshishou.Text;
+                    datak = string.Format("{0:N}", txtbox2);
+                    datatt = string.Format("{0:N}", openbill.CopClientPay1 + txtbox2);
                 }
                 else
                 {
                     payMode = "会员卡";//付款方式
-                    datak = lblptzl.Text;
-                    datatt = txtptshishou.Text;
+                    datak = string.Format("{0:N}", txtbox2);
+                    datatt = string.Format("{0:N}", openbill.CopClientPay1 + txtbox2);
                 }
                 try
                 {
                     // Stock is reduced before printing, so a printer failure does not undo the
                     // deduction; the error message only mentions the printer.
-                    productstockup();//扣库存
-                    new BaoBiaoQT0223(payMode, uName, lblTId.Text, datatt, datak, openbill.TName, "", openbill.CopTableRemark1, isCard, membercardnumber, true, Convert.ToDecimal(txtptPay.Text), Convert.ToDecimal(lblSaveMoney.Text)) { Bill = Bills }.ShowDialog();
+                    productstockup(openbill.CobId1);//扣库存
+                    new BaoBiaoQT0223(payMode, uName, openbill.CobId1, datatt, datak, openbill.TName, "", openbill.CopTableRemark1, isCard, membercardnumber, true, Convert.ToDecimal(txtptPay.Text), Convert.ToDecimal(lblSaveMoney.Text)) { Bill = Bills }.ShowDialog();
                 }
                 catch
                 {
@@ -590,9 +594,9 @@ namespace IxbeTec
         /// <summary>
         /// 扣库存
         /// </summary>
-        public void productstockup()
+        public void productstockup(string billNo)
         {
-            BLL.BLLOpenBills.BLLproductUp(lblTId.Text);
+            BLL.BLLOpenBills.BLLproductUp(billNo);
         }
         //取消支付
         private void button_cancel_Click(object sender, EventArgs e)

@@ -256,8 +256,14 @@ namespace IxbeTec
         {
         }
 
+        /// <summary>
+        /// 结账(隐藏): 旧的吧台结账窗, 保存账单后由 EveAddFrontBills 保存明细
+        /// </summary>
         private void btnPay_Click(object sender, EventArgs e)
         {
+            ufrontBills u = new ufrontBills(lblTId.Text, money.ToString("0.00"));
+            u.EveAddFrontBills += new Del(AddFrongUpdateStore);
+            u.ShowDialog();
         }
 
         private void memberAddMoneyBtn_Click(object sender, EventArgs e)

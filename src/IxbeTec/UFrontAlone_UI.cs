@@ -1266,11 +1266,11 @@ namespace IxbeTec
             this.panelPay.Controls.Add(this.btnyhk);
             this.panelPay.Controls.Add(this.btnxj);
             this.panelPay.Controls.Add(this.btnhy);
-            this.panelPay.Controls.Add(this.panelDisplay1);
             this.panelPay.Controls.Add(this.btnhycq);
             this.panelPay.Controls.Add(this.btnhytg);
             this.panelPay.Controls.Add(this.btnhyyhk);
             this.panelPay.Controls.Add(this.btnhyxj);
+            this.panelPay.Controls.Add(this.panelDisplay1);
             this.panelPay.Controls.Add(this.button3);
             this.panelPay.Controls.Add(this.button2);
             this.panelPay.Controls.Add(this.button15);
