@@ -68,6 +68,26 @@ namespace BLL
             SqlHelper.ExecuteNonQuery("delete from menus where msId = @id", SqlHelper.P("@id", msId));
         }
 
+        // 增加/修改菜品共用的列; 商品总额 = 库存 * 成本
+        private const string SetCols = "set msName = @n, mspell = @s, msUnit = @u, msScalar = @sc, msCost = @c, msPrice = @p, msVipPrice = @vp, msMoney = @sc * @c, mtId = @mt, msGuQing = @g, taste = @t";
+
+        public static void DBMenusInsert(CMenus m)
+        {
+            SqlHelper.ExecuteNonQuery("insert into menus " + SetCols, Ps(m));
+        }
+
+        public static void DBMenusUpdate(CMenus m)
+        {
+            SqlHelper.ExecuteNonQuery("update menus " + SetCols + " where msId = @id", Ps(m));
+        }
+
+        private static MySqlConnector.MySqlParameter[] Ps(CMenus m)
+        {
+            return new[] { SqlHelper.P("@id", m.CmsId1), SqlHelper.P("@n", m.CmsName1), SqlHelper.P("@s", m.CmsSpell1), SqlHelper.P("@u", m.CmsUnit1),
+                SqlHelper.P("@sc", m.CmsScalar1), SqlHelper.P("@c", m.CmsCost1), SqlHelper.P("@p", m.CmsPrice1), SqlHelper.P("@vp", m.CmsVipPrice1),
+                SqlHelper.P("@mt", m.CmtId1), SqlHelper.P("@g", m.CmsGuQing1), SqlHelper.P("@t", m.Taste) };
+        }
+
         private static List<CMenus> ToList(DataTable dt)
         {
             List<CMenus> list = new List<CMenus>();

@@ -42,5 +42,14 @@ namespace BLL
                 SqlHelper.P("@uName", uName), SqlHelper.P("@uPwd", uPwd));
             return o == null ? 0 : Convert.ToInt32(o);
         }
+
+        /// <summary>
+        /// 修改密码: 原密码不对时不改, 返回 false
+        /// </summary>
+        public static bool UserUpdatePwd(int uId, string oldPwd, string newPwd)
+        {
+            return SqlHelper.ExecuteNonQuery("update users set uPwd = @n where uId = @uId and uPwd = @o",
+                SqlHelper.P("@n", newPwd), SqlHelper.P("@uId", uId), SqlHelper.P("@o", oldPwd)) > 0;
+        }
     }
 }

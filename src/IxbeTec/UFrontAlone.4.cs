@@ -278,14 +278,23 @@ namespace IxbeTec
 
         private void 商品类型管理ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            using (UmenuType f = new UmenuType())
+                f.ShowDialog(this);
+            UpdateMenuType();
         }
 
         private void 商品管理ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            using (UMenus f = new UMenus())
+                f.ShowDialog(this);
+            // 菜品改过: 清掉旧的菜品按钮, 再点类型按钮时按新数据列出
+            this.MenusPanel.Controls.Clear();
         }
 
         private void 修改密码ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            using (UpdatePwd f = new UpdatePwd())
+                f.ShowDialog(this);
         }
 
         private void 系统设置ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -218,6 +218,7 @@ namespace IxbeTec
             {
                 MessageBoxNew.Show("菜单类型查询失败!", "提示", MessageBoxButtons.OK, messageicon: MessageBoxIcon.Error);
             }
+            MenusTypePanel.Controls.Clear();
             int i = 0;
             foreach (CMenuType parseMenuType in menustype)
             {
@@ -236,7 +237,6 @@ namespace IxbeTec
                 // form loads.
                 but.Location = new Point(5, i * 65);
                 AddButton1Event(but);
-                MenusTypePanel.Controls.Clear();
                 //但选择菜单列表的时候，右边显示菜单列表
                 this.MenusTypePanel.Controls.Add(but);
                 but.Click += new EventHandler(buttonMemnuType_Click);

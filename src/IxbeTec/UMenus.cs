@@ -809,6 +809,7 @@ namespace IxbeTec
             um.EveMenusSGQuery += new Del(QStoreMonesXX);
             um.EveMenusSGQuery += new Del(GetMoney);
             um.ShowDialog();
+            um.Dispose();   //Mono: 未释放的对话框在终结器里布局会崩溃
         }
 
         /// <summary>
@@ -824,6 +825,7 @@ namespace IxbeTec
                     umt.EveMenusQuery += new Del(QStoreMonesXX);
                     umt.EveMenusQuery += new Del(GetMoney);
                     umt.ShowDialog();
+                    umt.Dispose();   //Mono: 未释放的对话框在终结器里布局会崩溃
                 } else {
                     MessageBoxNew.Show("请在商品列表中选择你要修改的商品！！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
