@@ -76,5 +76,14 @@ namespace BLL
             return Convert.ToInt32(SqlHelper.ExecuteScalar("select count(*) from users where uName = @uName and uId <> @uId",
                 SqlHelper.P("@uName", u.CuName1), SqlHelper.P("@uId", u.CuId1))) > 0;
         }
+
+        /// <summary>
+        /// 修改密码: 原密码不对时不改, 返回 false
+        /// </summary>
+        public static bool UserUpdatePwd(int uId, string oldPwd, string newPwd)
+        {
+            return SqlHelper.ExecuteNonQuery("update users set uPwd = @n where uId = @uId and uPwd = @o",
+                SqlHelper.P("@n", newPwd), SqlHelper.P("@uId", uId), SqlHelper.P("@o", oldPwd)) > 0;
+        }
     }
 }

@@ -13,7 +13,12 @@ namespace IxbeTec
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            if (new FrmLogin().ShowDialog() == DialogResult.OK)
+            bool ok;
+            using (FrmLogin login = new FrmLogin())     //关闭后即释放(Mono 回收未释放的窗体时可能崩溃)
+            {
+                ok = login.ShowDialog() == DialogResult.OK;
+            }
+            if (ok)
             {
                 Application.Run(new UFrontAlone());
             }
