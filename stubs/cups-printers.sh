@@ -8,6 +8,8 @@ if ! lpstat -r 2>/dev/null | grep -q "is running"; then
     /usr/sbin/cupsd
     for i in 1 2 3 4 5 6 7 8 9 10; do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 1; done
 fi
+# one PDF per job: untitled jobs get their job id in the file name
+sed -i 's/^#\?Label .*/Label 1/' /etc/cups/cups-pdf.conf
 for p in qiantai houchu biaoqian; do
     lpadmin -p "$p" -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_noopt.ppd -E 2>/dev/null
 done
