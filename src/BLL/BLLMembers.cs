@@ -65,6 +65,14 @@ namespace BLL
             });
         }
 
+        /// <summary>
+        /// 记一笔会员卡流水(会员卡结账)
+        /// </summary>
+        public static void BLLMemberPayBillsInsert(CMemberPayBills b)
+        {
+            SqlHelper.InTransaction(tran => PayBill(tran, b.CardNum, b.Money, b.Giving, b.UserId));
+        }
+
         private static void PayBill(MySqlConnector.MySqlTransaction tran, string cardNum, decimal money, decimal giving, int userId)
         {
             SqlHelper.Exec(tran, "insert into memberpaybills (CardNum, Money, Giving, UserId, CreateTime) values (@c, @m, @g, @u, now())",

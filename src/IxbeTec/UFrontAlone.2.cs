@@ -588,6 +588,7 @@ namespace IxbeTec
             // The new balance is written as a double, and the returned value is what the receipt
             // shows as the remaining card balance.
             Boolean flag = BLL.BLLMembers.BLLMembersUpMoney(dat1.Tables[0].Rows[0]["mId"].ToString(), Convert.ToDouble(newMoney));
+            BLL.BLLMembers.BLLMemberPayBillsInsert(memberpaybil);
 
             return newMoney;
         }
