@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using Common;
 using DA;
@@ -28,6 +29,15 @@ namespace BLL
                     SqlHelper.P("@m", bc.CmsMoney1), SqlHelper.P("@t", bc.CmsTime1), SqlHelper.P("@r", bc.CmsRemark1));
                 TakeStock(tran, menu);
             });
+        }
+
+        /// <summary>
+        /// 菜品备注: 写到账单中该菜品、该点菜时间的那条明细
+        /// </summary>
+        public static void BLLBillConsumeUpRemark(string obId, int msId, DateTime msTime, string remark)
+        {
+            SqlHelper.ExecuteNonQuery("update billconsume set msRemark = @r where obId = @ob and msId = @ms and msTime = @t",
+                SqlHelper.P("@r", remark), SqlHelper.P("@ob", obId), SqlHelper.P("@ms", msId), SqlHelper.P("@t", msTime));
         }
 
         /// <summary>

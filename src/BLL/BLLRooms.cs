@@ -28,6 +28,24 @@ namespace BLL
                 SqlHelper.P("@n", room.CrName1), SqlHelper.P("@rt", rtId), SqlHelper.P("@num", trNumber));
         }
 
+        /// <summary>
+        /// 开台: 新的餐台单号 ZD + yyyyMMdd + 4 位当天流水号, 餐台记下该账单(使用中); 返回单号
+        /// </summary>
+        public static string BLLRoomsOpenBill(string rName, int trNumber, string trRemark)
+        {
+            string prefix = "ZD" + DateTime.Now.ToString("yyyyMMdd");
+            string obId = null;
+            SqlHelper.InTransaction(tran =>
+            {
+                object max = SqlHelper.Scalar(tran, "select max(cast(substring(id, 11) as unsigned)) from (select obId id from rooms where obId like concat(@p, '%') union all select obId from openbills where obId like concat(@p, '%')) t",
+                    SqlHelper.P("@p", prefix));
+                obId = prefix + (Convert.ToInt32(max) + 1).ToString("D4");
+                SqlHelper.Exec(tran, "update rooms set obId = @ob, trDate = now(), trNumber = @num, trRemark = @r where rName = @n",
+                    SqlHelper.P("@ob", obId), SqlHelper.P("@num", trNumber), SqlHelper.P("@r", trRemark), SqlHelper.P("@n", rName));
+            });
+            return obId;
+        }
+
         public static List<CRooms> BLLRoomsName()
         {
             List<CRooms> list = new List<CRooms>();

@@ -412,8 +412,8 @@ namespace IxbeTec
                         con.CmsAmount1 = Convert.ToInt32(lvItem.SubItems[2].Text); //消费数量
                         con.CmsMoney1 = Convert.ToDecimal(lvItem.SubItems[3].Text);
                         con.CmsTime1 = Convert.ToDateTime(lvItem.SubItems[4].Text);
-                        // New rows are saved with "*" as their remark.
-                        con.CmsRemark1 = "*";
+                        // New rows keep the remark given in this window, "*" when none.
+                        con.CmsRemark1 = string.IsNullOrEmpty(lvItem.msRemark) ? "*" : lvItem.msRemark;
 
                         Common.CMenus cm = new Common.CMenus();
 
@@ -558,7 +558,7 @@ namespace IxbeTec
                 // The dialog gets the bill id, the dish id and the row's time so it can find that
                 // one row.
                 UBillListRemark billListRemark = new UBillListRemark(lvicbillMenu.Text, Zhu.lvSelect.rtzdId, Convert.ToInt32(lvicbillMenu.Tag), Convert.ToDateTime(lvicbillMenu.SubItems[4].Text));
-                billListRemark.ShowDialog();
+                if (billListRemark.ShowDialog() == DialogResult.OK) lvicbillMenu.msRemark = billListRemark.Remark;
             }
             else
             {
@@ -702,7 +702,7 @@ namespace IxbeTec
         private void lvBillLists_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             UBillListRemark billListRemark = new UBillListRemark(lvicbillMenu.Text, Zhu.lvSelect.rtzdId, Convert.ToInt32(lvicbillMenu.Tag), Convert.ToDateTime(lvicbillMenu.SubItems[4].Text));
-            billListRemark.ShowDialog();
+            if (billListRemark.ShowDialog() == DialogResult.OK) lvicbillMenu.msRemark = billListRemark.Remark;
         }
 
         /// <summary>

@@ -219,7 +219,7 @@ namespace IxbeTec
 
             // Savings are measured against the truncated amount due, so any cut fraction counts as
             // savings.
-            lblSaveMoney.Text = Convert.ToString(Convert.ToSingle(lblBLMoney.Text) - Convert.ToSingle(lblNeedMoney.Text)) + ".00";
+            lblSaveMoney.Text = (Convert.ToSingle(lblBLMoney.Text) - Convert.ToSingle(lblNeedMoney.Text)).ToString("0.00");
 
             #endregion
         }
@@ -313,7 +313,7 @@ namespace IxbeTec
 
             //实际，客户实际支付
 
-            lblBackMoney.Text = retmoney.ToString() + ".00";
+            lblBackMoney.Text = retmoney.ToString("0.00");
         }
 
 

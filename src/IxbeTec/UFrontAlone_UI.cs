@@ -2039,6 +2039,7 @@ namespace IxbeTec
             this.menu_Fun.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.menu_Fun.DropDownItems.AddRange(new ToolStripItem[] {
                 this.MenuAccount,
+                new ToolStripMenuItem("餐台管理", null, (s, e) => new Zhu().ShowDialog()),
                 this.日结信息查询ToolStripMenuItem,
                 this.导出数据ToolStripMenuItem,
                 this.toolStripMenuItem1});
