@@ -42,9 +42,10 @@ namespace IxbeTec
         /// 填 Print.Common.gDataInfo 并打印: lines 为账单明细(msName, msAmount, msMoney[, msTaste]),
         /// pays 为付款行(ptPayType, ptMoney); 合计为明细金额之和。
         /// 小票宽度按 tmpcfg.cfg 的 PrintWidth: "80" 用 80mm 模板, 否则 58mm。
+        /// only: 只打这一台(Print1/Print2/Print3), null 时三台都打。
         /// </summary>
         public static void PrintSale(string billNo, string cashier, string eatType, string plate, string received, string change,
-            string cardNo, string balance, DataSet lines, DataTable pays)
+            string cardNo, string balance, DataSet lines, DataTable pays, string only = null)
         {
             Print.PrintDataInfo data = new Print.PrintDataInfo();
             decimal total = 0;
@@ -68,9 +69,9 @@ namespace IxbeTec
             bool w80 = Print.Common.PrintWidth == "80";
             XmlDocument doc = new XmlDocument();
             doc.Load(Path.Combine(dir, "PrintSetting.xml"));
-            PrintOne(doc, "Print1", w80 ? 80 : 58, w80 ? "payment_kc.tpl" : "payment_kc_58.tpl");
-            PrintOne(doc, "Print2", w80 ? 80 : 58, w80 ? "send_order_kc.tpl" : "send_order_58.tpl");
-            PrintOne(doc, "Print3", 40, "send_order_40.tpl");
+            if (only == null || only == "Print1") PrintOne(doc, "Print1", w80 ? 80 : 58, w80 ? "payment_kc.tpl" : "payment_kc_58.tpl");
+            if (only == null || only == "Print2") PrintOne(doc, "Print2", w80 ? 80 : 58, w80 ? "send_order_kc.tpl" : "send_order_58.tpl");
+            if (only == null || only == "Print3") PrintOne(doc, "Print3", 40, "send_order_40.tpl");
         }
 
         private static void PrintOne(XmlDocument doc, string key, int width, string template)

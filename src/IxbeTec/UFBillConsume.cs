@@ -302,7 +302,7 @@ namespace IxbeTec
             // The count includes rows loaded from the stored bill as well as new ones.
             tsslblNum.Text = lvBillLists.Items.Count.ToString();
 
-            tsslblMoney.Text = "       " + money.ToString() + ".00";
+            tsslblMoney.Text = "       " + money.ToString("0.00");
         }
 
         /// <summary>
@@ -771,6 +771,27 @@ namespace IxbeTec
       
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            // 厨房单: 只印本窗体新加的菜(蓝色行), 备注印作口味
+            DataTable t = new DataTable();
+            t.Columns.Add("msName");
+            t.Columns.Add("msAmount");
+            t.Columns.Add("msMoney");
+            t.Columns.Add("msTaste");
+            foreach (MyListViewItem lvItem in lvBillLists.Items)
+            {
+                if (lvItem.ForeColor.Equals(Color.BlueViolet))
+                    t.Rows.Add(lvItem.Text, lvItem.SubItems[2].Text, lvItem.SubItems[3].Text, lvItem.msRemark);
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+            try
+            {
+                BaoBiaoQT0223.PrintSale(Zhu.lvSelect.rtzdId, UFrontAlone.uName, "堂食", Zhu.lvSelect.Text, "", "", "", "", ds, new DataTable(), "Print2");
+            }
+            catch (Exception exp)
+            {
+                MessageBoxNew.Show("打印厨房单失败!" + exp.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }       
     }
 }

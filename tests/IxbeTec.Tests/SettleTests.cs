@@ -39,7 +39,7 @@ namespace IxbeTec.Tests
 
             // reflection: this project does not reference System.Windows.Forms (BaoBiaoQT0223 is a Form)
             typeof(BaoBiaoQT0223).GetMethod("PrintSale").Invoke(null, new object[] { "QT201901020001", "admin", "吧台堂食", "8", "40.00", "1.00", "", "",
-                BLLOpenBills.BLLOpenBillsFrontBillList("QT201901020001"), BLLopPayType.BLLOpPayTypeQuery("QT201901020001").Tables[0] });
+                BLLOpenBills.BLLOpenBillsFrontBillList("QT201901020001"), BLLopPayType.BLLOpPayTypeQuery("QT201901020001").Tables[0], null });
 
             var d = Print.Common.gDataInfo;
             Assert.Equal("39.00", Print.Common.GetValue("total"));
