@@ -302,7 +302,7 @@ namespace IxbeTec
             // The count includes rows loaded from the stored bill as well as new ones.
             tsslblNum.Text = lvBillLists.Items.Count.ToString();
 
-            tsslblMoney.Text = "       " + money.ToString() + ".00";
+            tsslblMoney.Text = "       " + money.ToString("0.00");
         }
 
         /// <summary>
@@ -412,8 +412,8 @@ namespace IxbeTec
                         con.CmsAmount1 = Convert.ToInt32(lvItem.SubItems[2].Text); //消费数量
                         con.CmsMoney1 = Convert.ToDecimal(lvItem.SubItems[3].Text);
                         con.CmsTime1 = Convert.ToDateTime(lvItem.SubItems[4].Text);
-                        // New rows are saved with "*" as their remark.
-                        con.CmsRemark1 = "*";
+                        // New rows keep the remark given in this window, "*" when none.
+                        con.CmsRemark1 = string.IsNullOrEmpty(lvItem.msRemark) ? "*" : lvItem.msRemark;
 
                         Common.CMenus cm = new Common.CMenus();
 
@@ -558,7 +558,7 @@ namespace IxbeTec
                 // The dialog gets the bill id, the dish id and the row's time so it can find that
                 // one row.
                 UBillListRemark billListRemark = new UBillListRemark(lvicbillMenu.Text, Zhu.lvSelect.rtzdId, Convert.ToInt32(lvicbillMenu.Tag), Convert.ToDateTime(lvicbillMenu.SubItems[4].Text));
-                billListRemark.ShowDialog();
+                if (billListRemark.ShowDialog() == DialogResult.OK) lvicbillMenu.msRemark = billListRemark.Remark;
             }
             else
             {
@@ -702,7 +702,7 @@ namespace IxbeTec
         private void lvBillLists_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             UBillListRemark billListRemark = new UBillListRemark(lvicbillMenu.Text, Zhu.lvSelect.rtzdId, Convert.ToInt32(lvicbillMenu.Tag), Convert.ToDateTime(lvicbillMenu.SubItems[4].Text));
-            billListRemark.ShowDialog();
+            if (billListRemark.ShowDialog() == DialogResult.OK) lvicbillMenu.msRemark = billListRemark.Remark;
         }
 
         /// <summary>
@@ -771,6 +771,27 @@ namespace IxbeTec
       
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            // 厨房单: 只印本窗体新加的菜(蓝色行), 备注印作口味
+            DataTable t = new DataTable();
+            t.Columns.Add("msName");
+            t.Columns.Add("msAmount");
+            t.Columns.Add("msMoney");
+            t.Columns.Add("msTaste");
+            foreach (MyListViewItem lvItem in lvBillLists.Items)
+            {
+                if (lvItem.ForeColor.Equals(Color.BlueViolet))
+                    t.Rows.Add(lvItem.Text, lvItem.SubItems[2].Text, lvItem.SubItems[3].Text, lvItem.msRemark);
+            }
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+            try
+            {
+                BaoBiaoQT0223.PrintSale(Zhu.lvSelect.rtzdId, UFrontAlone.uName, "堂食", Zhu.lvSelect.Text, "", "", "", "", ds, new DataTable(), "Print2");
+            }
+            catch (Exception exp)
+            {
+                MessageBoxNew.Show("打印厨房单失败!" + exp.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }       
     }
 }
