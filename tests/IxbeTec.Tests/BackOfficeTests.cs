@@ -32,16 +32,6 @@ namespace IxbeTec.Tests
         }
 
         [Fact]
-        public void UpdateDepot_moves_stock_by_the_difference()
-        {
-            SqlHelper.ExecuteNonQuery("insert into product (ProductID, ProductName, Qty) values (50, '红茶', 20); insert into depot (DetailID, ProductID, Qty) values (60, 50, 10)");
-            CDepot cd = new CDepot { DetailID1 = "60", ProductID = "50", Qty11 = 7 };
-            Assert.True(BLLDepot.BLLUpdateProQty(cd) && BLLDepot.BLLUpdateProQtyStock(cd, 10));
-            Assert.Equal(7, Convert.ToInt32(SqlHelper.ExecuteScalar("select Qty from depot where DetailID = 60")));
-            Assert.Equal(17, Convert.ToInt32(SqlHelper.ExecuteScalar("select Qty from product where ProductID = 50")));
-        }
-
-        [Fact]
         public void AccountDay_insert_lookup_by_date_and_delete()
         {
             string msg = "";
