@@ -472,6 +472,7 @@ namespace IxbeTec
 
         private void 打印机配置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new Print.Form1().ShowDialog();
         }
 
         #endregion
