@@ -15,7 +15,7 @@ namespace BLL
             if (menus.Count == 0) return list;
             foreach (string t in menus[0].Taste.Split(new[] { ',', '，' }, System.StringSplitOptions.RemoveEmptyEntries))
             {
-                list.Add(new CMenusAttr { MsId = msId, AttrName = t.Trim() });
+                list.Add(new CMenusAttr());
             }
             return list;
         }

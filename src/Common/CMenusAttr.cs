@@ -7,7 +7,5 @@ namespace Common
     /// </summary>
     public class CMenusAttr
     {
-        public int MsId { get; set; }
-        public string AttrName { get; set; }
     }
 }

@@ -57,7 +57,7 @@ namespace IxbeTec.Tests
             string dir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");  // cups-pdf Out for the job's user
             DateTime start = DateTime.Now;
 
-            dynamic p = new PrintOK("qiantai");  // dynamic: this project does not reference System.Windows.Forms
+            PrintOK p = new PrintOK("qiantai");
             p.SetParam(80, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "templates", "payment_kc.tpl"));
             p.ShowDialog();
 

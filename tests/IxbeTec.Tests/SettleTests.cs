@@ -37,9 +37,8 @@ namespace IxbeTec.Tests
             string[] queues = { "qiantai", "houchu", "biaoqian" };
             string[] before = queues.Select(LastJob).ToArray();
 
-            // reflection: this project does not reference System.Windows.Forms (BaoBiaoQT0223 is a Form)
-            typeof(BaoBiaoQT0223).GetMethod("PrintSale").Invoke(null, new object[] { "QT201901020001", "admin", "吧台堂食", "8", "40.00", "1.00", "", "",
-                BLLOpenBills.BLLOpenBillsFrontBillList("QT201901020001"), BLLopPayType.BLLOpPayTypeQuery("QT201901020001").Tables[0], null });
+            BaoBiaoQT0223.PrintSale("QT201901020001", "admin", "吧台堂食", "8", "40.00", "1.00", "", "",
+                BLLOpenBills.BLLOpenBillsFrontBillList("QT201901020001"), BLLopPayType.BLLOpPayTypeQuery("QT201901020001").Tables[0]);
 
             var d = Print.Common.gDataInfo;
             Assert.Equal("39.00", Print.Common.GetValue("total"));
