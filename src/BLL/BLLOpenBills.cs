@@ -43,13 +43,14 @@ namespace BLL
         }
 
         /// <summary>
-        /// 餐台结账: 保存账单并把餐台改回(空闲)状态, 同一事务
+        /// 餐台结账: 保存账单和现金付款行并把餐台改回(空闲)状态, 同一事务
         /// </summary>
         public static void BLLOpenBillsInsertRoomsUpdate(COpenBills bill, CRooms room)
         {
             SqlHelper.InTransaction(tran =>
             {
                 Insert(tran, bill);
+                SqlHelper.Exec(tran, BLLopPayType.InsertSql, SqlHelper.P("@ob", bill.CobId1), SqlHelper.P("@pt", "现金"), SqlHelper.P("@m", bill.CopClientPay1), SqlHelper.P("@t", DateTime.Now));
                 if (SqlHelper.Exec(tran, "update rooms set rtState = @st, obId = @ob, trDate = @d, trNumber = @n, eId = @e, trRemark = @r where rName = @name",
                     SqlHelper.P("@st", room.CrtState1), SqlHelper.P("@ob", room.CobId1 ?? ""), SqlHelper.P("@d", room.CtrDate1), SqlHelper.P("@n", room.CtrNumber1),
                     SqlHelper.P("@e", room.Ceid1), SqlHelper.P("@r", room.CtrRemark1), SqlHelper.P("@name", room.CrName1)) == 0)

@@ -9,9 +9,11 @@ namespace BLL
     /// </summary>
     public static class BLLopPayType
     {
+        internal const string InsertSql = "insert into oppaytype (obId, ptPayType, ptMoney, ptTime) values (@ob, @pt, @m, @t)";
+
         public static void BLLOpPayTypeinsert(CopPayType payType)
         {
-            SqlHelper.ExecuteNonQuery("insert into oppaytype (obId, ptPayType, ptMoney, ptTime) values (@ob, @pt, @m, @t)",
+            SqlHelper.ExecuteNonQuery(InsertSql,
                 SqlHelper.P("@ob", payType.ObID), SqlHelper.P("@pt", payType.PTPayType), SqlHelper.P("@m", payType.PTMoney), SqlHelper.P("@t", payType.PTTime));
         }
 

@@ -152,12 +152,6 @@ namespace IxbeTec
 
                 try
                 {
-                    if (cm.CmCardNum1 != "" && BLLMembers.BLLMembersCardNumQuery(cm.CmCardNum1).Tables[0].Rows.Count > 0)
-                    {
-                        MessageBoxNew.Show("会员卡号已经存在!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        txtCardNum.Focus();
-                        return;
-                    }
                     BLLMembers.BLLMemberInsert(cm);
                     // Subscribers are notified only after the insert returns; if it throws, the
                     // form stays open and no one is notified.

@@ -13,6 +13,8 @@ namespace IxbeTec
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            //处理程序中的异常: 提示后继续 (Mono 不处理时会退出程序)
+            Application.ThreadException += (sender, e) => MessageBoxNew.Show(e.Exception.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
             bool ok;
             using (FrmLogin login = new FrmLogin())     //关闭后即释放(Mono 回收未释放的窗体时可能崩溃)
             {

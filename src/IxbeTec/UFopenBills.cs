@@ -198,7 +198,7 @@ namespace IxbeTec
             {
                 lblMName.Text = dr["mName"].ToString();
 
-                lblMGrade.Text = dr["mSex"].ToString();
+                lblMGrade.Text = BLL.BLLMemberGrade.BLLMemberMgName(Convert.ToInt32(dr["mgId"]));
 
                 lblPoint.Text = dr["mPoint"].ToString();
 

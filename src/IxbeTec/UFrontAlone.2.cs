@@ -156,6 +156,7 @@ namespace IxbeTec
             btnhycq.Visible = false;
             btnhytg.Visible = false;
             membercardnumber = "";//上一单或取消前选的会员卡不带入本单
+            isPointPay = false;//每单先按普通账单
 
             string strZ = "0.00";
 
@@ -375,10 +376,10 @@ namespace IxbeTec
                 cqzf = Convert.ToDecimal(cq.Text);
                 decimal txtbox2 = 0;
                 // Change is optional: if it does not parse it stays 0 and the customer display is
-                // not updated, but payment continues.
+                // not updated, but payment continues. A member bill's change is in lblhyzl.
                 try
                 {
-                    txtbox2 = Convert.ToDecimal(lblptzl.Text.Trim());
+                    txtbox2 = Convert.ToDecimal((hykzf == 0 ? lblptzl : lblhyzl).Text.Trim());
                     Common.LedHelper.ShowOddChange(string.Format("{0:N}", txtbox2));
                 }
                 catch { }
@@ -623,6 +624,7 @@ namespace IxbeTec
             HYOpenBills hyopenbills = new HYOpenBills(this);
             hyopenbills.Owner=this;
             hyopenbills.ShowDialog();
+            hyopenbills.Dispose();
         }
 
         /// <summary>

@@ -315,9 +315,7 @@ namespace IxbeTec
                     }
                     else
                     {
-                        // Unlike the member cash branch, this else leaves txthyPay unchanged. The
-                        // comparison below therefore uses whatever value that field held before
-                        // this entry.
+                        txthyPay.Text = string.Format("{0:N}", money1 - Convert.ToDecimal(txthyshishou.Text));
                         lblhyzl.Text = "0.00";
                     }
 
@@ -364,7 +362,7 @@ namespace IxbeTec
                     }
                     else
                     {
-                        // txthyPay is not updated here, so the test below uses its earlier value.
+                        txthyPay.Text = string.Format("{0:N}", money1 - Convert.ToDecimal(txthyshishou.Text));
                         lblhyzl.Text = "0.00";
                     }
 
@@ -410,7 +408,7 @@ namespace IxbeTec
                     }
                     else
                     {
-                        // txthyPay is not updated here, so the test below uses its earlier value.
+                        txthyPay.Text = string.Format("{0:N}", money1 - Convert.ToDecimal(txthyshishou.Text));
                         lblhyzl.Text = "0.00";
                     }
 

@@ -450,6 +450,18 @@ namespace IxbeTec
             new FrmAccountDay(uName, uid.ToString()).ShowDialog();
         }
 
+        private void 餐台管理ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Zhu f = new Zhu())
+                f.ShowDialog(this);
+        }
+
+        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            using (SynchronousData f = new SynchronousData())
+                f.ShowDialog(this);
+        }
+
         private void 日结信息查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new SaleSummary().ShowDialog();

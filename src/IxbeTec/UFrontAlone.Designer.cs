@@ -95,6 +95,7 @@ namespace IxbeTec
         private System.Windows.Forms.ColumnHeader columnHeader10;
         private System.Windows.Forms.ToolStripMenuItem 会员转账ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem MenuAccount;
+        private System.Windows.Forms.ToolStripMenuItem 餐台管理ToolStripMenuItem;
         private System.Windows.Forms.ColumnHeader columnHeader1;
         private System.Windows.Forms.ColumnHeader columnHeader2;
         private System.Windows.Forms.ToolStripMenuItem 日结信息查询ToolStripMenuItem;

@@ -169,6 +169,7 @@ namespace IxbeTec
             this.会员转账ToolStripMenuItem = new ToolStripMenuItem();
             this.menu_Fun = new ToolStripMenuItem();
             this.MenuAccount = new ToolStripMenuItem();
+            this.餐台管理ToolStripMenuItem = new ToolStripMenuItem();
             this.日结信息查询ToolStripMenuItem = new ToolStripMenuItem();
             this.导出数据ToolStripMenuItem = new ToolStripMenuItem();
             this.toolStripMenuItem1 = new ToolStripMenuItem();
@@ -2039,7 +2040,7 @@ namespace IxbeTec
             this.menu_Fun.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.menu_Fun.DropDownItems.AddRange(new ToolStripItem[] {
                 this.MenuAccount,
-                new ToolStripMenuItem("餐台管理", null, (s, e) => new Zhu().ShowDialog()),
+                this.餐台管理ToolStripMenuItem,
                 this.日结信息查询ToolStripMenuItem,
                 this.导出数据ToolStripMenuItem,
                 this.toolStripMenuItem1});
@@ -2058,6 +2059,13 @@ namespace IxbeTec
             this.MenuAccount.Size = new Size(198, 24);
             this.MenuAccount.Text = "营业日结";
             this.MenuAccount.Click += new EventHandler(this.MenuAccount_Click);
+            // 
+            // 餐台管理ToolStripMenuItem
+            // 
+            this.餐台管理ToolStripMenuItem.Name = "餐台管理ToolStripMenuItem";
+            this.餐台管理ToolStripMenuItem.Size = new Size(198, 24);
+            this.餐台管理ToolStripMenuItem.Text = "餐台管理";
+            this.餐台管理ToolStripMenuItem.Click += new EventHandler(this.餐台管理ToolStripMenuItem_Click);
             // 
             // 日结信息查询ToolStripMenuItem
             // 
@@ -2078,7 +2086,7 @@ namespace IxbeTec
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new Size(198, 24);
             this.toolStripMenuItem1.Text = "数据同步";
-            this.toolStripMenuItem1.Click += (s, e) => new SynchronousData().ShowDialog();
+            this.toolStripMenuItem1.Click += new EventHandler(this.toolStripMenuItem1_Click);
             // 
             // 入库ToolStripMenuItem
             // 

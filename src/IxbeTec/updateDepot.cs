@@ -49,9 +49,7 @@ namespace IxbeTec
                 comboProductName.DisplayMember = "ProductName1";
                 comboProductName.ValueMember = "ProductID1";
                 comboProductName.DataSource = l;
-                // This assumes product IDs run 1, 2, 3… in list order: ProductID 3 selects index
-                // 2.
-                comboProductName.SelectedIndex = cs.ProductID - 1;
+                comboProductName.SelectedValue = cs.ProductID;
             }
             catch (Exception) 
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using BLL;
 using Common;
 using DA;
@@ -83,7 +84,10 @@ namespace IxbeTec.Tests
             Assert.Equal("使用", BLLRooms.BLLRoomsSY().Tables[0].Rows[0]["rtState"]);
 
             CRooms free = new CRooms { CrName1 = "A1", CrtState1 = "空闲", CobId1 = "", CtrRemark1 = "" };
-            BLLOpenBills.BLLOpenBillsInsertRoomsUpdate(new COpenBills { CobId1 = "ZD201901010001", TName = "A1", CmId1 = "普通宾客" }, free);
+            BLLOpenBills.BLLOpenBillsInsertRoomsUpdate(new COpenBills { CobId1 = "ZD201901010001", TName = "A1", CmId1 = "普通宾客", CopClientPay1 = 191 }, free);
+            DataRow paid = BLLopPayType.BLLOpPayTypeQuery("ZD201901010001").Tables[0].Rows[0];
+            Assert.Equal("现金", paid["ptPayType"]);
+            Assert.Equal(191m, Convert.ToDecimal(paid["ptMoney"]));
             Assert.Equal("空闲", BLLRooms.BLLRoomsSY().Tables[0].Rows[0]["rtState"]);
             Assert.Equal("", BLLRooms.BLLRoomsTNameFHID("A1"));
 

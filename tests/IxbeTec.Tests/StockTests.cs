@@ -23,7 +23,7 @@ namespace IxbeTec.Tests
         }
 
         [Fact]
-        public void Bom_save_replaces_the_dish_lines_and_a_sale_takes_them_off_stock()
+        public void Bom_save_replaces_the_dish_lines()
         {
             int p = Material("青柠", 100);
             int dish = Convert.ToInt32(SqlHelper.ExecuteScalar("insert into menus (msName, mspell, mtId) values ('青柠茶', 'qnc', 1); select last_insert_id()"));
@@ -35,10 +35,6 @@ namespace IxbeTec.Tests
             List<CBom> lines = BLLBom.DBBomNamebyMenuId(dish);
             Assert.Single(lines);
             Assert.Equal("2", lines[0].Qty);
-
-            BLLFront.BLLFrontInsert(new CFront { TId = "QT201902010001", MsId = dish, MsAmount = 3, MsTime = DateTime.Now }, new CMenus { CmsId1 = dish });
-            BLLOpenBills.BLLproductUp("QT201902010001");
-            Assert.Equal(94, Stock(p));
 
             BLLBom.BLLBomDelete(dish);
             Assert.Empty(BLLBom.DBBomNamebyMenuId(dish));
