@@ -179,8 +179,7 @@ namespace IxbeTec
         private void ShowLines()
         {
             dgvDetails.CurrentCell = null;
-            dgvDetails.DataSource = null;
-            dgvDetails.DataSource = bomAdds;
+            dgvDetails.DataSource = bomAdds.ToList(); //新的列表: 同一列表再绑定时 Mono 沿用已删行的位置
         }
 
         private void btnSaveBomdetail_Click(object sender, EventArgs e)
