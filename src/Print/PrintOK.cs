@@ -6,6 +6,7 @@ namespace Print
     using System.Drawing;
     using System.Drawing.Printing;
     using System.IO;
+    using System.Linq;
     using System.Text;
     using System.Windows.Forms;
     using Newtonsoft.Json;
@@ -204,11 +205,10 @@ namespace Print
                         {
                             PrintItem item = new PrintItem();
 
-                            string str = jtoken.ToString();
+                            string str = string.Join(" ", jtoken.Children<JProperty>().Select(p => p.Name));
 
-                            // The test is a substring match on the entry's whole JSON text, so any
-                            // entry whose text contains "arryname" anywhere, even inside a format
-                            // string, takes this path and then needs a "value" array.
+                            // str holds only the entry's key names, so just an entry with an
+                            // "arryname" key takes this path, and it then needs a "value" array.
                             if (str.Contains("arryname"))
                             {
 
@@ -222,7 +222,7 @@ namespace Print
                                 {
                                     PrintItem itemV = new PrintItem();
 
-                                    string strvalue = jtokenV.ToString();
+                                    string strvalue = string.Join(" ", jtokenV.Children<JProperty>().Select(p => p.Name));
 
                                     if (strvalue.Contains("size"))
                                     {
@@ -273,10 +273,8 @@ namespace Print
                             }
 
 
-                            // Each key is found by a substring match on the entry text, so a key
-                            // name that shows up inside another value (for example "left" in a
-                            // format string) makes the indexer return null and the call below
-                            // throws, which the outer catch turns into a configuration error.
+                            // Each key is matched against the entry's key names, so a key word
+                            // inside a format text (for example "left") is read as plain text.
                             if (str.Contains("size"))
                             {
                                 item.size = Common.Convert2Int(jtoken["size"].ToString());
@@ -376,7 +374,7 @@ namespace Print
                 }
                 // The translation already moves the origin down by y, and the layout box also
                 // starts at y, so on the page each line is drawn at twice the running y.
-                this.formGraphics.TranslateTransform(xx, this.y);
+                this.formGraphics.TranslateTransform(xx, this.y, System.Drawing.Drawing2D.MatrixOrder.Append);
                 Font font = new Font(this.gfontName, (float)size, regular);
                 RectangleF layoutRectangle = new RectangleF(0f, this.y, (float)paperWid, (float)font.Height);
 
@@ -757,7 +755,7 @@ namespace Print
                     {
                         PrintItem item = new PrintItem();
 
-                        string str = jtoken.ToString();
+                        string str = string.Join(" ", jtoken.Children<JProperty>().Select(p => p.Name));
 
                         if (str.Contains("arryname"))
                         {
@@ -772,7 +770,7 @@ namespace Print
                             {
                                 PrintItem itemV = new PrintItem();
 
-                                string strvalue = jtokenV.ToString();
+                                string strvalue = string.Join(" ", jtokenV.Children<JProperty>().Select(p => p.Name));
 
                                 if (strvalue.Contains("size"))
                                 {
@@ -894,7 +892,7 @@ namespace Print
             {
                 xx = (float)pi.left * Common.gExpandNum;
             }
-            this.formGraphics.TranslateTransform(xx, this.y);
+            this.formGraphics.TranslateTransform(xx, this.y, System.Drawing.Drawing2D.MatrixOrder.Append);
             Font font = new Font(this.gfontName, (float)size, regular);
             RectangleF layoutRectangle = new RectangleF(0f, this.y, (float)paperWid, (float)font.Height);
            

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
@@ -60,7 +61,7 @@ namespace Print {
                     JToken gb = root["general"];
                     foreach (JToken pi in gb) {
                         PrintItem tpe = new PrintItem();
-                        string s1 = pi.ToString();
+                        string s1 = string.Join(" ", pi.Children<JProperty>().Select(p => p.Name));
                         //单据主体循环节点
                         if (s1.Contains("arryname")) {
                             string s2 = pi["arryname"].ToString();
@@ -68,7 +69,7 @@ namespace Print {
                             JToken jv = pi["value"];
                             foreach (JToken s3 in jv) {
                                 PrintItem tsp = new PrintItem();
-                                string s4 = s3.ToString();
+                                string s4 = string.Join(" ", s3.Children<JProperty>().Select(p => p.Name));
                                 if (s4.Contains("size")) {
                                     tsp.size = Common.Convert2Int(s3["size"].ToString());
                                 }
@@ -166,7 +167,7 @@ namespace Print {
                 xx = pi.left * Common.gExpandNum;
             }
 
-            formGraphics.TranslateTransform(xx, y);
+            formGraphics.TranslateTransform(xx, y, MatrixOrder.Append);
             Font drawFont = new Font(gfontName, gfontsize, FS);
 
             RectangleF drawRect = new RectangleF(0, y, widthPaper1, drawFont.Height);

@@ -86,9 +86,9 @@ namespace Print
                     foreach (JToken j in xxx)
                     {
                         PrintItem pi = new PrintItem();
-                        string str = j.ToString();
-                        // Presence of a key is judged from the element's full JSON text, not from
-                        // its property names.
+                        string str = string.Join(" ", j.Children<JProperty>().Select(p => p.Name));
+                        // Presence of a key is judged from the element's property names, not from
+                        // its full JSON text.
                         if (str.Contains("arryname"))
                         {
                             string arryname = j["arryname"].ToString();
@@ -97,7 +97,7 @@ namespace Print
                             foreach (JToken j1 in value1)
                             {
                                 PrintItem pi1 = new PrintItem();
-                                string str1 = j1.ToString();
+                                string str1 = string.Join(" ", j1.Children<JProperty>().Select(p => p.Name));
                                 if (str1.Contains("size"))
                                 {
                                     pi1.size = Common.Convert2Int(j1["size"].ToString());
@@ -224,7 +224,7 @@ namespace Print
             {
                 x1 = pi.left * Common.gExpandNum ;
             }
-            formGraphics.TranslateTransform(x1, y);
+            formGraphics.TranslateTransform(x1, y, System.Drawing.Drawing2D.MatrixOrder.Append);
             Font font = new Font(gfontName,  Fsize, fs);
             RectangleF rectF = new RectangleF(0f, y, (float)width, font.Height );
             StringFormat format = new StringFormat();

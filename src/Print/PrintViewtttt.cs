@@ -98,9 +98,9 @@ namespace Print
                     foreach (JToken j in xxx)
                     {
                         PrintItem pi = new PrintItem();
-                        string str = j.ToString();
-                        // Key presence is tested against the element's whole JSON text, so the
-                        // word appearing inside any value also counts as a match.
+                        string str = string.Join(" ", j.Children<JProperty>().Select(p => p.Name));
+                        // Key presence is tested against the element's key names, so a key word
+                        // inside a format or value text does not count as a match.
                         if (str.Contains("arryname"))
                         {
                             string arryname = j["arryname"].ToString();
@@ -109,7 +109,7 @@ namespace Print
                             foreach (JToken j1 in value1)
                             {
                                 PrintItem pi1 = new PrintItem();
-                                string str1 = j1.ToString();
+                                string str1 = string.Join(" ", j1.Children<JProperty>().Select(p => p.Name));
                                 if (str1.Contains("size"))
                                 {
                                     pi1.size = Common.Convert2Int(j1["size"].ToString());
@@ -237,7 +237,7 @@ namespace Print
             {
                 x1 = pi.left * Common.gExpandNum;
             }
-            formGraphics.TranslateTransform(x1, y);
+            formGraphics.TranslateTransform(x1, y, System.Drawing.Drawing2D.MatrixOrder.Append);
             Font font = new Font(gfontName, Fsize, fs);
             RectangleF rectF = new RectangleF(0f, y, (float)width, font.Height);
             StringFormat format = new StringFormat();

@@ -1,8 +1,10 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using Print;
 using Xunit;
 
@@ -68,6 +70,57 @@ namespace IxbeTec.Tests
             string text = Run("pdftotext", "\"" + pdf + "\" -");
             foreach (string s in new[] { "QT201608180002", "珍珠奶茶", "少冰", "柠檬红茶", "15.00", "鸡排饭", "22.00", "现金", "会员卡", "11.00", "61.00" })
                 Assert.Contains(s, text);
+        }
+
+        /// <summary>Leftmost column with black ink in the top 100 pixels of c on screen, -1 when none.</summary>
+        static int LeftmostInk(Control c)
+        {
+            for (int i = 0; i < 5; i++, Thread.Sleep(100)) { c.Refresh(); Application.DoEvents(); }
+            using (var bmp = new Bitmap(c.Width, 100))
+            {
+                using (var g = Graphics.FromImage(bmp)) g.CopyFromScreen(c.PointToScreen(Point.Empty), Point.Empty, bmp.Size);
+                for (int x = 0; x < bmp.Width; x++)
+                    for (int y = 0; y < bmp.Height; y++)
+                    {
+                        Color px = bmp.GetPixel(x, y);
+                        if (px.R < 80 && px.G < 80 && px.B < 80) return x;
+                    }
+            }
+            return -1;
+        }
+
+        [Fact]
+        public void Previews_ReadEntriesNamingAKeyWord_AndDrawTallEntriesAtTheirLeft()
+        {
+            Print.Common.gConfigInfo = new PrintConfigInfo();
+            Print.Common.gDataInfo = new PrintDataInfo();
+            Print.Common.gExpandNum = 4f;
+            // a right-aligned line whose text holds the key word "value", then a tall line 30 mm (120 px) in
+            string tpl = Path.GetTempFileName();
+            File.WriteAllText(tpl, "{\"general\":[{\"format\":\"best value\\n\",\"align\":2},{\"size\":3,\"format\":\"TT\\n\",\"left\":30}]}");
+            // a template the preview cannot read shows a message box: close it, so the case fails instead of waiting
+            var closer = new System.Windows.Forms.Timer { Interval = 500 };
+            closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+            closer.Start();
+
+            var tttt = new PrintViewtttt();
+            var view = new PrintView();
+            var panel = new PrintViewPanel();
+            var host = new Form { ClientSize = new Size(300, 300) };
+            host.Controls.Add(panel);
+            tttt.SetParam(60, tpl);
+            view.SetParam(60, tpl);
+            panel.SetParam(60, tpl);
+            closer.Dispose();
+            File.Delete(tpl);
+            view.WindowState = FormWindowState.Normal;
+            foreach (Control c in new Control[] { tttt, view, panel })
+            {
+                c.FindForm().Show();
+                int left = LeftmostInk(c);
+                c.FindForm().Close();
+                Assert.InRange(left, 118, 130);
+            }
         }
     }
 }
