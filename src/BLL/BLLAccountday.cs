@@ -41,6 +41,31 @@ namespace BLL
         }
 
         /// <summary>
+        /// 覆盖日结: 删除记录 id 并新增 cad, 在一个事务中 (任一步出错则都不生效); 返回新增行数, 出错时返回 0
+        /// </summary>
+        public static int ReplaceAccountDay(int id, CTaccount_date cad, ref string message)
+        {
+            try
+            {
+                int n = 0;
+                SqlHelper.InTransaction(tran =>
+                {
+                    SqlHelper.Exec(tran, "delete from t_account_date where ID = @id", SqlHelper.P("@id", id));
+                    n = SqlHelper.Exec(tran, "insert into t_account_date (AccountDay, AccountStart, AccountEnd, ShopID, createby, createtime, updateby, updatetime, obj1, obj2) values (@AccountDay, @AccountStart, @AccountEnd, @ShopID, @createby, @createtime, @updateby, @updatetime, @obj1, @obj2)",
+                        SqlHelper.P("@AccountDay", cad.AccountDay.Date), SqlHelper.P("@AccountStart", cad.AccountStart), SqlHelper.P("@AccountEnd", cad.AccountEnd),
+                        SqlHelper.P("@ShopID", cad.ShopID), SqlHelper.P("@createby", cad.createby), SqlHelper.P("@createtime", cad.createtime),
+                        SqlHelper.P("@updateby", cad.updateby), SqlHelper.P("@updatetime", cad.updatetime), SqlHelper.P("@obj1", cad.obj1), SqlHelper.P("@obj2", cad.obj2));
+                });
+                return n;
+            }
+            catch (Exception ex)
+            {
+                message = ex.Message;
+                return 0;
+            }
+        }
+
+        /// <summary>
         /// 新增日结记录, 返回影响行数
         /// </summary>
         public static int T_Account_date_Insert(CTaccount_date cad, ref string message)

@@ -219,10 +219,9 @@ namespace IxbeTec
             string t1 = dtpStarttime.Text + " " + this.cmbStart_h.Text + ":" + this.cbbstart_mm.Text;
             string t2 = dtpEndTime.Text + " " + this.cbbend_h.Text + ":" + this.cbbEnd_m.Text;
             DateTime _today = dtpDate.Value;
-            // AccountDay takes the start picker's date, not dtpDate; dtpDate_ValueChanged copies
-            // the business day into both pickers, so they differ only if the operator changes the
-            // start picker afterwards.
-            cad.AccountDay = _starttime;
+            // AccountDay is the business day (dtpDate), the day CheckAccoutIsDone looks up, even
+            // if the operator moves the start picker to the day before.
+            cad.AccountDay = _today;
             cad.AccountStart = Convert.ToDateTime(t1);
             cad.AccountEnd = Convert.ToDateTime(t2);
             cad.createby = username;
@@ -259,13 +258,10 @@ namespace IxbeTec
                         return;
                     }
                     // The lookup's first column of the first row was placed in message by
-                    // CheckAccoutIsDone and is parsed here as the id to delete; the delete's
-                    // result is overwritten by the insert, so only the insert count decides
-                    // success.
-                    b = BLLAccountday.DelAccountDayByID(int.Parse(message), ref message);
-
+                    // CheckAccoutIsDone and is parsed here as the id to replace; the delete and
+                    // the insert run in one transaction, so if either fails the old record stays.
                     Common.CTaccount_date cad = GetAccountDate();
-                    i = BLLAccountday.T_Account_date_Insert(cad, ref message);
+                    i = BLLAccountday.ReplaceAccountDay(int.Parse(message), cad, ref message);
                 }
                 else
                 {
@@ -310,6 +306,11 @@ namespace IxbeTec
                 // Both ends come from date pickers; whether the end day is included depends on
                 // GetAccountByDate.
                 DataTable dt = BLL.BLLAccountday.GetAccountByDate(from, to, ref message);
+                if (dt == null)
+                {
+                    MessageBox.Show("查询失败，" + message);
+                    return;
+                }
                 dgvAccountlist.DataSource = dt.DefaultView;
             }
             catch (Exception ex)

@@ -54,6 +54,7 @@ namespace IxbeTec
                     FrmBomDetail frmBomDetail = new FrmBomDetail(menus,OP);
                     // Blocks this window until the detail window closes.
                     frmBomDetail.ShowDialog();
+                    frmBomDetail.Dispose();
                 }
                 else
                 {
@@ -115,6 +116,7 @@ namespace IxbeTec
                     CMenus menus = this.dgvMenus.SelectedRows[0].DataBoundItem as CMenus;
                     FrmBomDetail frmBomDetail = new FrmBomDetail(menus,OP);
                     frmBomDetail.ShowDialog();
+                    frmBomDetail.Dispose();
                 }
                 else
                 {

@@ -83,7 +83,10 @@ namespace IxbeTec
                 // from the start.
                 cmbMtype.DataSource = cts;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBoxNew.Show("查询物料类别失败！" + ex.Message);
+            }
         }
 
         /// <summary>
@@ -152,6 +155,11 @@ namespace IxbeTec
                     c.ProductName = cmbMaterial.Text;
                     c.MenuId = cmenu.CmsId1.ToString();
                 }
+                else
+                {
+                    MessageBoxNew.Show("请选择物料！");
+                    return;
+                }
                 // Any text other than "0" is stored as is, including empty or non-numeric input;
                 // with "0", Qty keeps its default.
                 if (txtUnitQty.Text != "0")
@@ -159,8 +167,6 @@ namespace IxbeTec
                     c.Qty = txtUnitQty.Text;
                 }
                 c.ProductType = cmbMtype.Text;
-                // The line is added even when no material is selected, leaving product fields at
-                // their defaults.
                 bomAdds.Add(c);
                 ShowLines();
             }
