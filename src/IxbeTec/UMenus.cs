@@ -761,8 +761,8 @@ namespace IxbeTec
         private void lvMenus_MouseDown(object sender, MouseEventArgs e)
         {
             // GetItemAt returns null when the press lands on empty space, so m keeps the values
-            // from the last row that was hit; the edit and delete buttons then act on that earlier
-            // row.
+            // from the last row that was hit; the edit and delete buttons use the selected row
+            // instead.
             lviChoose = lvMenus.GetItemAt(e.X, e.Y) as MyListViewItem;
             try {
                 if (lviChoose != null) {
@@ -819,9 +819,9 @@ namespace IxbeTec
         {
             try {
                 if (lvMenus.SelectedItems.Count != 0) {
-                    // The dialog gets m, the dish filled in by the last mouse press on a row, and
-                    // not lvMenus.SelectedItems directly.
-                    UmenusTypeUp umt = new UmenusTypeUp(m);
+                    // The dialog gets the selected row's dish, not m from the last mouse press,
+                    // which is stale after a keyboard selection.
+                    UmenusTypeUp umt = new UmenusTypeUp(BLLMenus.BLLMenusIDQueryID(Convert.ToInt32(lvMenus.SelectedItems[0].Text))[0]);
                     umt.EveMenusQuery += new Del(QStoreMonesXX);
                     umt.EveMenusQuery += new Del(GetMoney);
                     umt.ShowDialog();
@@ -858,11 +858,10 @@ namespace IxbeTec
         {
             try {
                 if (lvMenus.SelectedItems.Count != 0) {
-                    // The delete uses lviChoose from the last press on a row. If the last press
-                    // missed every row, lviChoose is null and the outer catch reports the failure.
+                    // The delete uses the selected row, not lviChoose from the last mouse press.
                     if (MessageBoxNew.Show("确定删除这个商品吗?？？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
                         try {
-                            BLLMenus.DBMenusDelete(Convert.ToInt32(lviChoose.SubItems[0].Text));
+                            BLLMenus.DBMenusDelete(Convert.ToInt32(lvMenus.SelectedItems[0].Text));
                             // After a delete the list is reloaded, but GetMoney is not called, so
                             // the total shown can be out of date.
                             QStoreMonesXX();
@@ -945,13 +944,12 @@ namespace IxbeTec
         private void UMenus_MouseDown(object sender, MouseEventArgs e)
         {
             formPoint = new Point();
-            // The form has no border, so dragging starts from a left press on its own surface. The
-            // offset also subtracts the frame and caption sizes of a bordered window. For example,
-            // a press at (10, 5) with a border of 4 and a caption of 23 stores (-14, -32).
+            // The form has no border, so dragging starts from a left press on its own surface, and
+            // the offset is just the press point: a press at (10, 5) stores (-10, -5).
             if (e.Button == MouseButtons.Left) {
                 //计算窗体移动前的坐标点
-                Int32 x = -e.X - SystemInformation.FrameBorderSize.Width;
-                Int32 y = -e.Y - SystemInformation.CaptionHeight - SystemInformation.FrameBorderSize.Height;
+                Int32 x = -e.X;
+                Int32 y = -e.Y;
                 formPoint = new Point(x, y);
                 formMove = true;
             }

@@ -75,7 +75,7 @@ namespace IxbeTec
         /// </summary>
         private void bQuery_Click(object sender, EventArgs e)
         {
-            if (txtName.Text == "")
+            if (txtName.Text.Trim() == "")
             {
                 MessageBoxNew.Show("商品类型不能为空！！");
                 txtName.Focus();

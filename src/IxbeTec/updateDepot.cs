@@ -51,9 +51,9 @@ namespace IxbeTec
                 comboProductName.DataSource = l;
                 comboProductName.SelectedValue = cs.ProductID;
             }
-            catch (Exception) 
+            catch (Exception ex) 
             {
-             
+                MessageBox.Show("查询物料失败！" + ex.Message);
             }
         }
 
@@ -83,9 +83,9 @@ namespace IxbeTec
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                throw ex;
+                throw;
             }
             this.Close();
         }

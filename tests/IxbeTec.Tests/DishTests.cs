@@ -1,5 +1,8 @@
+using System.Linq;
+using System.Windows.Forms;
 using BLL;
 using Common;
+using DA;
 using Xunit;
 
 namespace IxbeTec.Tests
@@ -21,6 +24,25 @@ namespace IxbeTec.Tests
             Assert.True(u.CmsGuQing1);
             Assert.Equal("少糖,去冰", u.Taste);
             Assert.Equal(m.CmsId1, BLLMenus.BLLMenusNameQueryID(0, "红豆奶茶"));
+        }
+
+        [Fact]
+        public void Dish_list_edits_and_deletes_the_selected_row()
+        {
+            SqlHelper.ExecuteNonQuery("insert into menus (msId, msName, mspell, mtId) values (91, '桂花乌龙', 'ghwl', 1), (92, '茉莉绿茶', 'mllc', 1)");
+            using (UMenus f = new UMenus())
+            {
+                f.Show();
+                // a row chosen with the keyboard: no mouse press on it
+                BackOfficeUi.Find<ListView>(f, "lvMenus").Items.Cast<ListViewItem>().First(i => i.Text == "92").Selected = true;
+                ToolStrip bar = BackOfficeUi.Find<ToolStrip>(f, "tsM");
+                string name = null;
+                BackOfficeUi.Answer(bar.Items["tsbtnUpd"].PerformClick, w => { name = BackOfficeUi.Find<TextBox>(w, "txtName").Text; w.Close(); });
+                Assert.Equal("茉莉绿茶", name);
+                BackOfficeUi.Answer(bar.Items["tsbtnDel"].PerformClick, BackOfficeUi.Ok);
+            }
+            Assert.Empty(BLLMenus.BLLMenusIDQueryID(92));
+            Assert.Single(BLLMenus.BLLMenusIDQueryID(91));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Windows.Forms;
 using BLL;
 using Common;
 using DA;
@@ -49,6 +50,22 @@ namespace IxbeTec.Tests
             CDepot line = new CDepot { DetailID1 = SqlHelper.ExecuteScalar("select max(DetailID) from depot").ToString(), ProductID = p.ToString(), Qty11 = 30 };
             Assert.True(BLLDepot.BLLUpdateProQty(line) && BLLDepot.BLLUpdateProQtyStock(line, 50));
             Assert.Equal(130, Stock(p));
+        }
+
+        [Fact]
+        public void Stock_in_edit_with_an_empty_quantity_keeps_the_stock_and_the_parse_in_the_error()
+        {
+            int p = Material("红茶", 10);
+            BLLDepot.BLLDepotInsert(new CDepot { ProductID = p.ToString(), Qty11 = 5 }, "admin");
+            CDepotStandard line = new CDepotStandard { DetailID1 = Convert.ToInt32(SqlHelper.ExecuteScalar("select max(DetailID) from depot")), ProductID = p, Qty11 = 5 };
+            using (updateDepot f = new updateDepot(line))
+            {
+                f.Show();
+                BackOfficeUi.Find<TextBox>(f, "txtQty11").Text = "";
+                FormatException ex = Assert.Throws<FormatException>(() => BackOfficeUi.Find<Button>(f, "btnConfirm").PerformClick());
+                Assert.Contains("ToInt32", ex.StackTrace);
+            }
+            Assert.Equal(15, Stock(p));
         }
     }
 }
