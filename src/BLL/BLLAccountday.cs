@@ -51,10 +51,7 @@ namespace BLL
                 SqlHelper.InTransaction(tran =>
                 {
                     SqlHelper.Exec(tran, "delete from t_account_date where ID = @id", SqlHelper.P("@id", id));
-                    n = SqlHelper.Exec(tran, "insert into t_account_date (AccountDay, AccountStart, AccountEnd, ShopID, createby, createtime, updateby, updatetime, obj1, obj2) values (@AccountDay, @AccountStart, @AccountEnd, @ShopID, @createby, @createtime, @updateby, @updatetime, @obj1, @obj2)",
-                        SqlHelper.P("@AccountDay", cad.AccountDay.Date), SqlHelper.P("@AccountStart", cad.AccountStart), SqlHelper.P("@AccountEnd", cad.AccountEnd),
-                        SqlHelper.P("@ShopID", cad.ShopID), SqlHelper.P("@createby", cad.createby), SqlHelper.P("@createtime", cad.createtime),
-                        SqlHelper.P("@updateby", cad.updateby), SqlHelper.P("@updatetime", cad.updatetime), SqlHelper.P("@obj1", cad.obj1), SqlHelper.P("@obj2", cad.obj2));
+                    n = Insert(tran, cad);
                 });
                 return n;
             }
@@ -72,16 +69,23 @@ namespace BLL
         {
             try
             {
-                return SqlHelper.ExecuteNonQuery("insert into t_account_date (AccountDay, AccountStart, AccountEnd, ShopID, createby, createtime, updateby, updatetime, obj1, obj2) values (@AccountDay, @AccountStart, @AccountEnd, @ShopID, @createby, @createtime, @updateby, @updatetime, @obj1, @obj2)",
-                    SqlHelper.P("@AccountDay", cad.AccountDay.Date), SqlHelper.P("@AccountStart", cad.AccountStart), SqlHelper.P("@AccountEnd", cad.AccountEnd),
-                    SqlHelper.P("@ShopID", cad.ShopID), SqlHelper.P("@createby", cad.createby), SqlHelper.P("@createtime", cad.createtime),
-                    SqlHelper.P("@updateby", cad.updateby), SqlHelper.P("@updatetime", cad.updatetime), SqlHelper.P("@obj1", cad.obj1), SqlHelper.P("@obj2", cad.obj2));
+                int n = 0;
+                SqlHelper.InTransaction(tran => n = Insert(tran, cad));
+                return n;
             }
             catch (Exception ex)
             {
                 message = ex.Message;
                 return 0;
             }
+        }
+
+        private static int Insert(MySqlConnector.MySqlTransaction tran, CTaccount_date cad)
+        {
+            return SqlHelper.Exec(tran, "insert into t_account_date (AccountDay, AccountStart, AccountEnd, ShopID, createby, createtime, updateby, updatetime, obj1, obj2) values (@AccountDay, @AccountStart, @AccountEnd, @ShopID, @createby, @createtime, @updateby, @updatetime, @obj1, @obj2)",
+                SqlHelper.P("@AccountDay", cad.AccountDay.Date), SqlHelper.P("@AccountStart", cad.AccountStart), SqlHelper.P("@AccountEnd", cad.AccountEnd),
+                SqlHelper.P("@ShopID", cad.ShopID), SqlHelper.P("@createby", cad.createby), SqlHelper.P("@createtime", cad.createtime),
+                SqlHelper.P("@updateby", cad.updateby), SqlHelper.P("@updatetime", cad.updatetime), SqlHelper.P("@obj1", cad.obj1), SqlHelper.P("@obj2", cad.obj2));
         }
     }
 }
