@@ -109,9 +109,6 @@ namespace IxbeTec
                 }
                 try
                 {
-                    // This records the voucher total before the current entry is added to it
-                    // further down.
-                    addpay.addPayaway(payMode, decimal.Parse(cq.Text));
                     txtptshishou.Text = string.Format("{0:N}", Convert.ToDecimal(txtptshishou.Text) + Convert.ToDecimal(ptxj.Text));
                     // This value is overwritten by either branch of the comparison that follows.
                     txtptPay.Text = string.Format("{0:N}", Convert.ToDecimal(money1));
@@ -140,7 +137,7 @@ namespace IxbeTec
                         // bill the other three modes do not cover.
                         cq.Text = string.Format("{0:N}", (money - Convert.ToDecimal(xj.Text) - Convert.ToDecimal(tg.Text) - Convert.ToDecimal(yhk.Text)));
                     }
-
+                    addpay.addPayaway(payMode, decimal.Parse(cq.Text));
                 }
                 catch (Exception ex)
                 {
@@ -205,8 +202,6 @@ namespace IxbeTec
                 }
                 try
                 {
-                    // This records the group-buy total as it stands before this entry is added.
-                    addpay.addPayaway(payMode, decimal.Parse(tg.Text));
                     txtptshishou.Text = string.Format("{0:N}", Convert.ToDecimal(txtptshishou.Text) + Convert.ToDecimal(ptxj.Text));
                     txtptPay.Text = string.Format("{0:N}", Convert.ToDecimal(money1));
                     if (Convert.ToDecimal(txtptshishou.Text) > money)
@@ -232,7 +227,7 @@ namespace IxbeTec
                     {
                         tg.Text = string.Format("{0:N}", (money - Convert.ToDecimal(xj.Text) - Convert.ToDecimal(yhk.Text) - Convert.ToDecimal(cq.Text)));
                     }
-
+                    addpay.addPayaway(payMode, decimal.Parse(tg.Text));
                 }
                 catch (Exception ex)
                 {
@@ -254,9 +249,6 @@ namespace IxbeTec
                 }
                 try
                 {
-                    // This records the cash total before the member cash entry is added to it
-                    // below.
-                    addpay.addPayaway(payMode, decimal.Parse(xj.Text));
                     txthyshishou.Text = string.Format("{0:N}", Convert.ToDecimal(txthyshishou.Text) + Convert.ToDecimal(lblshishouxj.Text));
 
                     if (Convert.ToDecimal(txthyshishou.Text) > money1)
@@ -286,6 +278,7 @@ namespace IxbeTec
                         xj.Text = string.Format("{0:N}", (money1 - Convert.ToDecimal(yhk.Text) - Convert.ToDecimal(tg.Text) - Convert.ToDecimal(cq.Text) - Convert.ToDecimal(hyk.Text)));
                         txthyPay.Text = "0.00";
                     }
+                    addpay.addPayaway(payMode, decimal.Parse(xj.Text));
                     // Focus moves to the regular due field after each member entry.
                     txtptPay.Focus();
                 }
@@ -305,7 +298,6 @@ namespace IxbeTec
                 }
                 try
                 {
-                    addpay.addPayaway(payMode, decimal.Parse(cq.Text));
                     txthyshishou.Text = string.Format("{0:N}", Convert.ToDecimal(txthyshishou.Text) + Convert.ToDecimal(lblshishouxj.Text));
 
                     if (Convert.ToDecimal(txthyshishou.Text) > money1)
@@ -332,7 +324,7 @@ namespace IxbeTec
                         cq.Text = string.Format("{0:N}", (money1 - Convert.ToDecimal(yhk.Text) - Convert.ToDecimal(tg.Text) - Convert.ToDecimal(xj.Text) - Convert.ToDecimal(hyk.Text)));
                         txthyPay.Text = "0.00";
                     }
-
+                    addpay.addPayaway(payMode, decimal.Parse(cq.Text));
                     txtptPay.Focus();
                 }
                 catch (Exception ex)
@@ -352,7 +344,6 @@ namespace IxbeTec
                 }
                 try
                 {
-                    addpay.addPayaway(payMode, decimal.Parse(yhk.Text));
                     txthyshishou.Text = string.Format("{0:N}", Convert.ToDecimal(txthyshishou.Text) + Convert.ToDecimal(lblshishouxj.Text));
 
                     if (Convert.ToDecimal(txthyshishou.Text) > money1)
@@ -379,6 +370,7 @@ namespace IxbeTec
                         yhk.Text = string.Format("{0:N}", (money1 - Convert.ToDecimal(cq.Text) - Convert.ToDecimal(tg.Text) - Convert.ToDecimal(xj.Text) - Convert.ToDecimal(hyk.Text)));
                         txthyPay.Text = "0.00";
                     }
+                    addpay.addPayaway(payMode, decimal.Parse(yhk.Text));
                     txtptPay.Focus();
                 }
                 catch (Exception ex)
@@ -398,7 +390,6 @@ namespace IxbeTec
                 }
                 try
                 {
-                    addpay.addPayaway(payMode, decimal.Parse(tg.Text));
                     txthyshishou.Text = string.Format("{0:N}", Convert.ToDecimal(txthyshishou.Text) + Convert.ToDecimal(lblshishouxj.Text));
 
                     if (Convert.ToDecimal(txthyshishou.Text) > money1)
@@ -425,6 +416,7 @@ namespace IxbeTec
                         tg.Text = string.Format("{0:N}", (money1 - Convert.ToDecimal(yhk.Text) - Convert.ToDecimal(cq.Text) - Convert.ToDecimal(xj.Text) - Convert.ToDecimal(hyk.Text)));
                         txthyPay.Text = "0.00";
                     }
+                    addpay.addPayaway(payMode, decimal.Parse(tg.Text));
                     txtptPay.Focus();
                 }
                 catch (Exception ex)
