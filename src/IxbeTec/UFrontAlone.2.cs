@@ -437,13 +437,20 @@ namespace IxbeTec
                     {
                         // When the member card pays, the member amount still owed must itself be
                         // settled, or the payment is refused.
+                        if (hykzf > 0 && Convert.ToDecimal(txthyPay.Text) > 0)
+                        {
+                            MessageBoxNew.Show("金额不足，不能支付！");
+                            return;
+                        }
+                        // The bill row is written before the card is charged and the payment rows
+                        // are written, so a failed save leaves nothing that a retry would repeat.
+                        if (!BLL.BLLOpenBills.BLLOpenBillsInsert(openbill))
+                        {
+                            MessageBoxNew.Show("支付失败");
+                            return;
+                        }
                         if (hykzf > 0)  //会员卡操作
                         {
-                            if (Convert.ToDecimal(txthyPay.Text) > 0)
-                            {
-                                MessageBoxNew.Show("金额不足，不能支付！");
-                                return;
-                            }
                             // Points items go through the member card path but are recorded as a
                             // points payment and do not touch the card balance; the points are
                             // taken after the bill is saved.
@@ -460,9 +467,6 @@ namespace IxbeTec
                                 payType.PTPayType = "会员卡";//支付方式
                                 payModeStr += "会员卡;";
                                 payType.PTMoney = Convert.ToDecimal(hyk.Text);//支付方式为会员卡是金额
-                                // The card balance is reduced before the payment row and the bill
-                                // are written, so a later failure leaves the balance already
-                                // deducted.
                                 isCard = CardDel(membercardnumber, hykzf);
                                 BLL.BLLopPayType.BLLOpPayTypeinsert(payType);
                             }
@@ -498,13 +502,6 @@ namespace IxbeTec
                             payModeStr += "餐券;";
                             BLL.BLLopPayType.BLLOpPayTypeinsert(payType);
                         }
-                        // The bill row is written only after all payment rows; if it fails, the
-                        // payment rows and any card deduction written above stay in place.
-                        if (!BLL.BLLOpenBills.BLLOpenBillsInsert(openbill))
-                        {
-                            MessageBoxNew.Show("支付失败");
-                            return;
-                        }
                         // AddFrongUpdateStore moves lblTId on to the next sale, so the steps below
                         // use the paid bill's number, openbill.CobId1.
                         AddFrongUpdateStore();
@@ -513,7 +510,7 @@ namespace IxbeTec
                         {
                             // The member card amount is truncated to whole points, e.g. 12.80
                             // gives 12.
-                            ptPrice = BLL.BLLMembers.PointReduce(membercardnumber, Convert.ToInt32(hykzf), openbill.CobId1);
+                            ptPrice = BLL.BLLMembers.PointReduce(membercardnumber, (int)hykzf, openbill.CobId1);
                         }
                     }
                     else
