@@ -37,7 +37,7 @@ namespace IxbeTec
         private Label label1;
         private Label hyneedpay;
         /// <summary>
-        /// Shown as the shortfall when the balance exceeds the amount due.
+        /// Shown as the shortfall when the balance covers the amount due.
         /// </summary>
         public decimal var = 0;
         public static decimal HYpaymoney;
@@ -374,7 +374,8 @@ namespace IxbeTec
 
         private void memberCardNum_TextChanged(object sender, EventArgs e)
         {
-
+            // A changed card number is not the looked-up member until Enter looks it up again.
+            this.txtMId.Text = "";
         }
 
         private void memberCardNum_KeyDown(object sender, KeyEventArgs e)
@@ -404,8 +405,8 @@ namespace IxbeTec
                     MessageBoxNew.Show("不存在该会员卡号!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                // A stopped card clears the input so the next swipe starts fresh. The member
-                // labels keep whatever the previous lookup showed.
+                // A stopped card clears the input so the next swipe starts fresh; that also clears
+                // the member id, so confirm refuses until the next lookup.
                 if (ds.Tables[0].Rows[0]["mState"].ToString() == "停用")
                 {
                     MessageBoxNew.Show("该会员卡已经停用！！");
@@ -424,10 +425,9 @@ namespace IxbeTec
                     this.txtMId.Text = row["mId"].ToString();
                 }
                 // The shortfall is computed from the label texts, so both must parse as decimals.
-                // When the balance exceeds the amount due, the shortfall shows var, which is 0
-                // unless a caller sets it. When the two are equal, neither branch runs and the
-                // previous text stays.
-                if (Convert.ToDecimal(this.lblMemberMoney.Text) > Convert.ToDecimal(this.lblNeedMoney.Text))
+                // When the balance covers the amount due, the shortfall shows var, which is 0
+                // unless a caller sets it.
+                if (Convert.ToDecimal(this.lblMemberMoney.Text) >= Convert.ToDecimal(this.lblNeedMoney.Text))
                 {
                     hyneedpay.Text = var.ToString();
                 }
@@ -476,7 +476,9 @@ namespace IxbeTec
                 member.CmgId1 = Convert.ToInt32(ds.Tables[0].Rows[0]["mgId"]);
                 string ms = BLL.BLLMemberGrade.BLLMemberMgName(member.CmgId1);
                 FrmUpdate2 f = new FrmUpdate2(member, ms);
-                f.ShowDialog();
+                // After a recharge the balance and shortfall are looked up again.
+                if (f.ShowDialog() == DialogResult.OK)
+                    memberCardNum_KeyDown(memberCardNum, new KeyEventArgs(Keys.Enter));
             }
             else
             {
@@ -512,9 +514,8 @@ namespace IxbeTec
                 this.memberCardNum.Text = "";
                 return;
             }
-            // This check runs before the mode branch, so point payment also needs a balance above
-            // zero.
-            if (Convert.ToDecimal(this.lblMemberMoney.Text) <= 0)
+            // Point payment uses no money, so only the money mode needs a balance above zero.
+            if (!UFrontAlone.isPointPay && Convert.ToDecimal(this.lblMemberMoney.Text) <= 0)
             {
                 MessageBoxNew.Show("余额为零，请充值！");
                 return;

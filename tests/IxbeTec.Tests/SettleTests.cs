@@ -2,7 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using BLL;
 using Common;
 using DA;
@@ -48,6 +50,54 @@ namespace IxbeTec.Tests
             Assert.Equal(new[] { "现金:30.00", "银行卡:9.00" }, d.paysList.Select(r => Print.Common.GetValue("payname", r) + ":" + Print.Common.GetValue("paymoney", r)));
             for (int i = 0; i < 60 && queues.Select(LastJob).Where((j, k) => j == before[k]).Any(); i++) Thread.Sleep(500);
             Assert.Equal(new[] { true, true, true }, queues.Select((q, k) => LastJob(q) != before[k]));
+        }
+
+        [Fact]
+        public void Member_dialog_shows_the_balance_and_shortfall_of_the_card_looked_up()
+        {
+            foreach (var m in new[] { Tuple.Create("8201", 10.0, "可用"), Tuple.Create("8202", 13.0, "可用"), Tuple.Create("8203", 50.0, "停用") })
+                BLLMembers.BLLMemberInsert(new CMembers { CmId1 = "HY00" + m.Item1, CmName1 = "", CmgId1 = 1, CmMoney1 = m.Item2, CmCardNum1 = m.Item1, CmState1 = m.Item3, CmBirthday1 = DateTime.Today, CmStartDate1 = DateTime.Today });
+            bool recharged = false;
+            // answers the dialogs: the recharge form recharges 50 and returns OK as its 确定 does; messages are closed
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    if (!(f is FrmUpdate2)) f.Close();
+                    else if (!recharged)
+                    {
+                        recharged = true;
+                        BLLMembers.BLLMembersRecharge(new CMemberPayBills { CardNum = "8201", Money = 50, UserId = 1 });
+                        f.DialogResult = DialogResult.OK;
+                    }
+            };
+            timer.Start();
+            // Not shown: its Load reads UFrontAlone's statics, whose initializer needs App.config's shop names,
+            // which the test host lacks. So the amount due is set as Load sets it, and Enter and 充值 are raised on the handlers.
+            using (var d = new HYOpenBills(null))
+            {
+                Func<string, Control> c = name => d.Controls.Find(name, true)[0];
+                Action<string, EventArgs> raise = (handler, e) => typeof(HYOpenBills).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { null, e });
+                Action<string> lookUp = card => { c("memberCardNum").Text = card; raise("memberCardNum_KeyDown", new KeyEventArgs(Keys.Enter)); };
+                c("lblNeedMoney").Text = "13";
+
+                lookUp("8201");
+                Assert.Equal("3.00", c("hyneedpay").Text);
+                lookUp("8202");                                  // balance equal to the amount due
+                Assert.Equal("0", c("hyneedpay").Text);
+                c("memberCardNum").Text = "8201";                // edited, not looked up
+                Assert.Equal("", c("txtMId").Text);
+                lookUp("8202");
+                lookUp("8203");                                  // stopped card
+                Assert.Equal("", c("txtMId").Text);
+
+                lookUp("8201");
+                raise("button1_Click", EventArgs.Empty);         // 充值 50
+                Assert.True(recharged);
+                Assert.Equal("60.00", c("lblMemberMoney").Text);
+                Assert.Equal("0", c("hyneedpay").Text);
+            }
+            timer.Dispose();
         }
     }
 }
