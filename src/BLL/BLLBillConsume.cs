@@ -41,6 +41,20 @@ namespace BLL
         }
 
         /// <summary>
+        /// 退菜: 删除账单中该菜品、该点菜时间的一条明细, 其数量和成本还回菜品库存
+        /// </summary>
+        public static void BLLBillConsumeDelete(string obId, int msId, DateTime msTime)
+        {
+            const string line = "from billconsume where obId = @ob and msId = @ms and msTime = @t order by bcId limit 1";
+            SqlHelper.InTransaction(tran =>
+            {
+                SqlHelper.Exec(tran, "update menus m join (select msAmount " + line + ") b set m.msScalar = m.msScalar + b.msAmount, m.msMoney = m.msMoney + b.msAmount * m.msCost where m.msId = @ms",
+                    SqlHelper.P("@ob", obId), SqlHelper.P("@ms", msId), SqlHelper.P("@t", msTime));
+                SqlHelper.Exec(tran, "delete " + line, SqlHelper.P("@ob", obId), SqlHelper.P("@ms", msId), SqlHelper.P("@t", msTime));
+            });
+        }
+
+        /// <summary>
         /// 菜品库存减去数量 CmsScalar1 和金额 CmsMoney1
         /// </summary>
         internal static void TakeStock(MySqlTransaction tran, CMenus menu)

@@ -110,9 +110,9 @@ namespace IxbeTec
             catch (Exception ex)
             {
                 MessageBoxNew.Show("查询所有餐台名称失败!" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
-            // If loading the names failed, the list stays empty and this check passes every name;
-            // the comparison is exact and case-sensitive.
+            // The comparison is exact and case-sensitive.
             foreach (CRooms sc in lsCRooms)
             {
                 if (txtTName.Text.Equals(sc.CrName1))

@@ -49,8 +49,8 @@ namespace IxbeTec
             foreach (CRoomType crt in List)
             {
                 lvi = new ListViewItem();
-                // The first column holds the id. Update reads it back from SelectedItems[0].Text,
-                // and delete reads it from lviType.
+                // The first column holds the id. Update and delete read it back from
+                // SelectedItems[0].Text.
                 lvi.Text = crt.CrtId1.ToString();
                 lvTTypes.Items.Add(lvi);
                 lvi.SubItems.AddRange(new string[] 
@@ -69,7 +69,6 @@ namespace IxbeTec
         private void lvTTypes_MouseDown(object sender, MouseEventArgs e)
         {
             // Remembers the row under the pointer, or null when the click falls on empty space.
-            // Delete reads the id from this row, not from SelectedItems.
             lviType = lvTTypes.GetItemAt(e.X, e.Y);
             if (lviType != null)
             {
@@ -186,7 +185,7 @@ namespace IxbeTec
                 {
                     try
                     {
-                        BLL.BLLRoomsType.BLLRoomsTypeDelete(Convert.ToInt32(lviType.SubItems[0].Text));
+                        BLL.BLLRoomsType.BLLRoomsTypeDelete(Convert.ToInt32(lvTTypes.SelectedItems[0].Text));
                         // The list is reloaded first, then listeners are told the categories
                         // changed.
                         QueryRoomsType();

@@ -127,6 +127,7 @@ namespace IxbeTec
             catch (Exception error)
             {
                 MessageBoxNew.Show("查询开单编号的消费明细的方法--查询失败!", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             foreach (DataRow dr in ds.Tables[0].Rows)
@@ -276,7 +277,12 @@ namespace IxbeTec
         /// </summary>
         private void tsmiAddMenu_Click(object sender, EventArgs e)
         {
-            if (txtShuLiang.Text.Equals(""))
+            // 还没按过菜单行, 或按在空白处, 或列表已重新查询: 没有选中的菜品
+            if (lvicMenu == null || lvicMenu.ListView == null)
+            {
+                MessageBoxNew.Show("请选中你选择的菜品!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            else if (txtShuLiang.Text.Equals(""))
             {
                 MessageBoxNew.Show("请输入菜品数量!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtShuLiang.Focus();
@@ -425,17 +431,20 @@ namespace IxbeTec
                         try
                         {
                             BLLBillConsume.BLLBillConsumeInsertList(con, cm);
+                            // 已保存的行不再算新加的, 再按确定不会重复保存
+                            lvItem.ForeColor = lvBillLists.ForeColor;
                         }
                         catch (Exception exp)
                         {
-                            // A failed row is reported and the loop goes on to the next row; the
-                            // window still closes afterwards.
+                            // A failed row is reported and the window stays open with the unsaved
+                            // rows, so confirm can be pressed again.
                             MessageBoxNew.Show("增加失败!(添加 按钮)" + exp.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                     }
                 }
 
-                // Subscribers run on every confirm, whether or not any row was saved.
+                // Subscribers run once every new row is saved.
                 cz();        //点击确定以后就执行委托 
                 this.Close(); //关闭窗体
             }
@@ -483,6 +492,10 @@ namespace IxbeTec
         /// </summary>
         private void tvMenus_ItemDrag(object sender, ItemDragEventArgs e)
         {
+            // 只有菜品(子节点)能拖, 菜单类型(父节点)不能
+            if (!(e.Item is MyTreeNode))
+                return;
+
             lcMenu.Clear(); //清空原有的数据
 
             //菜单的名称
@@ -521,11 +534,24 @@ namespace IxbeTec
             {
                 if (MessageBoxNew.Show("确定退菜吗?", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
+                    // 已保存的菜(不是本窗体新加的蓝色行)从账单明细删除, 数量还回库存
+                    if (!lvicbillMenu.ForeColor.Equals(Color.BlueViolet))
+                    {
+                        try
+                        {
+                            BLLBillConsume.BLLBillConsumeDelete(Zhu.lvSelect.rtzdId, Convert.ToInt32(lvicbillMenu.Tag), Convert.ToDateTime(lvicbillMenu.SubItems[4].Text));
+                        }
+                        catch (Exception exp)
+                        {
+                            MessageBoxNew.Show("退菜失败!" + exp.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
+                    }
+
                     foreach (ListViewItem lvi in lvMenus.Items)
                     {
                         // The returned quantity is added back to the lvMenus row whose id column
-                        // matches the bill row's Tag. Only the on-screen stock and totals change
-                        // here; no BLL call is made.
+                        // matches the bill row's Tag; a stored row was deleted from the bill above.
                         if (lvicbillMenu.Tag.ToString().Equals(lvi.SubItems[0].Text))
                         {
                             lvi.SubItems[3].Text = Convert.ToString(Convert.ToInt32(lvi.SubItems[3].Text) + Convert.ToInt32(lvicbillMenu.SubItems[2].Text));

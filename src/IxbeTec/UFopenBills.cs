@@ -84,6 +84,7 @@ namespace IxbeTec
             catch (Exception ex)
             {
                 MessageBoxNew.Show("UFopenBills--UFopenBills_Load--查询失败!" + ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             #region 数据绑定，数据显示lvBillLists列表中
@@ -192,6 +193,7 @@ namespace IxbeTec
             catch (Exception ex)
             {
                 MessageBoxNew.Show("根据编号查询会员失败!" + ex.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             foreach (DataRow dr in ds.Tables[0].Rows)
@@ -221,6 +223,9 @@ namespace IxbeTec
             // savings.
             lblSaveMoney.Text = (Convert.ToSingle(lblBLMoney.Text) - Convert.ToSingle(lblNeedMoney.Text)).ToString("0.00");
 
+            // 实收变了, 已输入的宾客支付的找零重算
+            txtClientPay_TextChanged(sender, e);
+
             #endregion
         }
 
@@ -248,6 +253,8 @@ namespace IxbeTec
             lblSaveMoney.Text = "0.00";
 
             lblNeedMoney.Text = lblPayMoney.Text;
+
+            txtClientPay_TextChanged(sender, e);
 
             txtClientPay.Focus();
         }
@@ -382,7 +389,15 @@ namespace IxbeTec
                     {
                         // Points go only to a selected member and equal the amount due divided by
                         // 10, truncated. For example, 85 gives 8.
-                        BLL.BLLMembers.BLLMembersUpPoint(cboMId.SelectedValue.ToString(), Convert.ToInt32(Convert.ToSingle(lblNeedMoney.Text) / 10));
+                        // 账单已保存、餐台已空闲: 积分失败只报告, 照样刷新、打小票、关窗, 不能再结一次
+                        try
+                        {
+                            BLL.BLLMembers.BLLMembersUpPoint(cboMId.SelectedValue.ToString(), Convert.ToInt32(Convert.ToSingle(lblNeedMoney.Text) / 10));
+                        }
+                        catch (Exception exp)
+                        {
+                            MessageBoxNew.Show("结账已保存, 会员积分修改失败!" + exp.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
                     }
                     // These run only after the payment is saved and the table is freed. If saving
                     // throws, the table stays as it was and the dialog stays open. Both events are

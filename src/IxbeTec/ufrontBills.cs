@@ -57,6 +57,7 @@ namespace IxbeTec
             catch (Exception)
             {
                 MessageBoxNew.Show("根据编号查询会员失败!", "系统提示", MessageBoxButtons.OK,MessageBoxIcon.Error);
+                return;
             }
             // Each row returned overwrites the member labels and address lists, so the last row
             // wins.
@@ -76,14 +77,17 @@ namespace IxbeTec
             // The first stored address is shown as the default delivery address.
             comboBox1.Text = comboBox1.Items[0].ToString();
             textBox1.Text = comboBox1.Text;
-            textBox1.Text = listBox1.Text;
+            // 列表里还没有选中的地址时, 外卖地址留着默认地址
+            if (listBox1.SelectedIndex >= 0) textBox1.Text = listBox1.Text;
             lblBLMoney.Text = lblPayMoney.Text; //应收金额
             // The member price is the bill times the grade discount, cut down to a whole number
             // with ".00" added. For example, 128 × 0.88 = 112.64 becomes "112.00".
             lblNeedMoney.Text = Convert.ToString(Convert.ToInt32(Convert.ToSingle(lblBLMoney.Text) * BLLMemberGrade.BLLMemberGradeDiscount(gId))) + ".00"; //实收金额       
             // The saving is the bill minus that cut-down price. For example, 128 − 112 gives
             // "16.00", so the saving also takes in the dropped fraction.
-            lblSaveMoney.Text = Convert.ToString(Convert.ToSingle(lblBLMoney.Text) - Convert.ToSingle(lblNeedMoney.Text)) + ".00";  //优惠金额             
+            lblSaveMoney.Text = (Convert.ToSingle(lblBLMoney.Text) - Convert.ToSingle(lblNeedMoney.Text)).ToString("0.00");  //优惠金额             
+            // 实收变了, 已输入的宾客支付的找零重算
+            txtClientPay_TextChanged(sender, e);
         }
 
         private void cboMId_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -142,6 +146,7 @@ namespace IxbeTec
             lblBLMoney.Text = lblPayMoney.Text;
             lblSaveMoney.Text = "0.00";
             lblNeedMoney.Text = lblPayMoney.Text;
+            txtClientPay_TextChanged(sender, e);
             txtClientPay.Focus();
         }
 
@@ -168,9 +173,9 @@ namespace IxbeTec
                 backMoney = 0;
             else
                 backMoney = Convert.ToSingle(txtClientPay.Text) - Convert.ToSingle(lblNeedMoney.Text);
-            // Change is the amount paid minus the amount due, with ".00" added. For example,
+            // Change is the amount paid minus the amount due, with two decimals. For example,
             // paying 120 on 112.00 shows "找零:8.00". A shortfall shows as a negative number.
-            lblBackMoney.Text = "找零:" + backMoney.ToString() + ".00"; ;
+            lblBackMoney.Text = "找零:" + backMoney.ToString("0.00"); ;
         }
 
         private void btnConfirm_Click(object sender, EventArgs e)
@@ -208,17 +213,25 @@ namespace IxbeTec
                 BLLOpenBills.BLLOpenBillsFront(openBills);
                 if (txtMId.Visible == false)
                 {
-                    // Points are the amount received divided by 10, with the fraction dropped. For
-                    // example, 112.00 earns 11 points. Only members get here, since txtMId is
-                    // hidden only in member mode.
-                    BLLMembers.BLLMembersUpPoint(cboMId.SelectedValue.ToString(), Convert.ToInt32(Convert.ToSingle(lblNeedMoney.Text) / 10));//修改会员积分
-                    string temp = listBox1.Items[0].ToString();
-                    string temp1 = listBox1.Items[1].ToString();
-                    string temp2 = listBox1.Items[2].ToString();
-                    string temp0 = listBox1.Text;
-                    // The three addresses are written back from listBox1. Edits made in textBox1
-                    // reach the selected entry through textBox1_TextChanged.
-                    BLLMembers.BLLMembersUpAddress(cboMId.SelectedValue.ToString(), listBox1.Items[0].ToString(), listBox1.Items[1].ToString(), listBox1.Items[2].ToString());
+                    // 账单已保存: 积分、地址失败只报告, 照样保存明细、打小票、关窗, 不能再结一次
+                    try
+                    {
+                        // Points are the amount received divided by 10, with the fraction dropped. For
+                        // example, 112.00 earns 11 points. Only members get here, since txtMId is
+                        // hidden only in member mode.
+                        BLLMembers.BLLMembersUpPoint(cboMId.SelectedValue.ToString(), Convert.ToInt32(Convert.ToSingle(lblNeedMoney.Text) / 10));//修改会员积分
+                        string temp = listBox1.Items[0].ToString();
+                        string temp1 = listBox1.Items[1].ToString();
+                        string temp2 = listBox1.Items[2].ToString();
+                        string temp0 = listBox1.Text;
+                        // The three addresses are written back from listBox1. Edits made in textBox1
+                        // reach the selected entry through textBox1_TextChanged.
+                        BLLMembers.BLLMembersUpAddress(cboMId.SelectedValue.ToString(), listBox1.Items[0].ToString(), listBox1.Items[1].ToString(), listBox1.Items[2].ToString());
+                    }
+                    catch (Exception exp)
+                    {
+                        MessageBoxNew.Show("结账已保存, 会员积分或地址修改失败!" + exp.Message, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
                 // The caller is told about the bill after it is saved. This happens before the
                 // receipt dialog, and the form closes only once that dialog is shut.
