@@ -33,19 +33,19 @@ namespace IxbeTec
         private void GetMoney()
         {
             // Sums column 5 (amount due) and column 6 (amount paid) of the rows now shown, so the
-            // totals follow the active filter. Convert.ToSingle uses the current culture and
+            // totals follow the active filter. Convert.ToDecimal uses the current culture and
             // throws on a cell that is not a number.
-            float fOpMoney=0f ;
-            float fOpClientPay=0f ;
+            decimal fOpMoney=0m ;
+            decimal fOpClientPay=0m ;
             foreach (ListViewItem lviM in lvMBills.Items)
             {
-                fOpMoney += Convert.ToSingle(lviM.SubItems[5].Text);
-                fOpClientPay += Convert.ToSingle(lviM.SubItems[6].Text);
+                fOpMoney += Convert.ToDecimal(lviM.SubItems[5].Text);
+                fOpClientPay += Convert.ToDecimal(lviM.SubItems[6].Text);
             }
-            // An empty list gives 0 + ".00" = "0.00", the designer's initial text. The paid total
-            // also gets four leading spaces.
-            tsslblMoney.Text = fOpMoney + ".00";
-            tsslblNeedM.Text = "    " + fOpClientPay + ".00";
+            // An empty list gives "0.00", the designer's initial text. The paid total also gets
+            // four leading spaces.
+            tsslblMoney.Text = fOpMoney.ToString("0.00");
+            tsslblNeedM.Text = "    " + fOpClientPay.ToString("0.00");
         }
         /// <summary>
         /// 查询会员的结账信息
@@ -62,6 +62,7 @@ namespace IxbeTec
             {
                 MessageBoxNew.Show("查询会员消费信息失败!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            if (dsBills != null)
             foreach (DataRow drBills in dsBills.Tables[0].Rows)
             {
                 
@@ -109,6 +110,7 @@ namespace IxbeTec
                 {
                     MessageBoxNew.Show("根据会员卡号查询会员结账信息失败!" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
+                if (dsBIlls != null)
                 foreach (DataRow drMBill in dsBIlls.Tables[0].Rows)
                 {
                     ListViewItem lviCMBill = new ListViewItem();
@@ -135,6 +137,7 @@ namespace IxbeTec
             // of the old selection.
             txtMName.Text = "";
             MemberBillQuery();
+            GetMoney();
             lvBillLists.Items.Clear();
         }
 
@@ -144,6 +147,7 @@ namespace IxbeTec
             // active.
             txtMId.Text = "";
             MemberBillQuery();
+            GetMoney();
             lvBillLists.Items.Clear();
         }
 
@@ -175,6 +179,7 @@ namespace IxbeTec
                     {
                         MessageBoxNew.Show("根据会员姓名查询会员的结账信息失败!", "提示",
                             MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
                     }
                     // When nothing matches, the shown rows are kept. Emptying the box then raises
                     // txtMName_TextChanged, which reloads all bills.
@@ -188,7 +193,7 @@ namespace IxbeTec
                     else
                     {
                         // Rows are replaced only when at least one bill was found, and the totals
-                        // are not recomputed here.
+                        // are recomputed for them.
                         lvMBills.Items.Clear();
                         foreach (DataRow drMBill in dsMBill.Tables[0].Rows)
                         {
@@ -204,6 +209,7 @@ namespace IxbeTec
                                     drMBill["obId"].ToString().Substring(2,4)+"-"+drMBill["obId"].ToString().Substring(6,2)+"-"+drMBill["obId"].ToString().Substring(8,2),
                                     drMBill["opRemark"].ToString()});
                         }
+                        GetMoney();
                     }
                 }
             }
@@ -219,8 +225,8 @@ namespace IxbeTec
 
         private void txtMName_TextChanged(object sender, EventArgs e)
         {
-            // Each keystroke queries by name initials, and an empty box reloads all bills. Unlike
-            // the card-number handler, this one leaves the totals as GetMoney last set them.
+            // Each keystroke queries by name initials, and an empty box reloads all bills. As in
+            // the card-number handler, the totals are recomputed for the rows now shown.
             if (txtMName.Text.Equals(""))
             {
                 MemberBillQuery();
@@ -237,6 +243,7 @@ namespace IxbeTec
                 {
                     MessageBoxNew.Show("根据会员拼音缩写查询会员结账信息失败!" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
+                if (dsMBill != null)
                 foreach (DataRow drMBill in dsMBill.Tables[0].Rows)
                 {
                     ListViewItem lviCMBill = new ListViewItem();
@@ -252,6 +259,7 @@ namespace IxbeTec
                                     drMBill["opRemark"].ToString()});
                 }
             }
+            GetMoney();
         }
 
         private void lvMBills_MouseDown_1(object sender, MouseEventArgs e)
@@ -281,6 +289,7 @@ namespace IxbeTec
                         MessageBoxNew.Show("查询会员餐台消费信息失败!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
 
+                    if (dsB != null)
                     foreach (DataRow drB in dsB.Tables[0].Rows)
                     {
                         ListViewItem lviB = new ListViewItem();
@@ -311,6 +320,7 @@ namespace IxbeTec
                         MessageBoxNew.Show("查询会员吧台消费信息失败!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
 
+                    if (dsB != null)
                     foreach (DataRow drB in dsB.Tables[0].Rows)
                     {
                         ListViewItem lviB = new ListViewItem();

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using BLL;
 using Common;
 using DA;
@@ -50,6 +51,30 @@ namespace IxbeTec.Tests
             Assert.Equal(0m, Money("6103"));
             Assert.Equal(50m, Money("6104"));
             Assert.Equal("2/0.00", SqlHelper.ExecuteScalar("select concat(count(*), '/', sum(Money)) from memberpaybills where CardNum in ('6103', '6104')"));
+        }
+
+        [Fact]
+        public void Bill_totals_are_money_of_the_rows_shown()
+        {
+            SqlHelper.ExecuteNonQuery("insert into members (mId, mName, mgId, mCardNum, mSpell) values ('HY000201', '张三', 1, '8201', 'ZS'), ('HY000202', '李四', 1, '8202', 'LS')");
+            SqlHelper.ExecuteNonQuery("insert into openbills (obId, tName, mId, opMoney, opClientPay) values ('QT20240105001', '外卖', 'HY000201', 25, 25), ('ZD20240106001', 'A1', 'HY000201', 30.5, 30)");
+            // a regular's year: 300 bills of 12.34
+            SqlHelper.ExecuteNonQuery("insert into openbills (obId, tName, mId, opMoney, opClientPay) select concat('QT20240107', lpad(seq, 3, '0')), '堂食', 'HY000202', 12.34, 12.34 from seq_1_to_300");
+            using (Form f = new Form())
+            {
+                MembersBills bills = new MembersBills();
+                f.Controls.Add(bills);
+                f.Show();
+                ToolStripItemCollection totals = ((StatusStrip)bills.Controls.Find("ssD", true)[0]).Items;
+                Func<string> shown = () => totals["tsslblMoney"].Text + "/" + totals["tsslblNeedM"].Text.Trim();
+                Assert.Equal("3757.50/3757.00", shown());
+                Control name = bills.Controls.Find("txtMName", true)[0];
+                name.Text = "LS";
+                Assert.Equal("3702.00/3702.00", shown());
+                name.Text = "张三";
+                ((Button)bills.Controls.Find("bQuery", true)[0]).PerformClick();
+                Assert.Equal("55.50/55.00", shown());
+            }
         }
     }
 }
