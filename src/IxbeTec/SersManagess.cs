@@ -96,8 +96,13 @@ namespace IxbeTec
         /// <param name="e">事件参数。</param>
         private void tsUpYH_Click(object sender, EventArgs e)
         {
-            // Passes the shared user object as it was last filled. If no staff row was ever
-            // selected, it keeps its initial values.
+            // Like delete, a selected staff row is required; the dialog then gets the user filled
+            // from that row.
+            if (dataGridView2.SelectedRows.Count <= 0)
+            {
+                MessageBoxNew.Show("请在用户表中选择一行", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             UUsersUp aus = new UUsersUp(this.user);
             aus.udv1 += new deldv1(addDataView1);
             aus.udv2 += new deldv2(addDataView2);
@@ -155,8 +160,9 @@ namespace IxbeTec
                     user.CuName1 = dataGridView2.SelectedRows[0].Cells["Column2"].Value.ToString();
                     user.CrId1 = int.Parse(dataGridView2.SelectedRows[0].Cells["Column5"].Value.ToString());
                     user.CuPwd1 = this.dataGridView2.SelectedRows[0].Cells[3].Value.ToString();
-                    // The role name from the staff row overwrites the shared role object, so role
-                    // holds the latest selection from either grid.
+                    // The role id and name from the staff row overwrite the shared role object, so
+                    // role holds the latest selection from either grid.
+                    role.CrId1 = user.CrId1;
                     role.CrName1 = this.dataGridView2.SelectedRows[0].Cells["Column3"].Value.ToString();
                 }
                 catch (Exception ex) {

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BLL;
 using Common;
 using DA;
@@ -26,6 +28,24 @@ namespace IxbeTec.Tests
             Assert.Equal("1", BLLUsers.SearchRoleId(id));
             Assert.True(b.BllUserDel(new CUsers { CuId1 = id }));
             Assert.Equal(0, BLLUsers.UserLogin("cash1", "9"));
+        }
+
+        [Fact]
+        public void Staff_row_sets_role_id_and_name_together()
+        {
+            Assert.True(new BLLUsers().BllUserAdd(new CUsers { CuName1 = "cash2", CuPwd1 = "1", CrId1 = 2 }));
+            using (Form f = new Form())
+            {
+                SersManagess users = new SersManagess();
+                f.Controls.Add(users);
+                f.Show();
+                DataGridView roles = (DataGridView)users.Controls.Find("dataGridView1", true)[0];
+                DataGridView staff = (DataGridView)users.Controls.Find("dataGridView2", true)[0];
+                roles.Rows[0].Selected = true;
+                staff.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Column2"].Value.ToString() == "cash2").Selected = true;
+                CRoles role = (CRoles)typeof(SersManagess).GetField("role", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(users);
+                Assert.Equal("2/收银员", role.CrId1 + "/" + role.CrName1);
+            }
         }
 
         [Fact]
