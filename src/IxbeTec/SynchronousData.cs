@@ -45,24 +45,22 @@ namespace IxbeTec
                 sqlcomm.Parameters.AddWithValue("@retailname", System.Data.SqlDbType.VarChar).Value = retailname;
                 sqlcomm.Parameters.AddWithValue("@startdate", System.Data.SqlDbType.VarChar).Value = strdate;
 
+                // The user is asked before the procedure runs; No uploads nothing.
+                if (MessageBox.Show("是否上传？", "您单击了上传按钮",
+						MessageBoxButtons.YesNo, MessageBoxIcon.Question,
+						MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+                    return;
                 sqlcon.Open();
-                // The procedure has already run at this point. A row count above zero counts as a
-                // fresh upload, and zero is reported as already uploaded that day. The Yes/No
-                // answer below only decides whether the progress thread starts and the form
-                // closes.
+                // A row count above zero counts as a fresh upload, and zero is reported as
+                // already uploaded that day.
                 if (sqlcomm.ExecuteNonQuery() > 0)
                 {
-                    if (MessageBox.Show("是否上传？", "您单击了上传按钮",
-						MessageBoxButtons.YesNo, MessageBoxIcon.Question,
-						MessageBoxDefaultButton.Button2) == DialogResult.Yes)
-                    {
-                        // The progress animation runs on its own thread so the message box and
-                        // close are not held up by its sleeps.
-                        thread = new Thread(SleepThread);
-                        thread.Start();
-                        MessageBoxNew.Show("上传成功");
-                        this.Close();
-                    }
+                    // The progress animation runs on its own thread so the message box and
+                    // close are not held up by its sleeps.
+                    thread = new Thread(SleepThread);
+                    thread.Start();
+                    MessageBoxNew.Show("上传成功");
+                    this.Close();
                 }
                 else
                 {
@@ -72,6 +70,7 @@ namespace IxbeTec
             }
             catch (Exception ex)
             {
+                sqlcon.Close();
                 MessageBoxNew.Show(ex.Message);
             }
         }
@@ -134,13 +133,14 @@ namespace IxbeTec
                 sqlcomm.Parameters.AddWithValue("@retailname", System.Data.SqlDbType.VarChar).Value = retailname;
                 sqlcomm.Parameters.AddWithValue("@strdate", System.Data.SqlDbType.VarChar).Value = strdate;
 
-                sqlcon.Open();
-                // As with the upload, the procedure runs before the user is asked, and a zero row
+                // As with the upload, the user is asked before the procedure runs, and a zero row
                 // count is shown as a failed download.
+                if (MessageBox.Show("是否下载？", "您单击了下载按钮", MessageBoxButtons.YesNo, MessageBoxIcon.Question,
+                        MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+                    return;
+                sqlcon.Open();
                 if (sqlcomm.ExecuteNonQuery() > 0)
                 {
-                    if (MessageBox.Show("是否下载？", "您单击了下载按钮", MessageBoxButtons.YesNo, MessageBoxIcon.Question,
-                        MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                      MessageBoxNew.Show("下载成功");
                     this.Close();
                 }
@@ -152,6 +152,7 @@ namespace IxbeTec
             }
             catch (Exception ex)
             {
+                sqlcon.Close();
                 MessageBoxNew.Show(ex.Message);
             }
         }
