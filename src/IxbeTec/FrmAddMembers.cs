@@ -124,7 +124,12 @@ namespace IxbeTec
                 MessageBoxNew.Show("联系电话不能 为空！！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtMPhone.Focus();
             }
-            else if (Convert.ToInt32(txtMPoint.Text) < startPoint)
+            else if (!int.TryParse(txtMPoint.Text, out int point))
+            {
+                MessageBoxNew.Show("积分必须输入数值型!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                txtMPoint.Focus();
+            }
+            else if (point < startPoint)
             {
                 MessageBoxNew.Show(cboMGrade.Text + "的最低积分为："+startPoint+"分" , "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtMPoint.Text = startPoint.ToString();

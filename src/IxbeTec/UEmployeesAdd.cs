@@ -100,7 +100,11 @@ namespace IxbeTec
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 string strfile = openFileDialog1.FileName;
-                this.pbImage .Image = Image.FromFile(strfile);
+                // Loaded from a copy of the file's bytes so the file stays unlocked; the earlier
+                // photo is disposed once replaced.
+                Image old = this.pbImage.Image;
+                this.pbImage .Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(strfile)));
+                if (old != null) old.Dispose();
             }
         }
 
