@@ -65,14 +65,14 @@ namespace IxbeTec.Tests
                 MembersBills bills = new MembersBills();
                 f.Controls.Add(bills);
                 f.Show();
-                ToolStripItemCollection totals = ((StatusStrip)bills.Controls.Find("ssD", true)[0]).Items;
+                ToolStripItemCollection totals = BackOfficeUi.Find<StatusStrip>(bills, "ssD").Items;
                 Func<string> shown = () => totals["tsslblMoney"].Text + "/" + totals["tsslblNeedM"].Text.Trim();
                 Assert.Equal("3757.50/3757.00", shown());
-                Control name = bills.Controls.Find("txtMName", true)[0];
+                Control name = BackOfficeUi.Find<Control>(bills, "txtMName");
                 name.Text = "LS";
                 Assert.Equal("3702.00/3702.00", shown());
                 name.Text = "张三";
-                ((Button)bills.Controls.Find("bQuery", true)[0]).PerformClick();
+                BackOfficeUi.Find<Button>(bills, "bQuery").PerformClick();
                 Assert.Equal("55.50/55.00", shown());
             }
         }

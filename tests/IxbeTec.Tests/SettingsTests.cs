@@ -39,8 +39,8 @@ namespace IxbeTec.Tests
                 SersManagess users = new SersManagess();
                 f.Controls.Add(users);
                 f.Show();
-                DataGridView roles = (DataGridView)users.Controls.Find("dataGridView1", true)[0];
-                DataGridView staff = (DataGridView)users.Controls.Find("dataGridView2", true)[0];
+                DataGridView roles = BackOfficeUi.Find<DataGridView>(users, "dataGridView1");
+                DataGridView staff = BackOfficeUi.Find<DataGridView>(users, "dataGridView2");
                 roles.Rows[0].Selected = true;
                 staff.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Column2"].Value.ToString() == "cash2").Selected = true;
                 CRoles role = (CRoles)typeof(SersManagess).GetField("role", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(users);

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BLL;
@@ -76,9 +75,8 @@ namespace IxbeTec.Tests
             // which the test host lacks. So the amount due is set as Load sets it, and Enter and 充值 are raised on the handlers.
             using (var d = new HYOpenBills(null))
             {
-                Func<string, Control> c = name => d.Controls.Find(name, true)[0];
-                Action<string, EventArgs> raise = (handler, e) => typeof(HYOpenBills).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { null, e });
-                Action<string> lookUp = card => { c("memberCardNum").Text = card; raise("memberCardNum_KeyDown", new KeyEventArgs(Keys.Enter)); };
+                Func<string, Control> c = name => BackOfficeUi.Find<Control>(d, name);
+                Action<string> lookUp = card => { c("memberCardNum").Text = card; BackOfficeUi.Call(d, "memberCardNum_KeyDown", null, new KeyEventArgs(Keys.Enter)); };
                 c("lblNeedMoney").Text = "13";
 
                 lookUp("8201");
@@ -92,7 +90,7 @@ namespace IxbeTec.Tests
                 Assert.Equal("", c("txtMId").Text);
 
                 lookUp("8201");
-                raise("button1_Click", EventArgs.Empty);         // 充值 50
+                BackOfficeUi.Call(d, "button1_Click", null, EventArgs.Empty); // 充值 50
                 Assert.True(recharged);
                 Assert.Equal("60.00", c("lblMemberMoney").Text);
                 Assert.Equal("0", c("hyneedpay").Text);

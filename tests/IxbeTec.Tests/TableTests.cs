@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using BLL;
 using Common;
@@ -14,31 +13,6 @@ namespace IxbeTec.Tests
         static void Line(string obId, int msId, DateTime time)
         {
             BLLBillConsume.BLLBillConsumeInsertList(new CBillConsume { CobId1 = obId, CmsId1 = msId, CmsAmount1 = 1, CmsMoney1 = 10, CmsTime1 = time, CmsRemark1 = "*" }, new CMenus { CmsId1 = msId });
-        }
-
-        static Control C(Control f, string name)
-        {
-            return f.Controls.Find(name, true)[0];
-        }
-
-        static void Call(object form, string handler, params object[] args)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        /// <summary>
-        /// Answers the message boxes shown while it lives with OK (the timer ticks in the box's modal loop).
-        /// </summary>
-        static IDisposable AnswerOk()
-        {
-            var t = new Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal) { f.DialogResult = DialogResult.OK; return; }
-            };
-            t.Start();
-            return t;
         }
 
         [Fact]
@@ -81,23 +55,23 @@ namespace IxbeTec.Tests
             using (var f = new UFopenBills("ZD202001020001", "A1", "40.50"))
             {
                 f.Show();
-                C(f, "txtClientPay").Text = "50";
-                Assert.Equal("9.50", C(f, "lblBackMoney").Text);
-                ((Button)C(f, "btnHY")).PerformClick();  // 金卡 0.9: 实收 36.00
-                Assert.Equal("14.00", C(f, "lblBackMoney").Text);
-                ((Button)C(f, "btnCommon")).PerformClick();
-                Assert.Equal("9.50", C(f, "lblBackMoney").Text);
+                BackOfficeUi.Find<Control>(f, "txtClientPay").Text = "50";
+                Assert.Equal("9.50", BackOfficeUi.Find<Control>(f, "lblBackMoney").Text);
+                BackOfficeUi.Find<Button>(f, "btnHY").PerformClick();  // 金卡 0.9: 实收 36.00
+                Assert.Equal("14.00", BackOfficeUi.Find<Control>(f, "lblBackMoney").Text);
+                BackOfficeUi.Find<Button>(f, "btnCommon").PerformClick();
+                Assert.Equal("9.50", BackOfficeUi.Find<Control>(f, "lblBackMoney").Text);
             }
             using (var u = new ufrontBills("QT202001020001", "40.50"))
             {
                 u.Show();
-                ((RadioButton)C(u, "radioButton2")).Checked = true;  // 外卖
-                C(u, "txtClientPay").Text = "50";
-                Assert.Equal("找零:9.50", C(u, "lblBackMoney").Text);
-                ((Button)C(u, "btnHY")).PerformClick();
-                Assert.Equal("4.50", C(u, "lblSaveMoney").Text);
-                Assert.Equal("找零:14.00", C(u, "lblBackMoney").Text);
-                Assert.Equal("北京路1号", C(u, "textBox1").Text);
+                BackOfficeUi.Find<RadioButton>(u, "radioButton2").Checked = true;  // 外卖
+                BackOfficeUi.Find<Control>(u, "txtClientPay").Text = "50";
+                Assert.Equal("找零:9.50", BackOfficeUi.Find<Control>(u, "lblBackMoney").Text);
+                BackOfficeUi.Find<Button>(u, "btnHY").PerformClick();
+                Assert.Equal("4.50", BackOfficeUi.Find<Control>(u, "lblSaveMoney").Text);
+                Assert.Equal("找零:14.00", BackOfficeUi.Find<Control>(u, "lblBackMoney").Text);
+                Assert.Equal("北京路1号", BackOfficeUi.Find<Control>(u, "textBox1").Text);
             }
         }
 
@@ -113,16 +87,16 @@ namespace IxbeTec.Tests
             using (var bc = new UFBillConsume())
             {
                 bc.Show();
-                var menus = (ListView)C(bc, "lvMenus");
-                using (AnswerOk()) menus.ContextMenuStrip.Items["tsmiAddMenu"].PerformClick();  // 还没按过菜品
-                var tree = (TreeView)C(bc, "tvMenus");
-                Call(bc, "tvMenus_ItemDrag", tree, new ItemDragEventArgs(MouseButtons.Left, tree.Nodes[0]));  // 拖菜单类型
+                var menus = BackOfficeUi.Find<ListView>(bc, "lvMenus");
+                BackOfficeUi.Answer(menus.ContextMenuStrip.Items["tsmiAddMenu"].PerformClick, BackOfficeUi.Ok);  // 还没按过菜品
+                var tree = BackOfficeUi.Find<TreeView>(bc, "tvMenus");
+                BackOfficeUi.Call(bc, "tvMenus_ItemDrag", tree, new ItemDragEventArgs(MouseButtons.Left, tree.Nodes[0]));  // 拖菜单类型
 
-                var bill = (ListView)C(bc, "lvBillLists");
+                var bill = BackOfficeUi.Find<ListView>(bc, "lvBillLists");
                 var tea = bill.Items[1];
                 tea.Selected = true;
-                Call(bc, "lvBillLists_MouseDown", bill, new MouseEventArgs(MouseButtons.Right, 1, tea.Bounds.X + 2, tea.Bounds.Y + 2, 0));
-                using (AnswerOk()) bill.ContextMenuStrip.Items["tsmiDelMenu"].PerformClick();
+                BackOfficeUi.Call(bc, "lvBillLists_MouseDown", bill, new MouseEventArgs(MouseButtons.Right, 1, tea.Bounds.X + 2, tea.Bounds.Y + 2, 0));
+                BackOfficeUi.Answer(bill.ContextMenuStrip.Items["tsmiDelMenu"].PerformClick, BackOfficeUi.Ok);
                 Assert.Equal(1, bill.Items.Count);
             }
             Assert.Equal("28.50", BLLRooms.BLLRoomsFangHuiMoney("ZD202001030001"));
@@ -140,7 +114,7 @@ namespace IxbeTec.Tests
                 rt.EveRoomsType += () => { };
                 f.Controls.Add(rt);
                 f.Show();
-                var lv = (ListView)C(rt, "lvTTypes");
+                var lv = BackOfficeUi.Find<ListView>(rt, "lvTTypes");
                 ListViewItem a = null, b = null;
                 foreach (ListViewItem i in lv.Items)
                 {
@@ -148,9 +122,9 @@ namespace IxbeTec.Tests
                     if (i.SubItems[1].Text == "临时B") b = i;
                 }
                 a.Selected = true;
-                Call(rt, "lvTTypes_MouseDown", lv, new MouseEventArgs(MouseButtons.Left, 1, a.Bounds.X + 2, a.Bounds.Y + 2, 0));
+                BackOfficeUi.Call(rt, "lvTTypes_MouseDown", lv, new MouseEventArgs(MouseButtons.Left, 1, a.Bounds.X + 2, a.Bounds.Y + 2, 0));
                 b.Selected = true;  // 再用键盘移到 临时B
-                using (AnswerOk()) ((ToolStrip)C(rt, "tsM")).Items["tsbtnDelTT"].PerformClick();
+                BackOfficeUi.Answer(BackOfficeUi.Find<ToolStrip>(rt, "tsM").Items["tsbtnDelTT"].PerformClick, BackOfficeUi.Ok);
             }
             Assert.Equal(new[] { "临时A" }, BLLRoomsType.BllRoomsTypeQuery().ConvertAll(r => r.CrtName1).FindAll(n => n.StartsWith("临时")).ToArray());
         }
