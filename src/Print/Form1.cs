@@ -119,7 +119,7 @@ namespace Print
         
         private void button1_Click_1(object sender, EventArgs e)
         {
-            PrintViewtttt pv = new PrintViewtttt();
+            TemplatePreview pv = new TemplatePreview();
             // PrintWidth "80" selects the 80 mm template, and any other value the 58 mm one. The
             // preview is drawn 60 mm wide either way.
             if(Common.PrintWidth=="80")
@@ -131,7 +131,7 @@ namespace Print
 
         private void button3_Click(object sender, EventArgs e)
         {
-            PrintViewtttt pv = new PrintViewtttt();
+            TemplatePreview pv = new TemplatePreview();
             if (Common.PrintWidth == "80")
                 pv.SetParam(60, Application.StartupPath + "\\templates\\send_order_kc.tpl");
             else
@@ -141,7 +141,7 @@ namespace Print
 
         private void button4_Click(object sender, EventArgs e)
         {
-            PrintViewtttt pv = new PrintViewtttt();
+            TemplatePreview pv = new TemplatePreview();
             pv.SetParam(60, Application.StartupPath + "\\templates\\send_order_40.tpl");
             pv.ShowDialog();
         }

@@ -1011,7 +1011,7 @@ namespace Print
             this.formGraphics.Dispose();
         }
 
-        private void PrintViewtttt_Paint(object sender, PaintEventArgs e) { this.My_Paint(); }
+        private void print_Paint(object sender, PaintEventArgs e) { this.My_Paint(); }
 
         protected override void Dispose(bool disposing)
         {

@@ -103,18 +103,18 @@ namespace IxbeTec.Tests
             closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
             closer.Start();
 
-            var tttt = new PrintViewtttt();
+            var preview = new TemplatePreview();
             var view = new PrintView();
             var panel = new PrintViewPanel();
             var host = new Form { ClientSize = new Size(300, 300) };
             host.Controls.Add(panel);
-            tttt.SetParam(60, tpl);
+            preview.SetParam(60, tpl);
             view.SetParam(60, tpl);
             panel.SetParam(60, tpl);
             closer.Dispose();
             File.Delete(tpl);
             view.WindowState = FormWindowState.Normal;
-            foreach (Control c in new Control[] { tttt, view, panel })
+            foreach (Control c in new Control[] { preview, view, panel })
             {
                 c.FindForm().Show();
                 int left = LeftmostInk(c);

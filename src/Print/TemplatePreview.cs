@@ -15,7 +15,7 @@ namespace Print
     /// Modal preview window that reads a JSON print template and draws it, filled with the sample
     /// data held in Common.gDataInfo.
     /// </summary>
-    public class PrintViewtttt : Form
+    public class TemplatePreview : Form
     {
         private System.ComponentModel.IContainer components = null;
         private System.Drawing.Graphics formGraphics;
@@ -44,7 +44,7 @@ namespace Print
         private float x;
         private System.Drawing.Image im = null;
 
-        public PrintViewtttt()
+        public TemplatePreview()
         {
             InitializeComponent();
             // The three lists must exist before SetParam, which clears them but never creates
@@ -378,7 +378,7 @@ namespace Print
             formGraphics.Dispose();
         }
 
-        private void PrintViewtttt_Paint(object sender, PaintEventArgs e)
+        private void TemplatePreview_Paint(object sender, PaintEventArgs e)
         {
             My_Paint();
         }
@@ -411,14 +411,14 @@ namespace Print
         {
             this.SuspendLayout();
             // 
-            // PrintViewtttt
+            // TemplatePreview
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Control;
             this.ClientSize = new System.Drawing.Size(304, 412);
-            this.Name = "PrintViewtttt";
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.PrintViewtttt_Paint);
+            this.Name = "TemplatePreview";
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.TemplatePreview_Paint);
             this.ResumeLayout(false);
 
         }
