@@ -129,10 +129,10 @@ namespace Print
     /// <summary>
     /// A parsed template: top-level entries in file order, the rows of the items block and of the pays block.
     /// </summary>
-    public struct Struct
+    public struct PrintTemplate
     {
         public List<PrintItem> ItemList;
-        public List<PrintItem> arryname;
+        public List<PrintItem> items;
         public List<PrintItem> pays;
         public string fileName;
         public int width;

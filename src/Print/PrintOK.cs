@@ -28,7 +28,7 @@ namespace Print
 
         private float y = 10f;
         private System.Drawing.Image im = null;
-        private Struct gtempItemList = new Struct();
+        private PrintTemplate gtempItemList = new PrintTemplate();
         private string printMachine = "";
 
         public PrintOK()
@@ -36,7 +36,7 @@ namespace Print
             this.InitializeComponent();
             this.WindowState = FormWindowState.Minimized; ;
             this.gtempItemList.ItemList = new List<PrintItem>();
-            this.gtempItemList.arryname = new List<PrintItem>();
+            this.gtempItemList.items = new List<PrintItem>();
             this.gtempItemList.pays = new List<PrintItem>();
             this.Font = new Font(Common.gDisfontName, (float)Common.gsize);
             this.Text = "";
@@ -49,7 +49,7 @@ namespace Print
             this.WindowState = FormWindowState.Minimized;
             this.printMachine = printMachine;
             this.gtempItemList.ItemList = new List<PrintItem>();
-            this.gtempItemList.arryname = new List<PrintItem>();
+            this.gtempItemList.items = new List<PrintItem>();
             this.gtempItemList.pays = new List<PrintItem>();
             this.Font = new Font(Common.gDisfontName, (float)Common.gsize);
             this.Text = "";
@@ -98,14 +98,14 @@ namespace Print
                                 {
                                     // Every row line of the "items" group is drawn for each
                                     // purchased item, in template order.
-                                    for (int k = 0; k < this.gtempItemList.arryname.Count; k++)
+                                    for (int k = 0; k < this.gtempItemList.items.Count; k++)
                                     {
                                         bool add = false;
 
                                         // A row whose value is "class" is drawn only when the item
                                         // has an info entry named "class", so items without one
                                         // skip that line and take up no space.
-                                        if (this.gtempItemList.arryname[k].value == "class")
+                                        if (this.gtempItemList.items[k].value == "class")
                                         {
                                             for (int c = 0; c < Common.gDataInfo.itemList[j].itemInfo.Count; c++)
                                             {
@@ -125,7 +125,7 @@ namespace Print
                                             // its format leaves the template entry as it was, and
                                             // the next item and the next paint start from the
                                             // original format.
-                                            PrintItem item = this.gtempItemList.arryname[k];
+                                            PrintItem item = this.gtempItemList.items[k];
                                             item.format = Common.GetValueName(item.format, Common.GetValue(item.value, Common.gDataInfo.itemList[j]));//根据值取出商品所对应的名字
                                             this.DrawItem(item);
 
@@ -178,7 +178,7 @@ namespace Print
                 // The three lists are cleared before loading so that calling SetParam again
                 // replaces the template rather than appending to it.
                 this.gtempItemList.ItemList.Clear();
-                this.gtempItemList.arryname.Clear();
+                this.gtempItemList.items.Clear();
                 this.gtempItemList.pays.Clear();
 
                 this.gtempItemList.width = paperWidth;
@@ -258,7 +258,7 @@ namespace Print
                                         // All "items" groups share one row list, so two "items"
                                         // groups in a template print the combined rows twice, once
                                         // at each group's position.
-                                        this.gtempItemList.arryname.Add(itemV);
+                                        this.gtempItemList.items.Add(itemV);
                                     }
                                     else if (strarry == "pays")
                                     {
@@ -266,7 +266,7 @@ namespace Print
                                     }
                                 }
                                 // The group marker holds only arryName; its row lines sit in
-                                // arryname or pays and are drawn once per entry in the sale lists
+                                // items or pays and are drawn once per entry in the sale lists
                                 // when the marker is reached.
                                 this.gtempItemList.ItemList.Add(item);
                                 continue;
@@ -467,10 +467,10 @@ namespace Print
                             {
                                 if (this.gtempItemList.ItemList[i].arryName == "items")
                                 {
-                                    for (int k = 0; k < this.gtempItemList.arryname.Count; k++)
+                                    for (int k = 0; k < this.gtempItemList.items.Count; k++)
                                     {
                                         bool add=false;
-                                        if (this.gtempItemList.arryname[k].value == "class")
+                                        if (this.gtempItemList.items[k].value == "class")
                                         { 
                                             for(int c=0;c< Common.gDataInfo.itemList[j].itemInfo.Count;c++)
                                             {
@@ -486,7 +486,7 @@ namespace Print
                                         }
                                         if (add)
                                         {
-                                            PrintItem item = this.gtempItemList.arryname[k];
+                                            PrintItem item = this.gtempItemList.items[k];
                                             item.format = Common.GetValueName(item.format, Common.GetValue(item.value, Common.gDataInfo.itemList[j]));//根据值取出商品所对应的名字
                                             this.DrawItem(item);
                                         }
@@ -612,7 +612,7 @@ namespace Print
 
         private float y = 10f;
         private System.Drawing.Image im = null;
-        private Struct gtempItemList = new Struct();
+        private PrintTemplate gtempItemList = new PrintTemplate();
         private Graphics g;
 
         public print()
@@ -620,7 +620,7 @@ namespace Print
             this.InitializeComponent();
 
             this.gtempItemList.ItemList = new List<PrintItem>();
-            this.gtempItemList.arryname = new List<PrintItem>();
+            this.gtempItemList.items = new List<PrintItem>();
             this.gtempItemList.pays = new List<PrintItem>();
             this.Font = new Font(Common.gDisfontName, (float)Common.gsize);
 
@@ -659,11 +659,11 @@ namespace Print
                         {
                             if (this.gtempItemList.ItemList[i].arryName == "items")
                             {
-                                for (int k = 0; k < this.gtempItemList.arryname.Count; k++)
+                                for (int k = 0; k < this.gtempItemList.items.Count; k++)
                                 {
                                     bool add = false;
 
-                                    if (this.gtempItemList.arryname[k].value == "class")
+                                    if (this.gtempItemList.items[k].value == "class")
                                     {
                                         for (int c = 0; c < Common.gDataInfo.itemList[j].itemInfo.Count; c++)
                                         {
@@ -679,7 +679,7 @@ namespace Print
                                     }
                                     if (add)
                                     {
-                                        PrintItem item = this.gtempItemList.arryname[k];
+                                        PrintItem item = this.gtempItemList.items[k];
                                         item.format = Common.GetValueName(item.format, Common.GetValue(item.value, Common.gDataInfo.itemList[j]));//根据值取出商品所对应的名字
                                         this.DrawItem(item);
                                     }
@@ -729,7 +729,7 @@ namespace Print
             this.Width = (int)(((float)paperWidth) * Common.gExpandNum + 16f); this.widthPaper = (int)(((float)paperWidth) * Common.gExpandNum);
 
             this.gtempItemList.ItemList.Clear();
-            this.gtempItemList.arryname.Clear();
+            this.gtempItemList.items.Clear();
             this.gtempItemList.pays.Clear();
 
             this.gtempItemList.width = paperWidth;
@@ -800,7 +800,7 @@ namespace Print
 
                                 if (strarry == "items")
                                 {
-                                    this.gtempItemList.arryname.Add(itemV);
+                                    this.gtempItemList.items.Add(itemV);
                                 }
                                 else if (strarry == "pays")
                                 {
@@ -961,10 +961,10 @@ namespace Print
                         {
                             if (this.gtempItemList.ItemList[i].arryName == "items")
                             {
-                                for (int k = 0; k < this.gtempItemList.arryname.Count; k++)
+                                for (int k = 0; k < this.gtempItemList.items.Count; k++)
                                 {
                                     bool add=false;
-                                    if (this.gtempItemList.arryname[k].value == "class")
+                                    if (this.gtempItemList.items[k].value == "class")
                                     { 
                                         for(int c=0;c< Common.gDataInfo.itemList[j].itemInfo.Count;c++)
                                         {
@@ -980,7 +980,7 @@ namespace Print
                                     }
                                     if (add)
                                     {
-                                        PrintItem item = this.gtempItemList.arryname[k];
+                                        PrintItem item = this.gtempItemList.items[k];
                                         item.format = Common.GetValueName(item.format, Common.GetValue(item.value, Common.gDataInfo.itemList[j]));//根据值取出商品所对应的名字
                                         this.DrawItem(item);
                                     }

@@ -15,7 +15,7 @@ using Newtonsoft.Json.Linq;
 
 namespace Print {
     public partial class PrintView : Form {
-        private Struct gtempItemList = new Struct();
+        private PrintTemplate gtempItemList = new PrintTemplate();
         private Graphics formGraphics;
         private SolidBrush drawBrush;
 
@@ -33,7 +33,7 @@ namespace Print {
 
             //初始化数据
             gtempItemList.ItemList = new List<PrintItem>();
-            this.gtempItemList.arryname = new List<PrintItem>();
+            this.gtempItemList.items = new List<PrintItem>();
             this.gtempItemList.pays = new List<PrintItem>();
 
             this.Font = new Font(Common.gDisfontName, gsize);
@@ -49,7 +49,7 @@ namespace Print {
             widthPaper = (int)(paperWidth * Common.gExpandNum);
 
             gtempItemList.ItemList.Clear();
-            this.gtempItemList.arryname.Clear();
+            this.gtempItemList.items.Clear();
             this.gtempItemList.pays.Clear();
             gtempItemList.width = paperWidth;
 
@@ -91,7 +91,7 @@ namespace Print {
                                 // Only "items" and "pays" collect child fields; a loop with any
                                 // other name is kept as a marker with no children.
                                 if (s2 == "items") {
-                                    this.gtempItemList.arryname.Add(tsp);
+                                    this.gtempItemList.items.Add(tsp);
                                 }
                                 else if (s2 == "pays") {
                                     this.gtempItemList.pays.Add(tsp);
@@ -233,11 +233,11 @@ namespace Print {
                         for (int tmpint = 0; tmpint < idi.Count; tmpint++) {
 
                             if (gtempItemList.ItemList[i].arryName == "items") {
-                                for (int j = 0; j < gtempItemList.arryname.Count; j++) {
+                                for (int j = 0; j < gtempItemList.items.Count; j++) {
                                     bool bvalue = false;
                                     // A "class" field is drawn only for rows that actually carry a
                                     // "class" entry; every other field is always drawn.
-                                    if (gtempItemList.arryname[j].value == "class") {
+                                    if (gtempItemList.items[j].value == "class") {
                                         for (int a = 0; a < Common.gDataInfo.itemList[tmpint].itemInfo.Count; a++) {
                                             if (Common.gDataInfo.itemList[tmpint].itemInfo[a].name == "class") {
                                                 bvalue = true;
@@ -246,7 +246,7 @@ namespace Print {
                                     } else bvalue = true;
 
                                     if (bvalue) {
-                                        PrintItem tmpPri = gtempItemList.arryname[j];
+                                        PrintItem tmpPri = gtempItemList.items[j];
                                         // The resolved text goes into the copy's format before
                                         // drawing; the template entry keeps its format.
                                         tmpPri.format = Common.GetValueName(tmpPri.format, Common.GetValue(tmpPri.value, Common.gDataInfo.itemList[tmpint]));

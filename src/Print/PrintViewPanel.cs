@@ -20,10 +20,10 @@ namespace Print
         private System.ComponentModel.IContainer components = null;
         private System.Drawing.Graphics formGraphics;
         /// <summary>
-        /// ItemList keeps top-level entries in file order; arryname and pays hold the per-row
+        /// ItemList keeps top-level entries in file order; items and pays hold the per-row
         /// entries of the "items" and "pays" blocks.
         /// </summary>
-        private Struct gtempItemList = new Struct();
+        private PrintTemplate gtempItemList = new PrintTemplate();
 
         private int gsize = Common.gsize;
         private string gfontName = Resources.str_gdisfont;
@@ -43,7 +43,7 @@ namespace Print
             InitializeComponent();
             // SetParam only clears these lists, so they must be created here.
             gtempItemList.ItemList = new List<PrintItem>();
-            gtempItemList.arryname = new List<PrintItem>();
+            gtempItemList.items = new List<PrintItem>();
             gtempItemList.pays = new List<PrintItem>();
             this.Font = new System.Drawing.Font(Common.gDisfontName, Common.gsize);
             this.Text = Resources.printview_title;
@@ -68,7 +68,7 @@ namespace Print
             widthPaper = (int)(paperWidth * Common.gExpandNum );
             // Clearing makes a repeated call replace the template rather than add to it.
             gtempItemList.ItemList.Clear();
-            gtempItemList.arryname.Clear();
+            gtempItemList.items.Clear();
             gtempItemList.pays.Clear();
             gtempItemList.width = paperWidth;
             // The GB2312 reader is outside the try, so a missing file throws to the caller rather
@@ -126,7 +126,7 @@ namespace Print
                                 // other block is still added but never draws.
                                 if (arryname == "items")
                                 {
-                                    gtempItemList.arryname.Add(pi1);
+                                    gtempItemList.items.Add(pi1);
                                 }
                                 else if (arryname == "pays")
                                 {
@@ -299,12 +299,12 @@ namespace Print
                         {
                             if (gtempItemList.ItemList[i].arryName == "items")
                             {
-                                for (int k = 0; k < gtempItemList.arryname.Count; k++)
+                                for (int k = 0; k < gtempItemList.items.Count; k++)
                                 {
                                     bool isValue = false;
                                     // "class" entries draw only for rows that have an itemInfo
                                     // entry named "class".
-                                    if (gtempItemList.arryname[k].value == "class")
+                                    if (gtempItemList.items[k].value == "class")
                                     {
                                         for (int p = 0; p < Common.gDataInfo.itemList[j].itemInfo.Count; p++)
                                         {
@@ -320,7 +320,7 @@ namespace Print
                                     }
                                     if (isValue)
                                     {
-                                        PrintItem item2 = gtempItemList.arryname[k];
+                                        PrintItem item2 = gtempItemList.items[k];
                                         item2.format = Common.GetValueName(item2.format, Common.GetValue(item2.value, Common.gDataInfo.itemList[j]));
                                         DrawItem(item2);
                                     }

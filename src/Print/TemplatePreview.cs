@@ -20,11 +20,11 @@ namespace Print
         private System.ComponentModel.IContainer components = null;
         private System.Drawing.Graphics formGraphics;
         /// <summary>
-        /// Holds the parsed template. ItemList keeps the top-level entries in file order, arryname
+        /// Holds the parsed template. ItemList keeps the top-level entries in file order, items
         /// holds the per-row entries of the "items" block, and pays holds those of the "pays"
         /// block.
         /// </summary>
-        private Struct gtempItemList = new Struct();
+        private PrintTemplate gtempItemList = new PrintTemplate();
 
         /// <summary>
         /// Base font size; template size codes 2 and 3 double it.
@@ -50,7 +50,7 @@ namespace Print
             // The three lists must exist before SetParam, which clears them but never creates
             // them.
             gtempItemList.ItemList = new List<PrintItem>();
-            gtempItemList.arryname = new List<PrintItem>();
+            gtempItemList.items = new List<PrintItem>();
             gtempItemList.pays = new List<PrintItem>();
             this.Font = new System.Drawing.Font(Common.gDisfontName, Common.gsize);
             this.Text = "";
@@ -76,7 +76,7 @@ namespace Print
             // Clearing first means a second call replaces the previous template instead of
             // appending to it.
             gtempItemList.ItemList.Clear();
-            gtempItemList.arryname.Clear();
+            gtempItemList.items.Clear();
             gtempItemList.pays.Clear();
             gtempItemList.width = paperWidth;
 
@@ -138,7 +138,7 @@ namespace Print
                                 // dropped, but the block marker is still added below.
                                 if (arryname == "items")
                                 {
-                                    gtempItemList.arryname.Add(pi1);
+                                    gtempItemList.items.Add(pi1);
                                 }
                                 else if (arryname == "pays")
                                 {
@@ -321,13 +321,13 @@ namespace Print
                         {
                             if (gtempItemList.ItemList[i].arryName == "items")
                             {
-                                for (int k = 0; k < gtempItemList.arryname.Count; k++)
+                                for (int k = 0; k < gtempItemList.items.Count; k++)
                                 {
                                     bool isValue = false;
                                     // A "class" entry is drawn only for rows whose itemInfo
                                     // contains an entry named "class"; all other entries draw for
                                     // every row.
-                                    if (gtempItemList.arryname[k].value == "class")
+                                    if (gtempItemList.items[k].value == "class")
                                     {
                                         for (int p = 0; p < Common.gDataInfo.itemList[j].itemInfo.Count; p++)
                                         {
@@ -343,7 +343,7 @@ namespace Print
                                     }
                                     if (isValue)
                                     {
-                                        PrintItem item2 = gtempItemList.arryname[k];
+                                        PrintItem item2 = gtempItemList.items[k];
                                         // The copy's format is overwritten with the filled-in
                                         // text before drawing; the template entry keeps its own.
                                         item2.format = Common.GetValueName(item2.format, Common.GetValue(item2.value, Common.gDataInfo.itemList[j]));
