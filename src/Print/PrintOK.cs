@@ -29,7 +29,7 @@ namespace Print
         private float y = 10f;
         private System.Drawing.Image im = null;
         private PrintTemplate gtempItemList = new PrintTemplate();
-        private string printMachine = "";
+        private string printerName = "";
 
         public PrintOK()
         {
@@ -43,11 +43,11 @@ namespace Print
             this.printdocument.PrintPage += new PrintPageEventHandler(this.printdocument_PrintPage);
         }
 
-        public PrintOK(string printMachine)
+        public PrintOK(string printerName)
         {
             this.InitializeComponent();
             this.WindowState = FormWindowState.Minimized;
-            this.printMachine = printMachine;
+            this.printerName = printerName;
             this.gtempItemList.ItemList = new List<PrintItem>();
             this.gtempItemList.items = new List<PrintItem>();
             this.gtempItemList.pays = new List<PrintItem>();
@@ -205,48 +205,48 @@ namespace Print
                         {
                             PrintItem item = new PrintItem();
 
-                            string str = string.Join(" ", jtoken.Children<JProperty>().Select(p => p.Name));
+                            string keys = string.Join(" ", jtoken.Children<JProperty>().Select(p => p.Name));
 
-                            // str holds only the entry's key names, so just an entry with an
+                            // keys holds only the entry's key names, so just an entry with an
                             // "arryname" key takes this path, and it then needs a "value" array.
-                            if (str.Contains("arryname"))
+                            if (keys.Contains("arryname"))
                             {
 
                                 string strarry = jtoken["arryname"].ToString();
 
                                 item.arryName = strarry;
 
-                                JToken jtokenv = jtoken["value"];
+                                JToken rows = jtoken["value"];
 
-                                foreach (JToken jtokenV in jtokenv)
+                                foreach (JToken row in rows)
                                 {
                                     PrintItem itemV = new PrintItem();
 
-                                    string strvalue = string.Join(" ", jtokenV.Children<JProperty>().Select(p => p.Name));
+                                    string rowKeys = string.Join(" ", row.Children<JProperty>().Select(p => p.Name));
 
-                                    if (strvalue.Contains("size"))
+                                    if (rowKeys.Contains("size"))
                                     {
-                                        itemV.size = Common.Convert2Int(jtokenV["size"].ToString());
+                                        itemV.size = Common.Convert2Int(row["size"].ToString());
                                     }
-                                    if (strvalue.Contains("format"))
+                                    if (rowKeys.Contains("format"))
                                     {
-                                        itemV.format = jtokenV["format"].ToString();
+                                        itemV.format = row["format"].ToString();
                                     }
-                                    if (strvalue.Contains("value"))
+                                    if (rowKeys.Contains("value"))
                                     {
-                                        itemV.value = jtokenV["value"].ToString();
+                                        itemV.value = row["value"].ToString();
                                     }
-                                    if (strvalue.Contains("align"))
+                                    if (rowKeys.Contains("align"))
                                     {
-                                        itemV.align = Common.Convert2Int(jtokenV["align"].ToString());
+                                        itemV.align = Common.Convert2Int(row["align"].ToString());
                                     }
-                                    if (strvalue.Contains("style"))
+                                    if (rowKeys.Contains("style"))
                                     {
-                                        itemV.style = Common.Convert2Int(jtokenV["style"].ToString());
+                                        itemV.style = Common.Convert2Int(row["style"].ToString());
                                     }
-                                    if (strvalue.Contains("left"))
+                                    if (rowKeys.Contains("left"))
                                     {
-                                        itemV.left = Common.Convert2Int(jtokenV["left"].ToString());
+                                        itemV.left = Common.Convert2Int(row["left"].ToString());
                                     }
 
 
@@ -275,27 +275,27 @@ namespace Print
 
                             // Each key is matched against the entry's key names, so a key word
                             // inside a format text (for example "left") is read as plain text.
-                            if (str.Contains("size"))
+                            if (keys.Contains("size"))
                             {
                                 item.size = Common.Convert2Int(jtoken["size"].ToString());
                             }
-                            if (str.Contains("format"))
+                            if (keys.Contains("format"))
                             {
                                 item.format = jtoken["format"].ToString();
                             }
-                            if (str.Contains("value"))
+                            if (keys.Contains("value"))
                             {
                                 item.value = jtoken["value"].ToString();
                             }
-                            if (str.Contains("align"))
+                            if (keys.Contains("align"))
                             {
                                 item.align = Common.Convert2Int(jtoken["align"].ToString());
                             }
-                            if (str.Contains("style"))
+                            if (keys.Contains("style"))
                             {
                                 item.style = Common.Convert2Int(jtoken["style"].ToString());
                             }
-                            if (str.Contains("left"))
+                            if (keys.Contains("left"))
                             {
                                 item.left = Common.Convert2Int(jtoken["left"].ToString());
                             }
@@ -331,14 +331,14 @@ namespace Print
         {
             try
             {
-                FontStyle regular = FontStyle.Regular;
+                FontStyle fontStyle = FontStyle.Regular;
                 if (pi.style == 1)
                 {
-                    regular = FontStyle.Bold;
+                    fontStyle = FontStyle.Bold;
                 }
                 else if (pi.style == 2)
                 {
-                    regular = FontStyle.Underline;
+                    fontStyle = FontStyle.Underline;
                 }
                 int size = this.gsize; int paperWid = this.widthPaper;
                 // Scaling by 1 changes nothing; the transform only starts clean because
@@ -375,7 +375,7 @@ namespace Print
                 // The translation already moves the origin down by y, and the layout box also
                 // starts at y, so on the page each line is drawn at twice the running y.
                 this.formGraphics.TranslateTransform(xx, this.y, System.Drawing.Drawing2D.MatrixOrder.Append);
-                Font font = new Font(this.gfontName, (float)size, regular);
+                Font font = new Font(this.gfontName, (float)size, fontStyle);
                 RectangleF layoutRectangle = new RectangleF(0f, this.y, (float)paperWid, (float)font.Height);
 
                 StringFormat format = new StringFormat();
@@ -398,9 +398,9 @@ namespace Print
                 // GetHuanhang gives the number of line breaks the format asks for; each break
                 // moves y down by half the font height, and a line with none leaves y unchanged so
                 // the next line draws on the same row.
-                int detaH = Common.GetHuanhang(pi.format);
+                int lineBreaks = Common.GetHuanhang(pi.format);
 
-                for (int i = 0; i < detaH; i++)
+                for (int i = 0; i < lineBreaks; i++)
                 {
                     this.y += font.Height / 2;
                 }
@@ -413,7 +413,7 @@ namespace Print
                 }
                 // Any line break sends the next flowing line back to the left edge, overriding the
                 // x set just above.
-                if (detaH > 0)
+                if (lineBreaks > 0)
                 {
                     this.x = 0f;
                 }
@@ -548,7 +548,7 @@ namespace Print
             try
             {
                 //根据传进来的机器名，给printdialog 附加一个打印机名字
-                this.printdialog.PrinterSettings.PrinterName = this.printMachine;
+                this.printdialog.PrinterSettings.PrinterName = this.printerName;
                 //把打印参数赋给printdocument
                 this.printdocument.PrinterSettings = this.printdialog.PrinterSettings;
                 this.printdocument.Print();
@@ -755,46 +755,46 @@ namespace Print
                     {
                         PrintItem item = new PrintItem();
 
-                        string str = string.Join(" ", jtoken.Children<JProperty>().Select(p => p.Name));
+                        string keys = string.Join(" ", jtoken.Children<JProperty>().Select(p => p.Name));
 
-                        if (str.Contains("arryname"))
+                        if (keys.Contains("arryname"))
                         {
 
                             string strarry = jtoken["arryname"].ToString();
 
                             item.arryName = strarry;
 
-                            JToken jtokenv = jtoken["value"];
+                            JToken rows = jtoken["value"];
 
-                            foreach (JToken jtokenV in jtokenv)
+                            foreach (JToken row in rows)
                             {
                                 PrintItem itemV = new PrintItem();
 
-                                string strvalue = string.Join(" ", jtokenV.Children<JProperty>().Select(p => p.Name));
+                                string rowKeys = string.Join(" ", row.Children<JProperty>().Select(p => p.Name));
 
-                                if (strvalue.Contains("size"))
+                                if (rowKeys.Contains("size"))
                                 {
-                                    itemV.size = Common.Convert2Int(jtokenV["size"].ToString());
+                                    itemV.size = Common.Convert2Int(row["size"].ToString());
                                 }
-                                if (strvalue.Contains("format"))
+                                if (rowKeys.Contains("format"))
                                 {
-                                    itemV.format = jtokenV["format"].ToString();
+                                    itemV.format = row["format"].ToString();
                                 }
-                                if (strvalue.Contains("value"))
+                                if (rowKeys.Contains("value"))
                                 {
-                                    itemV.value = jtokenV["value"].ToString();
+                                    itemV.value = row["value"].ToString();
                                 }
-                                if (strvalue.Contains("align"))
+                                if (rowKeys.Contains("align"))
                                 {
-                                    itemV.align = Common.Convert2Int(jtokenV["align"].ToString());
+                                    itemV.align = Common.Convert2Int(row["align"].ToString());
                                 }
-                                if (strvalue.Contains("style"))
+                                if (rowKeys.Contains("style"))
                                 {
-                                    itemV.style = Common.Convert2Int(jtokenV["style"].ToString());
+                                    itemV.style = Common.Convert2Int(row["style"].ToString());
                                 }
-                                if (strvalue.Contains("left"))
+                                if (rowKeys.Contains("left"))
                                 {
-                                    itemV.left = Common.Convert2Int(jtokenV["left"].ToString());
+                                    itemV.left = Common.Convert2Int(row["left"].ToString());
                                 }
 
 
@@ -813,27 +813,27 @@ namespace Print
 
                         
 
-                        if (str.Contains("size"))
+                        if (keys.Contains("size"))
                         {
                             item.size = Common.Convert2Int(jtoken["size"].ToString());
                         }
-                        if (str.Contains("format"))
+                        if (keys.Contains("format"))
                         {
                             item.format = jtoken["format"].ToString();
                         }
-                        if (str.Contains("value"))
+                        if (keys.Contains("value"))
                         {
                             item.value = jtoken["value"].ToString();
                         }
-                        if (str.Contains("align"))
+                        if (keys.Contains("align"))
                         {
                             item.align = Common.Convert2Int(jtoken["align"].ToString());
                         }
-                        if (str.Contains("style"))
+                        if (keys.Contains("style"))
                         {
                             item.style = Common.Convert2Int(jtoken["style"].ToString());
                         }
-                        if (str.Contains("left"))
+                        if (keys.Contains("left"))
                         {
                             item.left = Common.Convert2Int(jtoken["left"].ToString());
                         }
@@ -858,14 +858,14 @@ namespace Print
         /// </summary>
         private void DrawItem(PrintItem pi)
         {
-            FontStyle regular = FontStyle.Regular;
+            FontStyle fontStyle = FontStyle.Regular;
             if (pi.style == 1)
             {
-                regular = FontStyle.Bold;
+                fontStyle = FontStyle.Bold;
             }
             else if (pi.style == 2)
             {
-                regular = FontStyle.Underline;
+                fontStyle = FontStyle.Underline;
             }
             int size = this.gsize;int paperWid=this.widthPaper;
             this.formGraphics.ScaleTransform(1f, 1f);
@@ -893,7 +893,7 @@ namespace Print
                 xx = (float)pi.left * Common.gExpandNum;
             }
             this.formGraphics.TranslateTransform(xx, this.y, System.Drawing.Drawing2D.MatrixOrder.Append);
-            Font font = new Font(this.gfontName, (float)size, regular);
+            Font font = new Font(this.gfontName, (float)size, fontStyle);
             RectangleF layoutRectangle = new RectangleF(0f, this.y, (float)paperWid, (float)font.Height);
            
             StringFormat format = new StringFormat();
@@ -910,9 +910,9 @@ namespace Print
             string str = pi.format;
             this.formGraphics.DrawString(str, font, this.drawBrush, layoutRectangle, format);
 
-            int detaH=Common.GetHuanhang(pi.format);
+            int lineBreaks=Common.GetHuanhang(pi.format);
 
-            for (int i = 0; i < detaH;i++ )
+            for (int i = 0; i < lineBreaks;i++ )
             {
                 this.y += font.Height / 2;
             }
@@ -921,7 +921,7 @@ namespace Print
             {
                 this.x = xx + offsetW;
             }
-            if (detaH > 0)
+            if (lineBreaks > 0)
             {
                 this.x = 0f;
             }

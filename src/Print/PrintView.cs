@@ -58,35 +58,35 @@ namespace Print {
                 try {
                     JsonTextReader reader = new JsonTextReader(jsonFile);
                     JObject root = JObject.Load(reader);
-                    JToken gb = root["general"];
-                    foreach (JToken pi in gb) {
+                    JToken general = root["general"];
+                    foreach (JToken entry in general) {
                         PrintItem tpe = new PrintItem();
-                        string s1 = string.Join(" ", pi.Children<JProperty>().Select(p => p.Name));
+                        string keys = string.Join(" ", entry.Children<JProperty>().Select(p => p.Name));
                         //单据主体循环节点
-                        if (s1.Contains("arryname")) {
-                            string s2 = pi["arryname"].ToString();
+                        if (keys.Contains("arryname")) {
+                            string s2 = entry["arryname"].ToString();
                             tpe.arryName = s2;
-                            JToken jv = pi["value"];
-                            foreach (JToken s3 in jv) {
+                            JToken rows = entry["value"];
+                            foreach (JToken row in rows) {
                                 PrintItem tsp = new PrintItem();
-                                string s4 = string.Join(" ", s3.Children<JProperty>().Select(p => p.Name));
-                                if (s4.Contains("size")) {
-                                    tsp.size = Common.Convert2Int(s3["size"].ToString());
+                                string rowKeys = string.Join(" ", row.Children<JProperty>().Select(p => p.Name));
+                                if (rowKeys.Contains("size")) {
+                                    tsp.size = Common.Convert2Int(row["size"].ToString());
                                 }
-                                if (s4.Contains("format")) {
-                                    tsp.format = s3["format"].ToString();
+                                if (rowKeys.Contains("format")) {
+                                    tsp.format = row["format"].ToString();
                                 }
-                                if (s4.Contains("value")) {
-                                    tsp.value = s3["value"].ToString();
+                                if (rowKeys.Contains("value")) {
+                                    tsp.value = row["value"].ToString();
                                 }
-                                if (s4.Contains("align")) {
-                                    tsp.align = Common.Convert2Int(s3["align"].ToString());
+                                if (rowKeys.Contains("align")) {
+                                    tsp.align = Common.Convert2Int(row["align"].ToString());
                                 }
-                                if (s4.Contains("style")) {
-                                    tsp.style = Common.Convert2Int(s3["style"].ToString());
+                                if (rowKeys.Contains("style")) {
+                                    tsp.style = Common.Convert2Int(row["style"].ToString());
                                 }
-                                if (s4.Contains("left")) {
-                                    tsp.left = Common.Convert2Int(s3["left"].ToString());
+                                if (rowKeys.Contains("left")) {
+                                    tsp.left = Common.Convert2Int(row["left"].ToString());
                                 }
                                 // Only "items" and "pays" collect child fields; a loop with any
                                 // other name is kept as a marker with no children.
@@ -102,23 +102,23 @@ namespace Print {
                             gtempItemList.ItemList.Add(tpe);
                             continue;
                         }
-                        if (s1.Contains("size")) {
-                            tpe.size = Common.Convert2Int(pi["size"].ToString());
+                        if (keys.Contains("size")) {
+                            tpe.size = Common.Convert2Int(entry["size"].ToString());
                         }
-                        if (s1.Contains("format")) {
-                            tpe.format = pi["format"].ToString();
+                        if (keys.Contains("format")) {
+                            tpe.format = entry["format"].ToString();
                         }
-                        if (s1.Contains("value")) {
-                            tpe.value = pi["value"].ToString();
+                        if (keys.Contains("value")) {
+                            tpe.value = entry["value"].ToString();
                         }
-                        if (s1.Contains("align")) {
-                            tpe.align = Common.Convert2Int(pi["align"].ToString());
+                        if (keys.Contains("align")) {
+                            tpe.align = Common.Convert2Int(entry["align"].ToString());
                         }
-                        if (s1.Contains("style")) {
-                            tpe.style = Common.Convert2Int(pi["style"].ToString());
+                        if (keys.Contains("style")) {
+                            tpe.style = Common.Convert2Int(entry["style"].ToString());
                         }
-                        if (s1.Contains("left")) {
-                            tpe.left = Common.Convert2Int(pi["left"].ToString());
+                        if (keys.Contains("left")) {
+                            tpe.left = Common.Convert2Int(entry["left"].ToString());
                             gtempItemList.ItemList.Add(tpe);
                             continue;
                         }
@@ -185,8 +185,8 @@ namespace Print {
             formGraphics.DrawString(sTmpName, drawFont, drawBrush, drawRect, drawFormat);
 
             // Each line break in the format moves y down by half the font height.
-            int hasSecondLine = Common.GetHuanhang(pi.format);
-            for (int i = 0; i < hasSecondLine; i++) {
+            int lineBreaks = Common.GetHuanhang(pi.format);
+            for (int i = 0; i < lineBreaks; i++) {
                 y = y + drawFont.Height / 2;
             }
 
@@ -197,7 +197,7 @@ namespace Print {
                 x = xx + sWidth;
             }
             // After a line break the next inline item starts again at the left edge.
-            if (hasSecondLine > 0) { x = 0; }
+            if (lineBreaks > 0) { x = 0; }
             drawFont.Dispose();
             // Resetting here keeps one item's scale and offset from carrying into the next item.
             formGraphics.ResetTransform();

@@ -82,14 +82,14 @@ namespace Print
 
                     JObject jb = JObject.Load(reader);
 
-                    JToken xxx = jb["general"];
-                    foreach (JToken j in xxx)
+                    JToken general = jb["general"];
+                    foreach (JToken j in general)
                     {
                         PrintItem pi = new PrintItem();
-                        string str = string.Join(" ", j.Children<JProperty>().Select(p => p.Name));
+                        string keys = string.Join(" ", j.Children<JProperty>().Select(p => p.Name));
                         // Presence of a key is judged from the element's property names, not from
                         // its full JSON text.
-                        if (str.Contains("arryname"))
+                        if (keys.Contains("arryname"))
                         {
                             string arryname = j["arryname"].ToString();
                             pi.arryName = arryname;
@@ -97,28 +97,28 @@ namespace Print
                             foreach (JToken j1 in value1)
                             {
                                 PrintItem pi1 = new PrintItem();
-                                string str1 = string.Join(" ", j1.Children<JProperty>().Select(p => p.Name));
-                                if (str1.Contains("size"))
+                                string rowKeys = string.Join(" ", j1.Children<JProperty>().Select(p => p.Name));
+                                if (rowKeys.Contains("size"))
                                 {
                                     pi1.size = Common.Convert2Int(j1["size"].ToString());
                                 }
-                                if (str1.Contains("format"))
+                                if (rowKeys.Contains("format"))
                                 {
                                     pi1.format = j1["format"].ToString();
                                 }
-                                if (str1.Contains("value"))
+                                if (rowKeys.Contains("value"))
                                 {
                                     pi1.value = j1["value"].ToString();
                                 }
-                                if (str1.Contains("align"))
+                                if (rowKeys.Contains("align"))
                                 {
                                     pi1.align = Common.Convert2Int(j1["align"].ToString());
                                 }
-                                if (str1.Contains("style"))
+                                if (rowKeys.Contains("style"))
                                 {
                                     pi1.style = Common.Convert2Int(j1["style"].ToString());
                                 }
-                                if (str1.Contains("left"))
+                                if (rowKeys.Contains("left"))
                                 {
                                     pi1.left = Common.Convert2Int(j1["left"].ToString());
                                 }
@@ -138,27 +138,27 @@ namespace Print
                             gtempItemList.ItemList.Add(pi);
                             continue;
                         }
-                        if (str.Contains("size"))
+                        if (keys.Contains("size"))
                         {
                             pi.size = Common.Convert2Int(j["size"].ToString());
                         }
-                        if (str.Contains("format"))
+                        if (keys.Contains("format"))
                         {
                             pi.format = j["format"].ToString();
                         }
-                        if (str.Contains("value"))
+                        if (keys.Contains("value"))
                         {
                             pi.value = j["value"].ToString();
                         }
-                        if (str.Contains("align"))
+                        if (keys.Contains("align"))
                         {
                             pi.align = Common.Convert2Int(j["align"].ToString());
                         }
-                        if (str.Contains("style"))
+                        if (keys.Contains("style"))
                         {
                             pi.style = Common.Convert2Int(j["style"].ToString());
                         }
-                        if (str.Contains("left"))
+                        if (keys.Contains("left"))
                         {
                             pi.left = Common.Convert2Int(j["left"].ToString());
                             gtempItemList.ItemList.Add(pi);
@@ -241,19 +241,19 @@ namespace Print
             formGraphics.DrawString(str, font, drawBrush, rectF, format);
 
             //根据内容的多少,修改x的值(累加的值) 和 y 的值
-            int num2 = Common.GetHuanhang(pi.format);
+            int lineBreaks = Common.GetHuanhang(pi.format);
             // Each count advances y by half the font height, rounded down by integer division.
-            for (int i = 0; i < num2; i++)
+            for (int i = 0; i < lineBreaks; i++)
             {
                 y = y + (font.Height / 2);
             }
-            int meq = (int)formGraphics.MeasureString(str, font).Width;
+            int textWidth = (int)formGraphics.MeasureString(str, font).Width;
             // x moves only after flowing entries; any vertical advance below resets it to the left
             // edge.
             if ((pi.left == 0) && (pi.align == 0))
-                x = x1 + meq ;
+                x = x1 + textWidth ;
 
-            if (num2 > 0)
+            if (lineBreaks > 0)
             {
                 x = 0;
             }

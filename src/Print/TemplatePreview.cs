@@ -94,14 +94,14 @@ namespace Print
                     // Only the "general" array is read. Each element is either one drawable entry
                     // or a block with "arryname", whose "value" array is repeated once per data
                     // row.
-                    JToken xxx = jb["general"];
-                    foreach (JToken j in xxx)
+                    JToken general = jb["general"];
+                    foreach (JToken j in general)
                     {
                         PrintItem pi = new PrintItem();
-                        string str = string.Join(" ", j.Children<JProperty>().Select(p => p.Name));
+                        string keys = string.Join(" ", j.Children<JProperty>().Select(p => p.Name));
                         // Key presence is tested against the element's key names, so a key word
                         // inside a format or value text does not count as a match.
-                        if (str.Contains("arryname"))
+                        if (keys.Contains("arryname"))
                         {
                             string arryname = j["arryname"].ToString();
                             pi.arryName = arryname;
@@ -109,28 +109,28 @@ namespace Print
                             foreach (JToken j1 in value1)
                             {
                                 PrintItem pi1 = new PrintItem();
-                                string str1 = string.Join(" ", j1.Children<JProperty>().Select(p => p.Name));
-                                if (str1.Contains("size"))
+                                string rowKeys = string.Join(" ", j1.Children<JProperty>().Select(p => p.Name));
+                                if (rowKeys.Contains("size"))
                                 {
                                     pi1.size = Common.Convert2Int(j1["size"].ToString());
                                 }
-                                if (str1.Contains("format"))
+                                if (rowKeys.Contains("format"))
                                 {
                                     pi1.format = j1["format"].ToString();
                                 }
-                                if (str1.Contains("value"))
+                                if (rowKeys.Contains("value"))
                                 {
                                     pi1.value = j1["value"].ToString();
                                 }
-                                if (str1.Contains("align"))
+                                if (rowKeys.Contains("align"))
                                 {
                                     pi1.align = Common.Convert2Int(j1["align"].ToString());
                                 }
-                                if (str1.Contains("style"))
+                                if (rowKeys.Contains("style"))
                                 {
                                     pi1.style = Common.Convert2Int(j1["style"].ToString());
                                 }
-                                if (str1.Contains("left"))
+                                if (rowKeys.Contains("left"))
                                 {
                                     pi1.left = Common.Convert2Int(j1["left"].ToString());
                                 }
@@ -150,27 +150,27 @@ namespace Print
                             gtempItemList.ItemList.Add(pi);
                             continue;
                         }
-                        if (str.Contains("size"))
+                        if (keys.Contains("size"))
                         {
                             pi.size = Common.Convert2Int(j["size"].ToString());
                         }
-                        if (str.Contains("format"))
+                        if (keys.Contains("format"))
                         {
                             pi.format = j["format"].ToString();
                         }
-                        if (str.Contains("value"))
+                        if (keys.Contains("value"))
                         {
                             pi.value = j["value"].ToString();
                         }
-                        if (str.Contains("align"))
+                        if (keys.Contains("align"))
                         {
                             pi.align = Common.Convert2Int(j["align"].ToString());
                         }
-                        if (str.Contains("style"))
+                        if (keys.Contains("style"))
                         {
                             pi.style = Common.Convert2Int(j["style"].ToString());
                         }
-                        if (str.Contains("left"))
+                        if (keys.Contains("left"))
                         {
                             pi.left = Common.Convert2Int(j["left"].ToString());
                             gtempItemList.ItemList.Add(pi);
@@ -254,21 +254,21 @@ namespace Print
             formGraphics.DrawString(str, font, drawBrush, rectF, format);
 
             //根据内容的多少, 修改x的值(累加的值) 和 y 的值
-            int num2 = Common.GetHuanhang(pi.format);
+            int lineBreaks = Common.GetHuanhang(pi.format);
             // Each count from GetHuanhang moves y down half a font height, using integer division:
             // a 19 px font advances 9 px per count.
-            for (int i = 0; i < num2; i++)
+            for (int i = 0; i < lineBreaks; i++)
             {
                 y = y + (font.Height / 2);
             }
-            int meq = (int)formGraphics.MeasureString(str, font).Width;
+            int textWidth = (int)formGraphics.MeasureString(str, font).Width;
             // Only flowing entries move x along by their measured width. Positioned or aligned
             // entries leave x unchanged.
             if ((pi.left == 0) && (pi.align == 0))
-                x = x1 + meq;
+                x = x1 + textWidth;
 
             // Any vertical advance sends the next flowing entry back to the left edge.
-            if (num2 > 0)
+            if (lineBreaks > 0)
             {
                 x = 0;
             }
