@@ -34,11 +34,11 @@ namespace Print
         public PrintOK()
         {
             this.InitializeComponent();
-            this.WindowState = FormWindowState.Minimized; ;
+            this.WindowState = FormWindowState.Minimized;
             this.gtempItemList.ItemList = new List<PrintItem>();
             this.gtempItemList.items = new List<PrintItem>();
             this.gtempItemList.pays = new List<PrintItem>();
-            this.Font = new Font(Common.gDisfontName, (float)Common.gsize);
+            this.Font = new Font(Common.gDisfontName, Common.gsize);
             this.Text = "";
             this.printdocument.PrintPage += new PrintPageEventHandler(this.printdocument_PrintPage);
         }
@@ -51,7 +51,7 @@ namespace Print
             this.gtempItemList.ItemList = new List<PrintItem>();
             this.gtempItemList.items = new List<PrintItem>();
             this.gtempItemList.pays = new List<PrintItem>();
-            this.Font = new Font(Common.gDisfontName, (float)Common.gsize);
+            this.Font = new Font(Common.gDisfontName, Common.gsize);
             this.Text = "";
             this.printdocument.PrintPage += new PrintPageEventHandler(this.printdocument_PrintPage);
         }
@@ -173,7 +173,7 @@ namespace Print
                 // The form is 16 pixels wider than the drawing area to leave room for the window
                 // frame; with a paper width of 80 and gExpandNum 4, widthPaper is 320 and Width is
                 // 336.
-                this.Width = (int)(((float)paperWidth) * Common.gExpandNum + 16f); this.widthPaper = (int)(((float)paperWidth) * Common.gExpandNum);
+                this.Width = (int)(paperWidth * Common.gExpandNum + 16f); this.widthPaper = (int)(paperWidth * Common.gExpandNum);
 
                 // The three lists are cleared before loading so that calling SetParam again
                 // replaces the template rather than appending to it.
@@ -191,13 +191,12 @@ namespace Print
                 {
                     try
                     {
-                        new JsonSerializer();
 
                         JsonTextReader jsonreader = new JsonTextReader(reader);
                         // The template root must be a JSON object with a "general" array; each
                         // entry is either a plain line (size, format, value, align, style, left)
                         // or a group carrying "arryname" plus its own "value" array of lines.
-                        JObject curr = (JObject)JObject.Load(jsonreader);
+                        JObject curr = JObject.Load(jsonreader);
 
                         JToken jtokenG = curr["general"];
 
@@ -370,13 +369,13 @@ namespace Print
                 }
                 else
                 {
-                    xx = (float)pi.left * Common.gExpandNum;
+                    xx = pi.left * Common.gExpandNum;
                 }
                 // The translation already moves the origin down by y, and the layout box also
                 // starts at y, so on the page each line is drawn at twice the running y.
                 this.formGraphics.TranslateTransform(xx, this.y, System.Drawing.Drawing2D.MatrixOrder.Append);
-                Font font = new Font(this.gfontName, (float)size, fontStyle);
-                RectangleF layoutRectangle = new RectangleF(0f, this.y, (float)paperWid, (float)font.Height);
+                Font font = new Font(this.gfontName, size, fontStyle);
+                RectangleF layoutRectangle = new RectangleF(0f, this.y, paperWid, font.Height);
 
                 StringFormat format = new StringFormat();
                 format.Alignment = StringAlignment.Near;
@@ -622,7 +621,7 @@ namespace Print
             this.gtempItemList.ItemList = new List<PrintItem>();
             this.gtempItemList.items = new List<PrintItem>();
             this.gtempItemList.pays = new List<PrintItem>();
-            this.Font = new Font(Common.gDisfontName, (float)Common.gsize);
+            this.Font = new Font(Common.gDisfontName, Common.gsize);
 
             this.printdocument.PrintPage += new PrintPageEventHandler(this.printdocument_PrintPage);
         }
@@ -726,7 +725,7 @@ namespace Print
         public void SetParam(int paperWidth, string tplFile)
         {
             this.gtempItemList.fileName = tplFile;
-            this.Width = (int)(((float)paperWidth) * Common.gExpandNum + 16f); this.widthPaper = (int)(((float)paperWidth) * Common.gExpandNum);
+            this.Width = (int)(paperWidth * Common.gExpandNum + 16f); this.widthPaper = (int)(paperWidth * Common.gExpandNum);
 
             this.gtempItemList.ItemList.Clear();
             this.gtempItemList.items.Clear();
@@ -744,10 +743,9 @@ namespace Print
                     // Unlike PrintOK, a template that fails to parse is only shown in a message
                     // box; the lists keep whatever was read before the error and the form still
                     // refreshes.
-                    new JsonSerializer();
 
                     JsonTextReader jsonreader = new JsonTextReader(reader);
-                    JObject curr = (JObject)JObject.Load(jsonreader);
+                    JObject curr = JObject.Load(jsonreader);
 
                     JToken jtokenG = curr["general"];
 
@@ -844,7 +842,6 @@ namespace Print
                 }
                 catch (Exception ex)
                 {
-                    ex.GetBaseException();
                     MessageBox.Show("\r\n" + ex.Message);
                 }
             }
@@ -890,11 +887,11 @@ namespace Print
             }
             else
             {
-                xx = (float)pi.left * Common.gExpandNum;
+                xx = pi.left * Common.gExpandNum;
             }
             this.formGraphics.TranslateTransform(xx, this.y, System.Drawing.Drawing2D.MatrixOrder.Append);
-            Font font = new Font(this.gfontName, (float)size, fontStyle);
-            RectangleF layoutRectangle = new RectangleF(0f, this.y, (float)paperWid, (float)font.Height);
+            Font font = new Font(this.gfontName, size, fontStyle);
+            RectangleF layoutRectangle = new RectangleF(0f, this.y, paperWid, font.Height);
            
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Near;

@@ -77,7 +77,6 @@ namespace Print
             {
                 try
                 {
-                    JsonSerializer serializer = new JsonSerializer();
                     JsonTextReader reader = new JsonTextReader(file);
 
                     JObject jb = JObject.Load(reader);
@@ -169,7 +168,6 @@ namespace Print
                 }
                 catch (Exception E)
                 {
-                    E.GetBaseException();
                     // Entries read before the failure remain and are still drawn by the Refresh
                     // below.
                     MessageBox.Show(Resources.str_wrong_file+"\r\n" + E.Message);
@@ -226,7 +224,7 @@ namespace Print
             }
             formGraphics.TranslateTransform(x1, y, System.Drawing.Drawing2D.MatrixOrder.Append);
             Font font = new Font(gfontName,  Fsize, fs);
-            RectangleF rectF = new RectangleF(0f, y, (float)width, font.Height );
+            RectangleF rectF = new RectangleF(0f, y, width, font.Height);
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Near;
             if (pi.align == 1)

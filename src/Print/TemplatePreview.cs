@@ -86,7 +86,6 @@ namespace Print
             {
                 try
                 {
-                    JsonSerializer serializer = new JsonSerializer();
                     JsonTextReader reader = new JsonTextReader(file);
 
                     JObject jb = JObject.Load(reader);
@@ -181,7 +180,6 @@ namespace Print
                 }
                 catch (Exception E)
                 {
-                    E.GetBaseException();
                     // Entries parsed before the error stay in the lists, and the window is still
                     // refreshed with them.
                     MessageBox.Show("\r\n" + E.Message);
@@ -239,7 +237,7 @@ namespace Print
             }
             formGraphics.TranslateTransform(x1, y, System.Drawing.Drawing2D.MatrixOrder.Append);
             Font font = new Font(gfontName, Fsize, fs);
-            RectangleF rectF = new RectangleF(0f, y, (float)width, font.Height);
+            RectangleF rectF = new RectangleF(0f, y, width, font.Height);
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Near;
             if (pi.align == 1)
