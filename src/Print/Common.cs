@@ -4,9 +4,6 @@ using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
 
-// PrintView.cs imports this namespace; nothing from it is used here.
-namespace Common { }
-
 namespace Print
 {
     /// <summary>

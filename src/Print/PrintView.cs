@@ -7,7 +7,6 @@ using System.IO;
 using System.Text;
 using System.Drawing.Printing;
 
-using Common;
 using System.Drawing.Drawing2D;
 
 using Newtonsoft.Json;
@@ -190,8 +189,8 @@ namespace Print {
                 y = y + drawFont.Height / 2;
             }
 
-            // Width is measured under the current scale, before the transform is reset, so x
-            // advances by the scaled text width.
+            // Width is measured under the item's scale, before the transform is reset, so for
+            // sizes 3 and 4 it is not the width drawn on the page.
             int sWidth = (int)formGraphics.MeasureString(sTmpName, drawFont).Width;
             if (pi.left == 0 && pi.align == 0) {
                 x = xx + sWidth;
