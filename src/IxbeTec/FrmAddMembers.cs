@@ -208,7 +208,7 @@ namespace IxbeTec
                 string a = this.txtMName.Text.Substring(i, 1);
                 try
                 {
-                    f = Myspell._Convert(a);
+                    f = Myspell.FirstLetter(a);
                 }
                 catch (Exception)
                 {

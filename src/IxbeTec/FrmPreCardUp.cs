@@ -40,7 +40,7 @@ namespace IxbeTec
             // 拼音缩写, 同添加会员
             string spell = "";
             foreach (char c in txtName.Text)
-                spell += Myspell._Convert(c.ToString()).Substring(0, 1);
+                spell += Myspell.FirstLetter(c.ToString()).Substring(0, 1);
             try
             {
                 CMembers m = new CMembers

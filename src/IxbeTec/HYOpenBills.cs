@@ -491,7 +491,7 @@ namespace IxbeTec
             this.memberCardNum.Focus();
             // The amount due comes from a static field on UFrontAlone. Later Convert.ToDecimal
             // calls parse this text, so it must be a number.
-            lblNeedMoney.Text = UFrontAlone.lblHYNeedMoney.ToString();
+            lblNeedMoney.Text = UFrontAlone.hyNeedMoney.ToString();
             // In point mode the shortfall row is hidden, because the comparison is against points,
             // not money.
             if (UFrontAlone.isPointPay)

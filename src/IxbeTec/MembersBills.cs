@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using Common;
 using DA;
-using E3.Utility;
 using Newtonsoft.Json;
 namespace IxbeTec 
 {

@@ -15,7 +15,7 @@ namespace IxbeTec
         /// <summary>
         /// 一个汉字的拼音首字母 (大写); 其它字符原样大写返回
         /// </summary>
-        public static string _Convert(string ch)
+        public static string FirstLetter(string ch)
         {
             byte[] b = Encoding.GetEncoding("gb2312").GetBytes(ch);
             if (b.Length == 2)

@@ -1,9 +1,6 @@
 using BLL;
-using BLL.report;
 using Common;
 using DA;
-using E3.Lib;
-using E3.Utility;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using BLL;
 using Common;
-using E3.Utility;
 
 /// <summary> IxbeTec </summary>
 namespace IxbeTec

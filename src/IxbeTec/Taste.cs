@@ -11,7 +11,7 @@ namespace IxbeTec
     {
         public delegate void GetTasteHandler(string cai);
         public event GetTasteHandler GetTaste;
-        public UFrontAlone u;
+        public UFrontAlone front;
 
         public Taste(string[] tastes)
         {
@@ -29,8 +29,8 @@ namespace IxbeTec
         private void Taste_Load(object sender, EventArgs e)
         {
             // 没有选择口味就关闭时不加菜
-            if (u != null)
-                u.Cai = "";
+            if (front != null)
+                front.Cai = "";
         }
 
         private void buttonTaste_Click(object sender, EventArgs e)

@@ -7,7 +7,6 @@ using Common;
 using BLL;
 using System.IO;
 using System.Data.SqlClient;
-using E3.Utility;
 
 namespace IxbeTec
 {
@@ -77,7 +76,7 @@ namespace IxbeTec
                 string strName = this.txtName.Text.Substring(i, 1);
                 try
                 {
-                    f = IxbeTec.Myspell._Convert(strName);
+                    f = IxbeTec.Myspell.FirstLetter(strName);
                 }
                 catch (Exception)
                 {

@@ -198,7 +198,7 @@ namespace IxbeTec
         private dlwritelog dlwritelogM;
         private string tsId;
         public string payMode;
-        public static decimal lblHYNeedMoney;
+        public static decimal hyNeedMoney;
         private string txtbox1;
         public System.Windows.Forms.ListView Bills;
         public static bool isPointPay;

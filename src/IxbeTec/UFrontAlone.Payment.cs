@@ -616,8 +616,8 @@ namespace IxbeTec
         //为会员打开账单
         private void btnhy_Click(object sender, EventArgs e)
         {
-            // The member dialog receives this form and reads the member total from lblHYNeedMoney.
-            lblHYNeedMoney = money1;
+            // The member dialog receives this form and reads the member total from hyNeedMoney.
+            hyNeedMoney = money1;
             HYOpenBills hyopenbills = new HYOpenBills(this);
             hyopenbills.Owner=this;
             hyopenbills.ShowDialog();

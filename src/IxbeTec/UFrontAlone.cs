@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Common;
 using BLL;
-using E3.Utility;
 using DA;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -366,7 +365,7 @@ namespace IxbeTec
                 ss = lss.ToArray();
                 Taste taste = new Taste(ss);
                 taste.GetTaste += new Taste.GetTasteHandler(t_GetTaste);
-                taste.u = this;
+                taste.front = this;
                 // The dialog is modal. t_GetTaste sets Cai while it is open, so Cai is read only
                 // after ShowDialog returns.
                 taste.ShowDialog();
