@@ -29,8 +29,6 @@ namespace IxbeTec
         {
             this.userid = userid;
             this.username = username;
-
-            dtpDate.Value = DateTime.Today;
         }
         #endregion
 
@@ -59,7 +57,6 @@ namespace IxbeTec
             // binding position, so choosing a start hour would also move the end hour.
             cbbend_h.DataSource = lsthh2;
             cmbStart_h.DataSource = lsthh;
-            i = 0;
             for (i = 0; i < 60; i++)
             {
                 String str = i.ToString().PadLeft(2, '0');
@@ -142,19 +139,14 @@ namespace IxbeTec
         #region 验证输入
         private bool CheckInput(out string message)
         {
-            bool b = true;
             message = string.Empty;
 
             string day = dtpDate.Text;
-            string starttime = dtpStarttime.Text;
-            string endtime = dtpEndTime.Text;
-            DateTime _starttime = dtpStarttime.Value;
-            DateTime _endtime = dtpEndTime.Value;
-            DateTime _today = dtpDate.Value;
+            DateTime businessDay = dtpDate.Value;
 
-            // dtpDate.Value keeps the time of day it was set with, so comparing against today's
-            // date at midnight lets a value later today count as greater only on a later day.
-            int i = DateTime.Compare(_today, DateTime.Now.Date);
+            // dtpDate.Value is midnight (set from DateTime.Today; picking a date keeps the time), so
+            // comparing it with today's date at midnight refuses only a day after today.
+            int i = DateTime.Compare(businessDay, DateTime.Now.Date);
             if (i > 0)
             {
                 message = "日结日期不能大于当前日期";
@@ -181,13 +173,13 @@ namespace IxbeTec
             // false result with a cancel message, like any other failure.
             DialogResult dr = MessageBox.Show(s, "是否日结", MessageBoxButtons.YesNo);
 
-            if (dr.ToString().ToUpper() == "NO")
+            if (dr == DialogResult.No)
             {
                 message = "已取消日结";
                 return false;
             }
 
-            return b;
+            return true;
         }
         #endregion
         #region 查询数据库是否例已经存在日结
@@ -214,14 +206,12 @@ namespace IxbeTec
         {
             Common.CTaccount_date cad = new CTaccount_date();
 
-            DateTime _starttime = dtpStarttime.Value;
-            DateTime _endtime = dtpEndTime.Value;
             string t1 = dtpStarttime.Text + " " + this.cmbStart_h.Text + ":" + this.cbbstart_mm.Text;
             string t2 = dtpEndTime.Text + " " + this.cbbend_h.Text + ":" + this.cbbEnd_m.Text;
-            DateTime _today = dtpDate.Value;
+            DateTime businessDay = dtpDate.Value;
             // AccountDay is the business day (dtpDate), the day CheckAccoutIsDone looks up, even
             // if the operator moves the start picker to the day before.
-            cad.AccountDay = _today;
+            cad.AccountDay = businessDay;
             cad.AccountStart = Convert.ToDateTime(t1);
             cad.AccountEnd = Convert.ToDateTime(t2);
             cad.createby = username;
@@ -253,7 +243,7 @@ namespace IxbeTec
                 if (b)//已经日结过了，是否覆盖日结
                 {
                     DialogResult dr = MessageBox.Show(dtpDate.Text + " 已经有做日结动作，是否需要更新", "是否日结？", MessageBoxButtons.YesNo);
-                    if (dr.ToString().ToUpper() == "NO")
+                    if (dr == DialogResult.No)
                     {
                         return;
                     }

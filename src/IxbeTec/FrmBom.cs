@@ -10,18 +10,18 @@ namespace IxbeTec
 {
     public partial class FrmBom : Form
     {
-        string db = string.Empty;
+        string _uid = string.Empty;
         public string uid
         {
-            get { return db; }
-            set { db = value; }
+            get { return _uid; }
+            set { _uid = value; }
         }
 
-        string dc = string.Empty;
+        string _uName = string.Empty;
         public string uName
         {
-            get { return dc; }
-            set { dc = value; }
+            get { return _uName; }
+            set { _uName = value; }
 
         }
         public FrmBom()
@@ -79,7 +79,7 @@ namespace IxbeTec
             }
             else
             {
-                List<CMenus> cMenusList = new List<CMenus>();
+                List<CMenus> cMenusList;
                 try
                 {
                     string sqlWhere = "where mspell ='{0}' or msName like '%{1}%'";

@@ -20,7 +20,7 @@ namespace IxbeTec
         /// <summary>
         /// 本菜品的明细行 (保存时替换原有的)
         /// </summary>
-        private List<Common.CBom> cList = null, bomAdds = new List<Common.CBom>();
+        private List<Common.CBom> cList = null, bomLines = new List<Common.CBom>();
         private void FrmBomDetail_Load(object sender, EventArgs e)
         {
             if (cmenu != null)
@@ -73,7 +73,7 @@ namespace IxbeTec
         /// </summary>
         private void InitMTypeCombox()
         {
-            List<Common.CProductType> cts = new List<Common.CProductType>();
+            List<Common.CProductType> cts;
             try
             {
                 cts = BLL.BLLProductType.BLLProductTypeQU();
@@ -98,11 +98,10 @@ namespace IxbeTec
             {
                 if (cmenu != null)
                 {
-                    List<Common.CBom> cos = new List<Common.CBom>();
-                    cos = BLL.BLLBom.DBBomNamebyMenuId(cmenu.CmsId1);
+                    List<Common.CBom> cos = BLL.BLLBom.DBBomNamebyMenuId(cmenu.CmsId1);
                     if (cos.Count() > 0)
                     {
-                        bomAdds = cos;
+                        bomLines = cos;
                         EditModel = "Update";
                         // Clearing the source first makes the grid rebind even if the same list
                         // instance is assigned.
@@ -129,8 +128,7 @@ namespace IxbeTec
                 if (cmbMtype.SelectedIndex > -1)
                 {
                     Common.CProductType ctype = cmbMtype.SelectedItem as Common.CProductType;
-                    List<Common.CProduct> lsProduct = new List<Common.CProduct>();
-                    lsProduct = BLL.BLLProduct.BLLProductTypeQueryID(ctype.ProductTypeID);
+                    List<Common.CProduct> lsProduct = BLL.BLLProduct.BLLProductTypeQueryID(ctype.ProductTypeID);
                     cmbMaterial.ValueMember = "ProductID1";
                     cmbMaterial.DisplayMember = "ProductName1";
                     cmbMaterial.DataSource = lsProduct;
@@ -167,7 +165,7 @@ namespace IxbeTec
                     c.Qty = txtUnitQty.Text;
                 }
                 c.ProductType = cmbMtype.Text;
-                bomAdds.Add(c);
+                bomLines.Add(c);
                 ShowLines();
             }
         }
@@ -177,7 +175,7 @@ namespace IxbeTec
         {
             if (dgvDetails.SelectedCells.Count > 0)
             {
-                bomAdds.Remove(dgvDetails.SelectedCells[0].OwningRow.DataBoundItem as Common.CBom);
+                bomLines.Remove(dgvDetails.SelectedCells[0].OwningRow.DataBoundItem as Common.CBom);
                 ShowLines();
             }
         }
@@ -185,14 +183,14 @@ namespace IxbeTec
         private void ShowLines()
         {
             dgvDetails.CurrentCell = null;
-            dgvDetails.DataSource = bomAdds.ToList(); //新的列表: 同一列表再绑定时 Mono 沿用已删行的位置
+            dgvDetails.DataSource = bomLines.ToList(); //新的列表: 同一列表再绑定时 Mono 沿用已删行的位置
         }
 
         private void btnSaveBomdetail_Click(object sender, EventArgs e)
         {
             try
             {
-                BLL.BLLBom.BLLBomSave(cmenu.CmsId1, bomAdds, UFrontAlone.uName);
+                BLL.BLLBom.BLLBomSave(cmenu.CmsId1, bomLines, UFrontAlone.uName);
                 MessageBoxNew.Show("保存成功！");
                 this.Close();
             }

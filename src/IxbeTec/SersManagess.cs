@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BLL;
 using Common;
 
-/// <summary> IxbeTec </summary>
 namespace IxbeTec
 {
     /// <summary>
@@ -152,13 +151,11 @@ namespace IxbeTec
             {
                 try
                 {
-                    // Cells are read by designer column name, except the one below, which uses
-                    // position 3. That is Column4 (uPwd) only while the designer column order
-                    // stays as it is.
+                    // Cells are read by designer column name.
                     user.CuId1 = int.Parse(dataGridView2.SelectedRows[0].Cells["Column1"].Value.ToString());
                     user.CuName1 = dataGridView2.SelectedRows[0].Cells["Column2"].Value.ToString();
                     user.CrId1 = int.Parse(dataGridView2.SelectedRows[0].Cells["Column5"].Value.ToString());
-                    user.CuPwd1 = this.dataGridView2.SelectedRows[0].Cells[3].Value.ToString();
+                    user.CuPwd1 = this.dataGridView2.SelectedRows[0].Cells["Column4"].Value.ToString();
                     // The role id and name from the staff row overwrite the shared role object, so
                     // role holds the latest selection from either grid.
                     role.CrId1 = user.CrId1;

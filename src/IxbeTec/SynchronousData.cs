@@ -10,7 +10,7 @@ namespace IxbeTec
     {
         static string connStr =
           ConfigurationManager.ConnectionStrings[
-          "TeaManageConnectionString"].ConnectionString.ToString();
+          "TeaManageConnectionString"].ConnectionString;
         /// <summary>
         /// One connection per form instance, opened and closed on each button click.
         /// </summary>
@@ -24,13 +24,13 @@ namespace IxbeTec
 
         private void button1_Click(object sender, EventArgs e)
         {
-            GetData(); 
+            UploadData(); 
         }
 
         /// <summary>
         /// 上传
         /// </summary>
-        private void GetData()
+        private void UploadData()
         {
             try
             {
@@ -42,8 +42,8 @@ namespace IxbeTec
                 // Six digits, two each for year, month and day, so every run on the same day sends
                 // the same value.
                 string strdate = DateTime.Now.ToString("yyMMdd");
-                sqlcomm.Parameters.AddWithValue("@retailname", System.Data.SqlDbType.VarChar).Value = retailname;
-                sqlcomm.Parameters.AddWithValue("@startdate", System.Data.SqlDbType.VarChar).Value = strdate;
+                sqlcomm.Parameters.AddWithValue("@retailname", retailname);
+                sqlcomm.Parameters.AddWithValue("@startdate", strdate);
 
                 // The user is asked before the procedure runs; No uploads nothing.
                 if (MessageBox.Show("是否上传？", "您单击了上传按钮",
@@ -103,7 +103,7 @@ namespace IxbeTec
         private void SleepThread()
         {
             // Step i maps to 100 * i / 30 with integer division, e.g. i = 3 gives 10 and i = 30
-            // gives 100. At i = 31 the value is 103, so the thread is aborted after about 3.1
+            // gives 100. At i = 31 the value is 103, so the thread is aborted after about 3.2
             // seconds, long before the 500 iterations.
             for (int i = 0; i < 500; i++)
             {
@@ -130,8 +130,8 @@ namespace IxbeTec
                 sqlcomm.CommandType = System.Data.CommandType.StoredProcedure;
                 string retailname = "10";
                 string strdate = DateTime.Now.ToString("yyMMdd");
-                sqlcomm.Parameters.AddWithValue("@retailname", System.Data.SqlDbType.VarChar).Value = retailname;
-                sqlcomm.Parameters.AddWithValue("@strdate", System.Data.SqlDbType.VarChar).Value = strdate;
+                sqlcomm.Parameters.AddWithValue("@retailname", retailname);
+                sqlcomm.Parameters.AddWithValue("@strdate", strdate);
 
                 // As with the upload, the user is asked before the procedure runs, and a zero row
                 // count is shown as a failed download.

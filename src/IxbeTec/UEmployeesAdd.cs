@@ -28,7 +28,7 @@ namespace IxbeTec
         /// </summary>
         public event Del EveEmployeesQuery;
 
-        private string f,s;
+        private string initial,spell;
 
         /// <summary>
         /// 页面加载时触发
@@ -70,23 +70,23 @@ namespace IxbeTec
         {
             // Reset on every leave so initials are rebuilt from the current name and never
             // appended to an earlier result.
-            s = "";
+            spell = "";
             for (int i = 0; i < this.txtName.Text.Length; i++)
             {
                 string strName = this.txtName.Text.Substring(i, 1);
                 try
                 {
-                    f = IxbeTec.Myspell.FirstLetter(strName);
+                    initial = IxbeTec.Myspell.FirstLetter(strName);
                 }
                 catch (Exception)
                 {
                     // A character the converter rejects is used as is, upper-cased, so the loop
                     // never aborts.
-                    f = strName.ToUpper();
+                    initial = strName.ToUpper();
                 }
-                s = s + f.Substring(0, 1);
+                spell = spell + initial.Substring(0, 1);
             }
-            this.txtSpell.Text = s;
+            this.txtSpell.Text = spell;
         }
 
         /// <summary>

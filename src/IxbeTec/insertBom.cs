@@ -32,16 +32,14 @@ namespace IxbeTec {
 		}
 
 		private void insertBom_Load(object sender, EventArgs e) {
-			List<CMenus> cMenuList = new List<CMenus>();
-			cMenuList = BLL.BLLMenus.BLLMenusQuery();             //菜品名称下拉列表
+			List<CMenus> cMenuList = BLL.BLLMenus.BLLMenusQuery();             //菜品名称下拉列表
 
 			comboMenuName.DisplayMember = "CmsName1";
 			comboMenuName.ValueMember = "CmtId1";
 			this.comboMenuName.DataSource = cMenuList;
 
 
-			List<CProduct> cProductList = new List<CProduct>();
-			cProductList = BLL.BLLProduct.BLLProductQuery();          //物料名称下拉列表
+			List<CProduct> cProductList = BLL.BLLProduct.BLLProductQuery();          //物料名称下拉列表
 			comboProductName.DisplayMember = "ProductName1";
 			comboProductName.ValueMember = "ProductID1";
 			this.comboProductName.DataSource = cProductList;
@@ -82,8 +80,6 @@ namespace IxbeTec {
 					// empty string.
 					cbs.Unit = comboBox1.Text;
                     cbs.Qty = Convert.ToInt32(txtQty.Text.Trim());
-
-                    cbs.userName = UFrontAlone.uName;
 				} catch (Exception) {
 					MessageBoxNew.Show("数据类型转换失败!", "警告", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return;

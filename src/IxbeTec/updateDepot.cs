@@ -11,7 +11,7 @@ namespace IxbeTec
         {
             InitializeComponent();
         }
-        //已修改过的入库单成员
+        //要修改的入库单
         CDepotStandard cs;
         CDepotStandard newcs;
         //旧订单号
@@ -44,8 +44,7 @@ namespace IxbeTec
                 {
                     txtQty11.Text = cs.Qty11.ToString();
                 }
-                List<CProduct> l = new List<CProduct>();
-                l = BLLProduct.BLLProductQuery();
+                List<CProduct> l = BLLProduct.BLLProductQuery();
                 comboProductName.DisplayMember = "ProductName1";
                 comboProductName.ValueMember = "ProductID1";
                 comboProductName.DataSource = l;
