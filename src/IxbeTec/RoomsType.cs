@@ -30,12 +30,12 @@ namespace IxbeTec
             // Clearing first means a failed query leaves the list empty rather than showing stale
             // rows.
             lvTTypes.Items.Clear();
-            List<CRoomType> List = new List<CRoomType>();
+            List<CRoomType> types = new List<CRoomType>();
             try
             {
-                // If this throws, List stays the empty list created above, so the loop below adds
+                // If this throws, types stays the empty list created above, so the loop below adds
                 // nothing.
-                List = BLL.BLLRoomsType.BllRoomsTypeQuery();
+                types = BLL.BLLRoomsType.BllRoomsTypeQuery();
             }
             catch (Exception)
             {
@@ -43,7 +43,7 @@ namespace IxbeTec
                     "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             ListViewItem lvi;
-            foreach (CRoomType crt in List)
+            foreach (CRoomType crt in types)
             {
                 lvi = new ListViewItem();
                 // The first column holds the id. Update and delete read it back from

@@ -19,20 +19,20 @@ namespace IxbeTec
         /// </summary>
         public static string tName;
         private float money = 0;
-        private Del cz;
+        private Del newBillListAndMoney;
 
         /// <summary>
         /// Raised when the confirm button closes the window.
         /// </summary>
         public event Del EveNewBillListAndMoney
         {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { newBillListAndMoney += value; }
+            remove { newBillListAndMoney -= value; }
         }
 
         //列表项
         List<String> lcMenu = new List<string>();
-        //创建一个ListView
+        //菜单列表中按下的行
         ListViewItem lvicMenu = new ListViewItem();
         //消费明细
         MyListViewItem lvicbillMenu = new MyListViewItem();
@@ -426,7 +426,7 @@ namespace IxbeTec
                         cm.CmsId1 = Convert.ToInt32(lvItem.Tag); //菜单编号 主键
                         cm.CmsScalar1 = Convert.ToInt32(lvItem.SubItems[2].Text); //消费数量
                         // Cost of the portion is quantity × unit cost, e.g. 2 × 8.5 = 17.
-                        cm.CmsMoney1 = Convert.ToInt32(lvItem.SubItems[2].Text) * Convert.ToDecimal(lvItem.msCost);
+                        cm.CmsMoney1 = Convert.ToInt32(lvItem.SubItems[2].Text) * lvItem.msCost;
 
                         try
                         {
@@ -445,12 +445,12 @@ namespace IxbeTec
                 }
 
                 // Subscribers run once every new row is saved.
-                cz();        //点击确定以后就执行委托 
+                newBillListAndMoney();        //点击确定以后就执行委托 
                 this.Close(); //关闭窗体
             }
             else
             {
-                cz();
+                newBillListAndMoney();
                 this.Close(); //关闭窗体
             }
            
@@ -611,8 +611,6 @@ namespace IxbeTec
                     // leaves 0.
                     if (Convert.ToInt32(txtShuLiang.Text) <= Convert.ToInt32(lvicMenu.SubItems[3].Text))
                     {
-                        Common.CBillConsume bill = new Common.CBillConsume();
-                        
                         //修改库存标量
                         lvicMenu.SubItems[3].Text = Convert.ToString(Convert.ToInt32(lvicMenu.SubItems[3].Text) - Convert.ToInt32(txtShuLiang.Text));
 
@@ -620,13 +618,13 @@ namespace IxbeTec
                         int tag = Convert.ToInt32((e.Data.GetData(typeof(List<String>)) as List<String>)[0]); //菜单编号
 
                         //获取 将菜单拖到账单明细的 拖动值
-                        string name = ((e.Data.GetData(typeof(List<String>)) as List<String>)[1]).ToString();
+                        string name = (e.Data.GetData(typeof(List<String>)) as List<String>)[1];
 
                         //获取拖动的单价
-                        string price = ((e.Data.GetData(typeof(List<String>)) as List<String>)[2]).ToString();
+                        string price = (e.Data.GetData(typeof(List<String>)) as List<String>)[2];
 
                         //获取成本
-                        string cost = ((e.Data.GetData(typeof(List<String>)) as List<String>)[3]).ToString();
+                        string cost = (e.Data.GetData(typeof(List<String>)) as List<String>)[3];
                         
                         //向lv里添加内容 增加菜单
                         MyListViewItem lvItem = new MyListViewItem();
@@ -670,10 +668,10 @@ namespace IxbeTec
                     {
 
                         //拖动名称
-                        string dname = ((e.Data.GetData(typeof(List<String>)) as List<String>)[0]).ToString();
+                        string dname = (e.Data.GetData(typeof(List<String>)) as List<String>)[0];
 
                         //获取成本
-                        string cost = ((e.Data.GetData(typeof(List<String>)) as List<String>)[1]).ToString();
+                        string cost = (e.Data.GetData(typeof(List<String>)) as List<String>)[1];
 
                         //拖动名称 只显示
                         string name = dname.Substring(0, dname.IndexOf("￥") - 1);

@@ -25,43 +25,15 @@ namespace IxbeTec
         }
 
         //委托刷新主窗体中的显示
-        private DelUpdateRoomsImage di;
-        public event DelUpdateRoomsImage EveUpdateRoomsImage
-        {
-            add
-            {
-                // Combine onto a snapshot and retry if another thread replaced di meanwhile, so no
-                // subscriber is lost.
-                DelUpdateRoomsImage current = this.di;
-                DelUpdateRoomsImage previous;
-                do
-                {
-                    previous = current;
-                    DelUpdateRoomsImage combined = (DelUpdateRoomsImage)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.di, combined, previous);
-                } while (current != previous);
-            }
-            remove
-            {
-                // Same retry loop for removal.
-                DelUpdateRoomsImage current = this.di;
-                DelUpdateRoomsImage previous;
-                do
-                {
-                    previous = current;
-                    DelUpdateRoomsImage reduced = (DelUpdateRoomsImage)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.di, reduced, previous);
-                } while (current != previous);
-            }
-        }
+        public event DelUpdateRoomsImage EveUpdateRoomsImage;
 
         //可供使用
         private void btnKG_Click(object sender, EventArgs e)
         {
             BLLRooms.BLLUpdateRooms("空闲", Zhu.lvSelect.Text);
-            // di is called without a null check, so a handler must be subscribed before any status
-            // button is clicked. Codes: 0 free, 2 reserved, 3 cleaning, 4 out of use.
-            this.di(0);
+            // EveUpdateRoomsImage is called without a null check, so a handler must be subscribed
+            // before any status button is clicked. Codes: 0 free, 2 reserved, 3 cleaning, 4 out of use.
+            this.EveUpdateRoomsImage(0);
             this.Close();
         }
 
@@ -69,7 +41,7 @@ namespace IxbeTec
         private void btnYD_Click(object sender, EventArgs e)
         {
             BLLRooms.BLLUpdateRooms("预定", Zhu.lvSelect.Text);
-            this.di(2);
+            this.EveUpdateRoomsImage(2);
             this.Close();
         }
 
@@ -77,7 +49,7 @@ namespace IxbeTec
         private void btnZT_Click(object sender, EventArgs e)
         {
             BLLRooms.BLLUpdateRooms("脏台", Zhu.lvSelect.Text);
-            this.di(3);
+            this.EveUpdateRoomsImage(3);
             this.Close();
         }
 
@@ -85,7 +57,7 @@ namespace IxbeTec
         private void btnTY_Click(object sender, EventArgs e)
         {
             BLLRooms.BLLUpdateRooms("停用", Zhu.lvSelect.Text);
-            this.di(4);
+            this.EveUpdateRoomsImage(4);
             this.Close();
         }
 

@@ -493,7 +493,7 @@ namespace IxbeTec
         CMenus m = new CMenus();
 
         /// <summary>
-        /// 声明一个菜单类型对象的集合
+        /// 声明一个菜单对象的集合
         /// </summary>
         List<CMenus> lm = new List<CMenus>();
 
@@ -555,7 +555,7 @@ namespace IxbeTec
 
             // Binding DataSource selects the first entry and raises SelectedIndexChanged, which
             // filters by that type; setting -1 clears the selection so the box starts blank.
-            // QStoreMonesXX then reloads every dish.
+            // MenusQuery then reloads every dish.
             cboMTName.SelectedIndex = -1;//在没有选择之前菜单类型下拉列表项为空
 
             List<CStorehouseType> lst = new List<CStorehouseType>();//声明一个仓库类型的集合
@@ -570,7 +570,7 @@ namespace IxbeTec
             cboSName.DataSource = lst;
             cboSName.SelectedIndex = -1;//在没有选择之前是空
 
-            QStoreMonesXX();//查询所有商品的信息
+            MenusQuery();//查询所有商品的信息
             GetMoney();//计算金额
         }
 
@@ -594,7 +594,7 @@ namespace IxbeTec
         /// <summary>
         /// 查询菜品信息（成本、库存）
         /// </summary>
-        public void QStoreMonesXX()
+        public void MenusQuery()
         {
             lvMenus.Items.Clear();//清空列表
             try {
@@ -642,7 +642,7 @@ namespace IxbeTec
             // Clearing the box goes back to the full list instead of searching for an empty
             // spelling.
             if (txtMName.Text.Equals("")) {
-                QStoreMonesXX();
+                MenusQuery();
                 GetMoney();
             } else {
                 lvMenus.Items.Clear();//清空列表
@@ -773,18 +773,18 @@ namespace IxbeTec
                     m.CmsId1 = Convert.ToInt32(lviChoose.SubItems[0].Text);
                     m.CmtId1 = lviChoose.mtId;
                     m.CmsName1 = lviChoose.SubItems[1].Text;
-                    m.CmsSpell1 = lviChoose.Tag.ToString(); ;
+                    m.CmsSpell1 = lviChoose.Tag.ToString();
                     m.CmsUnit1 = lviChoose.SubItems[2].Text;
                     m.CmsPrice1 = lviChoose.msPrice;
                     m.CmsScalar1 = Convert.ToInt32(lviChoose.SubItems[3].Text);
-                    // Subitem 4 is the column that QStoreMonesXX fills from CmsPrice1, so CmsCost1
+                    // Subitem 4 is the column that MenusQuery fills from CmsPrice1, so CmsCost1
                     // gets the sale price text here.
                     m.CmsCost1 = Convert.ToDecimal(lviChoose.SubItems[4].Text);
                     m.CmsMoney1 = Convert.ToDecimal(lviChoose.SubItems[5].Text);
                     m.CstId1 = lviChoose.stId;
                     m.CmsGuQing1 = lviChoose.msGuQing;
                     m.CmsVipPrice1 = Convert.ToDecimal(lviChoose.SubItems[6].Text);
-                    m.Taste = Convert.ToString(lviChoose.SubItems[7].Text);
+                    m.Taste = lviChoose.SubItems[7].Text;
                 }
             } catch (Exception ex) {
                 MessageBox.Show("错误！" + ex);
@@ -806,7 +806,7 @@ namespace IxbeTec
             UMenusAdd um = new UMenusAdd();
             // Both handlers are attached in this order, so when the dialog raises the event the
             // list reloads before the total is summed.
-            um.EveMenusSGQuery += new Del(QStoreMonesXX);
+            um.EveMenusSGQuery += new Del(MenusQuery);
             um.EveMenusSGQuery += new Del(GetMoney);
             um.ShowDialog();
             um.Dispose();   //Mono: 未释放的对话框在终结器里布局会崩溃
@@ -822,7 +822,7 @@ namespace IxbeTec
                     // The dialog gets the selected row's dish, not m from the last mouse press,
                     // which is stale after a keyboard selection.
                     UmenusTypeUp umt = new UmenusTypeUp(BLLMenus.BLLMenusIDQueryID(Convert.ToInt32(lvMenus.SelectedItems[0].Text))[0]);
-                    umt.EveMenusQuery += new Del(QStoreMonesXX);
+                    umt.EveMenusQuery += new Del(MenusQuery);
                     umt.EveMenusQuery += new Del(GetMoney);
                     umt.ShowDialog();
                     umt.Dispose();   //Mono: 未释放的对话框在终结器里布局会崩溃
@@ -843,7 +843,7 @@ namespace IxbeTec
             {
                 // Only the list is reloaded here, so the status bar total stays as it was until
                 // another action calls GetMoney.
-                QStoreMonesXX();
+                MenusQuery();
             }
             catch (Exception)
             {
@@ -864,7 +864,7 @@ namespace IxbeTec
                             BLLMenus.DBMenusDelete(Convert.ToInt32(lvMenus.SelectedItems[0].Text));
                             // After a delete the list is reloaded, but GetMoney is not called, so
                             // the total shown can be out of date.
-                            QStoreMonesXX();
+                            MenusQuery();
                         } catch (Exception) {
                             MessageBoxNew.Show("删除失败！！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
@@ -893,7 +893,7 @@ namespace IxbeTec
         {
             try {
                 Ustock uk = new Ustock();
-                uk.EveMenusQuery += new Del(QStoreMonesXX);
+                uk.EveMenusQuery += new Del(MenusQuery);
                 uk.EveMenusQuery += new Del(GetMoney);
                 uk.ShowDialog();
             } catch (Exception) {
@@ -948,9 +948,7 @@ namespace IxbeTec
             // the offset is just the press point: a press at (10, 5) stores (-10, -5).
             if (e.Button == MouseButtons.Left) {
                 //计算窗体移动前的坐标点
-                Int32 x = -e.X;
-                Int32 y = -e.Y;
-                formPoint = new Point(x, y);
+                formPoint = new Point(-e.X, -e.Y);
                 formMove = true;
             }
         }

@@ -7,7 +7,7 @@ namespace IxbeTec
 {
     public partial class UmenuType : Form
     {
-        private UFrontAlone _UFrontAlones;
+        private UFrontAlone _UFrontAlone;
         public UmenuType()
         {
             InitializeComponent();
@@ -27,18 +27,18 @@ namespace IxbeTec
         {
             // Starts empty so that if the query throws, the loop below adds nothing and the list
             // stays cleared.
-            List<CMenuType> listMenus = new List<CMenuType>();
+            List<CMenuType> listMenuTypes = new List<CMenuType>();
             //清空所有项
             lvmenustype.Items.Clear();
             try
             {
-                listMenus = BLLMenuType.BLLMenuTypeQuerg();
+                listMenuTypes = BLLMenuType.BLLMenuTypeQuerg();
             }
             catch (Exception error)
             {
                 MessageBoxNew.Show("查询商品类型失败!" + error.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            foreach (CMenuType menusT in listMenus)
+            foreach (CMenuType menusT in listMenuTypes)
             { 
                 ListViewItem item = new ListViewItem();
                 // The first column holds MtId. The delete handler parses it back with
@@ -68,7 +68,7 @@ namespace IxbeTec
             MenuTypesQuery();
             // Owner must be a UFrontAlone or the cast throws. A form shown without an owner leaves
             // the field null.
-            _UFrontAlones = (UFrontAlone)Owner; 
+            _UFrontAlone = (UFrontAlone)Owner; 
         }
         /// <summary>
         /// 添加方法
