@@ -8,16 +8,16 @@ namespace IxbeTec
     public partial class FrmAddMembers : Form
     {
         int startPoint;
-        string f;
-        string s;
+        string initial;
+        string spell;
         public FrmAddMembers()
         {
             InitializeComponent();
         }
         public event Del EveNewMembers
         {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { newMembers += value; }
+            remove { newMembers -= value; }
         }
         private void FrmAddMembers_Load(object sender, EventArgs e)
         {
@@ -40,14 +40,14 @@ namespace IxbeTec
             cboMGrade.DataSource = list;  
             // Setting txtMId.Text raises txtMId_TextChanged, which checks the new number against
             // every existing member number.
-            this.GetNewQT();
+            this.GetNewHY();
            
         }
 
          /// <summary>
         ///把后台的产生单号的函数放在这个函数里面
         /// </summary>
-        public void GetNewQT()
+        public void GetNewHY()
         {
             try
             {
@@ -160,7 +160,7 @@ namespace IxbeTec
                     BLLMembers.BLLMemberInsert(cm);
                     // Subscribers are notified only after the insert returns; if it throws, the
                     // form stays open and no one is notified.
-                    this.cu();
+                    this.newMembers();
                     this.Close();
 
                 }
@@ -202,25 +202,25 @@ namespace IxbeTec
         /// </summary>
         private void txtMName_Leave(object sender, EventArgs e)
         {
-            s="";
+            spell="";
             for (int i = 0; i < txtMName.Text.Length; i++)
             {
                 string a = this.txtMName.Text.Substring(i, 1);
                 try
                 {
-                    f = Myspell.FirstLetter(a);
+                    initial = Myspell.FirstLetter(a);
                 }
                 catch (Exception)
                 {
                     // A character whose conversion throws adds its own upper-case form, so "a"
                     // gives "A".
-                    f = a.ToUpper();
+                    initial = a.ToUpper();
                 }
-                s += f.Substring(0, 1);
+                spell += initial.Substring(0, 1);
             }
-            txtSpell.Text = s;
+            txtSpell.Text = spell;
         }
 
-        private Del cu;
+        private Del newMembers;
     }
 }

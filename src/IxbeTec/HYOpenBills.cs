@@ -39,7 +39,7 @@ namespace IxbeTec
         /// <summary>
         /// Shown as the shortfall when the balance covers the amount due.
         /// </summary>
-        public decimal var = 0;
+        public decimal coveredShortfall = 0;
         public static decimal HYpaymoney;
         public static decimal Needpaymoney;
         public static bool isPointPay;
@@ -380,8 +380,8 @@ namespace IxbeTec
 
         private void memberCardNum_KeyDown(object sender, KeyEventArgs e)
         {
-            // KeyValue 13 is the Enter key, which triggers the member lookup.
-            if (e.KeyValue == 13)
+            // Enter triggers the member lookup.
+            if (e.KeyCode == Keys.Enter)
             {
                 int mgId = 0;
                 if (memberCardNum.Text.Equals(""))
@@ -425,11 +425,11 @@ namespace IxbeTec
                     this.txtMId.Text = row["mId"].ToString();
                 }
                 // The shortfall is computed from the label texts, so both must parse as decimals.
-                // When the balance covers the amount due, the shortfall shows var, which is 0
+                // When the balance covers the amount due, the shortfall shows coveredShortfall, which is 0
                 // unless a caller sets it.
                 if (Convert.ToDecimal(this.lblMemberMoney.Text) >= Convert.ToDecimal(this.lblNeedMoney.Text))
                 {
-                    hyneedpay.Text = var.ToString();
+                    hyneedpay.Text = coveredShortfall.ToString();
                 }
                 if (Convert.ToDecimal(this.lblMemberMoney.Text) < Convert.ToDecimal(this.lblNeedMoney.Text))
                 {
@@ -474,8 +474,8 @@ namespace IxbeTec
                 member.CmRemark1 = ds.Tables[0].Rows[0]["mRemark"].ToString();
                 member.CmSex1 = ds.Tables[0].Rows[0]["mSex"].ToString();
                 member.CmgId1 = Convert.ToInt32(ds.Tables[0].Rows[0]["mgId"]);
-                string ms = BLL.BLLMemberGrade.BLLMemberMgName(member.CmgId1);
-                FrmUpdate2 f = new FrmUpdate2(member, ms);
+                string gradeName = BLL.BLLMemberGrade.BLLMemberMgName(member.CmgId1);
+                FrmUpdate2 f = new FrmUpdate2(member, gradeName);
                 // After a recharge the balance and shortfall are looked up again.
                 if (f.ShowDialog() == DialogResult.OK)
                     memberCardNum_KeyDown(memberCardNum, new KeyEventArgs(Keys.Enter));

@@ -34,17 +34,17 @@ namespace IxbeTec
             // Sums column 5 (amount due) and column 6 (amount paid) of the rows now shown, so the
             // totals follow the active filter. Convert.ToDecimal uses the current culture and
             // throws on a cell that is not a number.
-            decimal fOpMoney=0m ;
-            decimal fOpClientPay=0m ;
+            decimal opMoney=0m ;
+            decimal opClientPay=0m ;
             foreach (ListViewItem lviM in lvMBills.Items)
             {
-                fOpMoney += Convert.ToDecimal(lviM.SubItems[5].Text);
-                fOpClientPay += Convert.ToDecimal(lviM.SubItems[6].Text);
+                opMoney += Convert.ToDecimal(lviM.SubItems[5].Text);
+                opClientPay += Convert.ToDecimal(lviM.SubItems[6].Text);
             }
             // An empty list gives "0.00", the designer's initial text. The paid total also gets
             // four leading spaces.
-            tsslblMoney.Text = fOpMoney.ToString("0.00");
-            tsslblNeedM.Text = "    " + fOpClientPay.ToString("0.00");
+            tsslblMoney.Text = opMoney.ToString("0.00");
+            tsslblNeedM.Text = "    " + opClientPay.ToString("0.00");
         }
         /// <summary>
         /// 查询会员的结账信息
@@ -66,7 +66,7 @@ namespace IxbeTec
             {
                 
                 // Column order must match the designer headers and the indexes read in GetMoney
-                // (5, 6) and in the click handler (2, 3): mId, then mName, mCardNum, obId, tName,
+                // (5, 6) and in the mouse-down handler (3): mId, then mName, mCardNum, obId, tName,
                 // opMoney, opClientPay, date, opRemark.
                 ListViewItem lviCMemberBills = new ListViewItem();
                 lviCMemberBills.Text = drBills["mId"].ToString();

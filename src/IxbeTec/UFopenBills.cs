@@ -184,7 +184,7 @@ namespace IxbeTec
         /// </summary>
         private void cboMId_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int mtId = 0;
+            int mgId = 0;
             DataSet ds = null;
             try
             {
@@ -206,7 +206,7 @@ namespace IxbeTec
 
                 // If several rows come back, the last row's grade wins. With no rows, the grade
                 // stays 0.
-                mtId = Convert.ToInt32(dr["mgId"]);
+                mgId = Convert.ToInt32(dr["mgId"]);
             }
 
             #region 计算会员消费金额
@@ -215,11 +215,11 @@ namespace IxbeTec
             // an already discounted amount.
             lblBLMoney.Text = lblPayMoney.Text;
 
-            // Amount due is the bill times the grade discount, truncated to a whole number, then
+            // Amount due is the bill times the grade discount, rounded to a whole number, then
             // shown with ".00" appended. For example, 100 × 0.85 gives 85, shown as "85.00".
-            lblNeedMoney.Text = Convert.ToString(Convert.ToInt32(Convert.ToSingle(lblBLMoney.Text) * BLL.BLLMemberGrade.BLLMemberGradeDiscount(mtId))) + ".00";
+            lblNeedMoney.Text = Convert.ToString(Convert.ToInt32(Convert.ToSingle(lblBLMoney.Text) * BLL.BLLMemberGrade.BLLMemberGradeDiscount(mgId))) + ".00";
 
-            // Savings are measured against the truncated amount due, so any cut fraction counts as
+            // Savings are measured against the rounded amount due, so the rounding difference counts as
             // savings.
             lblSaveMoney.Text = (Convert.ToSingle(lblBLMoney.Text) - Convert.ToSingle(lblNeedMoney.Text)).ToString("0.00");
 
@@ -388,7 +388,7 @@ namespace IxbeTec
                     if (!txtMId.Visible)
                     {
                         // Points go only to a selected member and equal the amount due divided by
-                        // 10, truncated. For example, 85 gives 8.
+                        // 10, rounded half to even. For example, 85 gives 8 and 86 gives 9.
                         // 账单已保存、餐台已空闲: 积分失败只报告, 照样刷新、打小票、关窗, 不能再结一次
                         try
                         {

@@ -80,11 +80,11 @@ namespace IxbeTec
             // 列表里还没有选中的地址时, 外卖地址留着默认地址
             if (listBox1.SelectedIndex >= 0) textBox1.Text = listBox1.Text;
             lblBLMoney.Text = lblPayMoney.Text; //应收金额
-            // The member price is the bill times the grade discount, cut down to a whole number
-            // with ".00" added. For example, 128 × 0.88 = 112.64 becomes "112.00".
+            // The member price is the bill times the grade discount, rounded to a whole number
+            // with ".00" added. For example, 128 × 0.88 = 112.64 becomes "113.00".
             lblNeedMoney.Text = Convert.ToString(Convert.ToInt32(Convert.ToSingle(lblBLMoney.Text) * BLLMemberGrade.BLLMemberGradeDiscount(gId))) + ".00"; //实收金额       
-            // The saving is the bill minus that cut-down price. For example, 128 − 112 gives
-            // "16.00", so the saving also takes in the dropped fraction.
+            // The saving is the bill minus that rounded price. For example, 128 − 113 gives
+            // "15.00", not the exact 15.36.
             lblSaveMoney.Text = (Convert.ToSingle(lblBLMoney.Text) - Convert.ToSingle(lblNeedMoney.Text)).ToString("0.00");  //优惠金额             
             // 实收变了, 已输入的宾客支付的找零重算
             txtClientPay_TextChanged(sender, e);
@@ -175,7 +175,7 @@ namespace IxbeTec
                 backMoney = Convert.ToSingle(txtClientPay.Text) - Convert.ToSingle(lblNeedMoney.Text);
             // Change is the amount paid minus the amount due, with two decimals. For example,
             // paying 120 on 112.00 shows "找零:8.00". A shortfall shows as a negative number.
-            lblBackMoney.Text = "找零:" + backMoney.ToString("0.00"); ;
+            lblBackMoney.Text = "找零:" + backMoney.ToString("0.00");
         }
 
         private void btnConfirm_Click(object sender, EventArgs e)
@@ -216,14 +216,10 @@ namespace IxbeTec
                     // 账单已保存: 积分、地址失败只报告, 照样保存明细、打小票、关窗, 不能再结一次
                     try
                     {
-                        // Points are the amount received divided by 10, with the fraction dropped. For
+                        // Points are the amount received divided by 10, rounded half to even. For
                         // example, 112.00 earns 11 points. Only members get here, since txtMId is
                         // hidden only in member mode.
                         BLLMembers.BLLMembersUpPoint(cboMId.SelectedValue.ToString(), Convert.ToInt32(Convert.ToSingle(lblNeedMoney.Text) / 10));//修改会员积分
-                        string temp = listBox1.Items[0].ToString();
-                        string temp1 = listBox1.Items[1].ToString();
-                        string temp2 = listBox1.Items[2].ToString();
-                        string temp0 = listBox1.Text;
                         // The three addresses are written back from listBox1. Edits made in textBox1
                         // reach the selected entry through textBox1_TextChanged.
                         BLLMembers.BLLMembersUpAddress(cboMId.SelectedValue.ToString(), listBox1.Items[0].ToString(), listBox1.Items[1].ToString(), listBox1.Items[2].ToString());
