@@ -250,7 +250,7 @@ namespace IxbeTec
 
         #endregion
 
-        #region 其它问题实现
+        #region 来电显示、会员与菜单命令
 
         /// <summary>
         /// 来电显示: 在本机 App.config TelPort 端口监听, 每行一个来电号码
@@ -259,7 +259,7 @@ namespace IxbeTec
         {
             if (telListener != null)
                 return;
-            dlwritelogM = new dlwritelog(ShowTel);
+            delShowTel = new DelShowTel(ShowTel);
             try
             {
                 telListener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["TelPort"]));
@@ -342,7 +342,7 @@ namespace IxbeTec
                         while ((line = reader.ReadLine()) != null)
                         {
                             if (line.Trim() != "")
-                                this.Invoke(dlwritelogM, line.Trim());
+                                this.Invoke(delShowTel, line.Trim());
                         }
                     }
                 }

@@ -195,7 +195,7 @@ namespace IxbeTec
 
         public static string uName;
         public static int uid;
-        private dlwritelog dlwritelogM;
+        private DelShowTel delShowTel;
         private string tsId;
         public string payMode;
         public static decimal hyNeedMoney;

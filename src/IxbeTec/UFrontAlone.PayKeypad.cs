@@ -111,7 +111,7 @@ namespace IxbeTec
                 {
                     txtptshishou.Text = string.Format("{0:N}", Convert.ToDecimal(txtptshishou.Text) + Convert.ToDecimal(ptxj.Text));
                     // This value is overwritten by either branch of the comparison that follows.
-                    txtptPay.Text = string.Format("{0:N}", Convert.ToDecimal(money1));
+                    txtptPay.Text = string.Format("{0:N}", money1);
                     if (Convert.ToDecimal(txtptshishou.Text) > money)
                     {
                         lblptzl.Text = string.Format("{0:N}", (Convert.ToDecimal(txtptshishou.Text) - money));
@@ -159,7 +159,7 @@ namespace IxbeTec
                     txtptshishou.Text = string.Format("{0:N}", Convert.ToDecimal(txtptshishou.Text) + Convert.ToDecimal(ptxj.Text));
                     // This is overwritten immediately by the comparison below, just as in the
                     // voucher branch.
-                    txtptPay.Text = string.Format("{0:N}", Convert.ToDecimal(money1));
+                    txtptPay.Text = string.Format("{0:N}", money1);
                     if (Convert.ToDecimal(txtptshishou.Text) > money)
                     {
                         lblptzl.Text = string.Format("{0:N}", (Convert.ToDecimal(txtptshishou.Text) - money));
@@ -203,7 +203,7 @@ namespace IxbeTec
                 try
                 {
                     txtptshishou.Text = string.Format("{0:N}", Convert.ToDecimal(txtptshishou.Text) + Convert.ToDecimal(ptxj.Text));
-                    txtptPay.Text = string.Format("{0:N}", Convert.ToDecimal(money1));
+                    txtptPay.Text = string.Format("{0:N}", money1);
                     if (Convert.ToDecimal(txtptshishou.Text) > money)
                     {
                         lblptzl.Text = string.Format("{0:N}", (Convert.ToDecimal(txtptshishou.Text) - money));
@@ -440,7 +440,7 @@ namespace IxbeTec
         /// empty entry gives 0. The result passes through float and is printed without the "{0:N}"
         /// format, so it may show a different number of decimals than the other amount fields.
         /// </summary>
-        private void label20_TextChanged(object sender, EventArgs e)
+        private void lblshishouxj_TextChanged(object sender, EventArgs e)
         {
             float zl;
 
@@ -539,6 +539,6 @@ namespace IxbeTec
             panelDisplay3.BackColor = Color.SkyBlue;
         }
 
-        private delegate void dlwritelog(string message);
+        private delegate void DelShowTel(string phone);
     }
 }

@@ -161,12 +161,7 @@ namespace IxbeTec
             string strZ = "0.00";
 
             numLable.Text = "";
-            Label lblb = this.lblptzl;
-            Label lblb1 = this.xj;
-            Label lblb2 = yhk;
-            Label lblb3 = tg;
-            Label lblb4 = cq;
-            hyk.Text = lblb4.Text = lblb3.Text = lblb2.Text = lblb1.Text = lblb.Text = strZ;
+            hyk.Text = cq.Text = tg.Text = yhk.Text = xj.Text = lblptzl.Text = strZ;
             // An empty list with a zero total opens nothing and clears the eat type.
             if (money > 0 || lvBillLists.Items.Count > 0)
             {
@@ -236,7 +231,7 @@ namespace IxbeTec
                     //在客显示支付金额
                     try
                     {
-                        Common.LedHelper.ShowSum(string.Format("{0:N}", Convert.ToDecimal(money)));
+                        Common.LedHelper.ShowSum(string.Format("{0:N}", money));
                     }
                     catch (Exception)
                     {
@@ -366,26 +361,25 @@ namespace IxbeTec
                     return;
                 }
 
-                decimal ptPrice = 0;
-                decimal isCard = 0;
+                decimal cardBalance = 0;
                 decimal xjzf = 0, hykzf = 0, yhjzf = 0, tgzf = 0, cqzf = 0;
                 xjzf = Convert.ToDecimal(xj.Text);
                 hykzf = Convert.ToDecimal(hyk.Text);
                 yhjzf = Convert.ToDecimal(yhk.Text);
                 tgzf = Convert.ToDecimal(tg.Text);
                 cqzf = Convert.ToDecimal(cq.Text);
-                decimal txtbox2 = 0;
+                decimal change = 0;
                 // Change is optional: if it does not parse it stays 0 and the customer display is
                 // not updated, but payment continues. A member bill's change is in lblhyzl.
                 try
                 {
-                    txtbox2 = Convert.ToDecimal((hykzf == 0 ? lblptzl : lblhyzl).Text.Trim());
-                    Common.LedHelper.ShowOddChange(string.Format("{0:N}", txtbox2));
+                    change = Convert.ToDecimal((hykzf == 0 ? lblptzl : lblhyzl).Text.Trim());
+                    Common.LedHelper.ShowOddChange(string.Format("{0:N}", change));
                 }
                 catch { }
                 // Only member card, cash and change are checked for negatives; bank card,
                 // group-buy and voucher amounts are not checked here.
-                if (hykzf < 0 || xjzf < 0 || txtbox2 < 0)
+                if (hykzf < 0 || xjzf < 0 || change < 0)
                 {
                     MessageBox.Show("输入错误！！");
                     return;
@@ -459,7 +453,7 @@ namespace IxbeTec
                                 payType.PTPayType = "积分";//支付方式
                                 payModeStr += "积分;";
                                 payType.PTMoney = Convert.ToDecimal(hyk.Text);//支付方式为积分的金额
-                                isCard = Convert.ToDecimal(membercardmoney);//卡余额不变, 小票照印
+                                cardBalance = Convert.ToDecimal(membercardmoney);//卡余额不变, 小票照印
                                 BLL.BLLopPayType.BLLOpPayTypeinsert(payType);
                             }
                             else
@@ -467,7 +461,7 @@ namespace IxbeTec
                                 payType.PTPayType = "会员卡";//支付方式
                                 payModeStr += "会员卡;";
                                 payType.PTMoney = Convert.ToDecimal(hyk.Text);//支付方式为会员卡是金额
-                                isCard = CardDel(membercardnumber, hykzf);
+                                cardBalance = CardDel(membercardnumber, hykzf);
                                 BLL.BLLopPayType.BLLOpPayTypeinsert(payType);
                             }
                         }
@@ -510,7 +504,7 @@ namespace IxbeTec
                         {
                             // The member card amount is truncated to whole points, e.g. 12.80
                             // gives 12.
-                            ptPrice = BLL.BLLMembers.PointReduce(membercardnumber, (int)hykzf, openbill.CobId1);
+                            BLL.BLLMembers.PointReduce(membercardnumber, (int)hykzf, openbill.CobId1);
                         }
                     }
                     else
@@ -524,8 +518,8 @@ namespace IxbeTec
                     MessageBoxNew.Show("支付失败!", "提示");
                     return;
                 }
-                string datak;
-                string datatt;
+                string changeText;
+                string receivedText;
                 // Any member card amount makes the printed payment mode just "member card", even
                 // when other tenders were also used.
                 // AddFrongUpdateStore has cleared the pay panel, so received and change come from
@@ -533,21 +527,21 @@ namespace IxbeTec
                 if (hykzf == 0)
                 {
                     payMode = payModeStr;//付款方式
-                    datak = string.Format("{0:N}", txtbox2);
-                    datatt = string.Format("{0:N}", openbill.CopClientPay1 + txtbox2);
+                    changeText = string.Format("{0:N}", change);
+                    receivedText = string.Format("{0:N}", openbill.CopClientPay1 + change);
                 }
                 else
                 {
                     payMode = "会员卡";//付款方式
-                    datak = string.Format("{0:N}", txtbox2);
-                    datatt = string.Format("{0:N}", openbill.CopClientPay1 + txtbox2);
+                    changeText = string.Format("{0:N}", change);
+                    receivedText = string.Format("{0:N}", openbill.CopClientPay1 + change);
                 }
                 try
                 {
                     // Stock is reduced before printing, so a printer failure does not undo the
                     // deduction; the error message only mentions the printer.
                     productstockup(openbill.CobId1);//扣库存
-                    new BaoBiaoQT0223(payMode, uName, openbill.CobId1, datatt, datak, openbill.TName, "", openbill.CopTableRemark1, isCard, membercardnumber, true, Convert.ToDecimal(txtptPay.Text), Convert.ToDecimal(lblSaveMoney.Text)) { Bill = Bills }.ShowDialog();
+                    new BaoBiaoQT0223(payMode, uName, openbill.CobId1, receivedText, changeText, openbill.TName, "", openbill.CopTableRemark1, cardBalance, membercardnumber, true, Convert.ToDecimal(txtptPay.Text), Convert.ToDecimal(lblSaveMoney.Text)) { Bill = Bills }.ShowDialog();
                 }
                 catch
                 {
@@ -574,9 +568,9 @@ namespace IxbeTec
         {
             // The current card balance is read and the new one written in two calls, so the
             // deduction uses the balance read at this moment, e.g. 100.00 - 35.50 = 64.50.
-            DataSet dat1 = BLL.BLLMembers.BLLMembersCardNumQuery(cardnum);
-            string dat = BLL.BLLMembers.GetCarMoneyByCardNum(cardnum);//根据卡号查询出来的会员卡余额
-            decimal newMoney = Convert.ToDecimal(dat) - money;
+            DataSet memberSet = BLL.BLLMembers.BLLMembersCardNumQuery(cardnum);
+            string balanceText = BLL.BLLMembers.GetCarMoneyByCardNum(cardnum);//根据卡号查询出来的会员卡余额
+            decimal newMoney = Convert.ToDecimal(balanceText) - money;
             CMemberPayBills memberpaybil = new CMemberPayBills();
             memberpaybil.Money = 0-money;
             memberpaybil.CreateTime = DateTime.Now;
@@ -585,7 +579,7 @@ namespace IxbeTec
             memberpaybil.UserId = UFrontAlone.uid;
             // The new balance is written as a double, and the returned value is what the receipt
             // shows as the remaining card balance.
-            Boolean flag = BLL.BLLMembers.BLLMembersUpMoney(dat1.Tables[0].Rows[0]["mId"].ToString(), Convert.ToDouble(newMoney));
+            BLL.BLLMembers.BLLMembersUpMoney(memberSet.Tables[0].Rows[0]["mId"].ToString(), Convert.ToDouble(newMoney));
             BLL.BLLMembers.BLLMemberPayBillsInsert(memberpaybil);
 
             return newMoney;
@@ -601,14 +595,7 @@ namespace IxbeTec
         private void button_cancel_Click(object sender, EventArgs e)
         {
             //退出之前初始化数据
-            Label lblb = this.txtptPay;
-            Label lblb1 = ptxj;
-            Label lblb2 = txtptshishou;
-            Label lblb3 = lblptzl;
-            Label lblb4 = txthyPay;
-            Label lblb5 = txthyshishou;
-            Label lblb6 = lblshishouxj;
-            lblhyzl.Text = lblb6.Text = lblb5.Text = lblb4.Text = lblb3.Text = lblb2.Text = lblb1.Text = lblb.Text = "0.00";
+            lblhyzl.Text = lblshishouxj.Text = txthyshishou.Text = txthyPay.Text = lblptzl.Text = txtptshishou.Text = ptxj.Text = txtptPay.Text = "0.00";
             tcMenus.Visible = true;
             panelPay.Visible = false;
         }

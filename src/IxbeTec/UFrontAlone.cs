@@ -19,13 +19,12 @@ namespace IxbeTec
         //销售的数属性
         public string NumTotal
         {
-            // NumTotal is backed by _parameter, which holds the sold quantity as text.
-            get { return _parameter; }
-            set { _parameter = value; }
+            get { return numTotal; }
+            set { numTotal = value; }
         }
 
         #region 变量区
-        private string _parameter = null;//销售的数量
+        private string numTotal = null;//销售的数量
 
 
         private string telphone = string.Empty;                 //电话号码
@@ -43,7 +42,7 @@ namespace IxbeTec
         DA.CPay addpay = new DA.CPay();
         #endregion
 
-        #region 自动生成的代码区
+        #region 构造与加载
         //*******************************************************************************
         /// <summary>
         /// 构造函数，任何控件的初始化工作都在这
@@ -84,7 +83,7 @@ namespace IxbeTec
             AddButtonPayEvent(btnWaisong);
             AddButtonPayEvent(memberAddMoneyBtn);
             AddButtonPayEvent(memberManagerBtn);
-            AddButtonPayEvent(BtnGiveUpBill);//交班
+            AddButtonPayEvent(BtnGiveUpBill);//退菜
             AddButtonPayEvent(btnPayConfirm);//结账功能按钮
 
             AddButtonPayCalEvent(btnhy);
@@ -264,11 +263,11 @@ namespace IxbeTec
             // The menu is reloaded on every category click, so sold-out flags and prices are
             // current when the buttons are built.
             UFBillConsumeMenusQuery();
-            foreach (CMenus parseMenusType in lm)
+            foreach (CMenus parseMenu in lm)
             {
                 // A dish is shown only when its category id matches the id stored in the clicked
                 // button's Tag.
-                if (parseMenusType.CmtId1 == Convert.ToInt32(but.Tag))
+                if (parseMenu.CmtId1 == Convert.ToInt32(but.Tag))
                 {
                     Button mbut = new Button();
                     mbut.Width = 100;
@@ -277,7 +276,7 @@ namespace IxbeTec
 
                     // A sold-out dish is drawn red and disabled, so it cannot be ordered from this
                     // panel.
-                    if (parseMenusType.CmsGuQing1)
+                    if (parseMenu.CmsGuQing1)
                     {
                         mbut.BackColor = Color.FromArgb(255, 0, 0);
                         mbut.Enabled = false;
@@ -286,8 +285,8 @@ namespace IxbeTec
                     {
                         mbut.BackColor = Color.FromArgb(239, 239, 239);
                     }
-                    mbut.Text = parseMenusType.CmsName1;
-                    mbut.Tag = parseMenusType.CmsId1;
+                    mbut.Text = parseMenu.CmsName1;
+                    mbut.Tag = parseMenu.CmsId1;
                     // Dishes are laid out four to a row, 105 pixels apart across and 85 pixels
                     // down. The counter i starts at 1. i = 1, 2, 3 go to x = 0, 105, 210 on row 0,
                     // and i = 4 goes to x = 315, still on row 0 because (4 - 1) / 4 = 0. i = 5
@@ -312,8 +311,6 @@ namespace IxbeTec
                     this.MenusPanel.Controls.Add(mbut);
                     i++;
                     mbut.Click += new EventHandler(buttonMemnu_Click);
-                    MyTreeNode node = new MyTreeNode();
-                    node.Text = parseMenusType.CmsName1 + " ￥" + parseMenusType.CmsPrice1;
                 }
 
             }
@@ -373,7 +370,7 @@ namespace IxbeTec
                 if (Cai != "")
                 {
 
-                    int boo = 0;
+                    int matchCount = 0;
                     Button button = sender as Button;
                     try
                     {
@@ -392,7 +389,6 @@ namespace IxbeTec
                                 if (attrs.Count > 0)
                                 {
                                 }
-                                string item = parseMenu.CmsCost1.ToString();
                                 // The taste goes into the line text as "Name(taste)". Lines are
                                 // merged by this text, so the same dish with different tastes
                                 // stays on separate rows. AddFrongUpdateStore later reads the
@@ -400,10 +396,9 @@ namespace IxbeTec
                                 string mcode = parseMenu.CmsName1 + "(" + Cai + ")";
                                 int id = parseMenu.CmsId1;
                                 MyListViewItem lv1_item = new MyListViewItem();
-                                ListViewItem item1 = new ListViewItem();
                                 lv1_item.Text = mcode;
                                 lv1_item.Tag = id;
-                                lv1_item.msCost = Convert.ToDecimal(item);
+                                lv1_item.msCost = parseMenu.CmsCost1;
                                 // Bill columns on a row built for more than one: [0] name, [1]
                                 // member-price total, [2] regular total, [3] quantity, [4] regular
                                 // unit price, [5] time, [6] member unit price. Merging reads the
@@ -440,13 +435,13 @@ namespace IxbeTec
                                             }
                                             GetSumNumMoney();
                                             this.lvBillLists.Refresh();
-                                            boo++;
+                                            matchCount++;
 
                                         }
                                     }
-                                    // boo counts matching rows. It stays 0 only when no row
+                                    // matchCount counts matching rows. It stays 0 only when no row
                                     // matched, and only then is a new row added.
-                                    if (boo == 0)//用BOO临时变量来进行判断，避免每次判断都会把boo重置为false，不符合
+                                    if (matchCount == 0)
                                     {
                                         lvBillLists.Items.Add(lv1_item);
                                         if (txtShuLiang.Text == "1")
@@ -480,8 +475,8 @@ namespace IxbeTec
                                         // money holds the regular-price total and money1 the
                                         // member-price total. Both grow by quantity times the unit
                                         // price.
-                                        money = money + Convert.ToInt32(this.txtShuLiang.Text) * Convert.ToDecimal(parseMenu.CmsPrice1);
-                                        money1 = money1 + Convert.ToInt32(this.txtShuLiang.Text) * Convert.ToDecimal(parseMenu.CmsVipPrice1);
+                                        money = money + Convert.ToInt32(this.txtShuLiang.Text) * parseMenu.CmsPrice1;
+                                        money1 = money1 + Convert.ToInt32(this.txtShuLiang.Text) * parseMenu.CmsVipPrice1;
                                         GetSumNumMoney();
                                     }
                                 }
@@ -508,8 +503,8 @@ namespace IxbeTec
                                     });
                                     }
                                     lv1_item.ForeColor = Color.BlueViolet;
-                                    money = money + Convert.ToInt32(this.txtShuLiang.Text) * Convert.ToDecimal(parseMenu.CmsPrice1);
-                                    money1 = Convert.ToInt32(this.txtShuLiang.Text) * Convert.ToDecimal(parseMenu.CmsVipPrice1);
+                                    money = money + Convert.ToInt32(this.txtShuLiang.Text) * parseMenu.CmsPrice1;
+                                    money1 = Convert.ToInt32(this.txtShuLiang.Text) * parseMenu.CmsVipPrice1;
                                     GetSumNumMoney();
                                 }
                             }
@@ -530,7 +525,7 @@ namespace IxbeTec
             {
                 // This is the no-taste path. It follows the same merge-or-add rules, and the line
                 // text is the plain dish name.
-                int boo = 0;
+                int matchCount = 0;
                 Button button = sender as Button;
                 try
                 {
@@ -548,14 +543,12 @@ namespace IxbeTec
                             if (attrs.Count > 0)
                             {
                             }
-                            string item = parseMenu.CmsCost1.ToString();
                             string mcode = parseMenu.CmsName1;
                             int id = parseMenu.CmsId1;
                             MyListViewItem lv1_item = new MyListViewItem();
-                            ListViewItem item1 = new ListViewItem();
                             lv1_item.Text = mcode;
                             lv1_item.Tag = id;
-                            lv1_item.msCost = Convert.ToDecimal(item);
+                            lv1_item.msCost = parseMenu.CmsCost1;
                             if (lvBillLists.Items.Count != 0)
                             {
                                 for (int k = 0; k < lvBillLists.Items.Count; k++)
@@ -582,12 +575,12 @@ namespace IxbeTec
                                         }
                                         GetSumNumMoney();
                                         this.lvBillLists.Refresh();
-                                        boo++;
+                                        matchCount++;
 
                                     }
                                 }
                                 // A new row is added only if no existing row matched the dish.
-                                if (boo == 0)
+                                if (matchCount == 0)
                                 {
                                     lvBillLists.Items.Add(lv1_item);
                                     if (txtShuLiang.Text == "1")
@@ -615,8 +608,8 @@ namespace IxbeTec
 
                                     }
                                     lv1_item.ForeColor = Color.BlueViolet;
-                                    money = money + Convert.ToInt32(this.txtShuLiang.Text) * Convert.ToDecimal(parseMenu.CmsPrice1); //总金额
-                                    money1 = money1 + Convert.ToInt32(this.txtShuLiang.Text) * Convert.ToDecimal(parseMenu.CmsVipPrice1); //总会员价
+                                    money = money + Convert.ToInt32(this.txtShuLiang.Text) * parseMenu.CmsPrice1; //总金额
+                                    money1 = money1 + Convert.ToInt32(this.txtShuLiang.Text) * parseMenu.CmsVipPrice1; //总会员价
                                     GetSumNumMoney();
                                 }
                             }
@@ -649,8 +642,8 @@ namespace IxbeTec
                                     });
                                 }
                                 lv1_item.ForeColor = Color.BlueViolet;
-                                money = money + Convert.ToInt32(this.txtShuLiang.Text) * Convert.ToDecimal(parseMenu.CmsPrice1); //总价
-                                money1 = Convert.ToInt32(this.txtShuLiang.Text) * Convert.ToDecimal(parseMenu.CmsVipPrice1); //总会员价
+                                money = money + Convert.ToInt32(this.txtShuLiang.Text) * parseMenu.CmsPrice1; //总价
+                                money1 = Convert.ToInt32(this.txtShuLiang.Text) * parseMenu.CmsVipPrice1; //总会员价
                                 GetSumNumMoney();
                             }
                         }
@@ -720,17 +713,17 @@ namespace IxbeTec
             }
             else
             {
-                int srt = 0;
+                int sumNum = 0;
                 // The totals are added up from the text of the bill columns, so they always match
                 // what the list shows, whatever money and money1 hold.
                 float sumMoney = 0f;
                 float sumVipMoney = 0f;
                 for (int i = 0; i < lvBillLists.Items.Count; i++)
                 {
-                    srt = srt + Convert.ToInt32(lvBillLists.Items[i].SubItems[3].Text);
+                    sumNum = sumNum + Convert.ToInt32(lvBillLists.Items[i].SubItems[3].Text);
                     sumMoney = sumMoney + Convert.ToSingle(lvBillLists.Items[i].SubItems[2].Text);
                     sumVipMoney = sumVipMoney + Convert.ToSingle(lvBillLists.Items[i].SubItems[1].Text);
-                    this.tsslblNum.Text = "数量：" + srt.ToString();
+                    this.tsslblNum.Text = "数量：" + sumNum.ToString();
                     this.tsslblMoney.Text = "原价：" + sumMoney.ToString();
                     this.tssVipMoney.Text = "会员价：" + sumVipMoney.ToString();
                     label5.Text = tsslblNum.Text;
@@ -745,10 +738,10 @@ namespace IxbeTec
 
         #endregion
 
-        #region 订单查询
+        #region 菜单查询
         //*******************************************************************************
         /// <summary>
-        /// 订单查询
+        /// 菜单查询
         /// </summary>
         public void UFBillConsumeMenusQuery()
         {
@@ -760,11 +753,6 @@ namespace IxbeTec
             catch (Exception ex)
             {
                 MessageBoxNew.Show("菜单查询失败!" + ex.ToString(), "系统提示", MessageBoxButtons.OK, messageicon: MessageBoxIcon.Error);
-            }
-            foreach (CMenus parseMenus in lm)
-            {
-                ListViewItem mitem = new ListViewItem() { Text = parseMenus.CmsId1.ToString(), Tag = parseMenus.CmsCost1, SubItems = { parseMenus.CmsName1 } };
-                mitem.SubItems.AddRange(new string[] {parseMenus.CmsPrice1.ToString(),parseMenus.CmsScalar1.ToString()});//添加数据库查询当前菜肴价格，数量
             }
         }
         #endregion
@@ -843,7 +831,7 @@ namespace IxbeTec
                 mmeun.CmsScalar1 = Convert.ToInt32(li.SubItems[3].Text);//数量  
                 // The cost is quantity times the per-unit cost that was stored on the row when it
                 // was created.
-                mmeun.CmsMoney1 = Convert.ToInt32(li.SubItems[3].Text) * Convert.ToDecimal(li.msCost);//总价
+                mmeun.CmsMoney1 = Convert.ToInt32(li.SubItems[3].Text) * li.msCost;//总价
                 try
                 {
                     BLLFront.BLLFrontInsert(mfront, mmeun);
@@ -888,7 +876,6 @@ namespace IxbeTec
         }
         #endregion
 
-        //注：删除多余的方法的时候，要先检查方法有没有被调用到，否则编译不会通过
         #region 单击菜单列表右侧的时候增加进订单关联列表lvBill中的菜
         //*******************************************************************************
         /// <summary>

@@ -709,7 +709,7 @@ namespace IxbeTec
             this.lblshishouxj.TabIndex = 30;
             this.lblshishouxj.Text = "0.00";
             this.lblshishouxj.Visible = false;
-            this.lblshishouxj.TextChanged += new EventHandler(this.label20_TextChanged);
+            this.lblshishouxj.TextChanged += new EventHandler(this.lblshishouxj_TextChanged);
             // 
             // ptxj
             // 
