@@ -340,9 +340,6 @@ namespace Print
                     fontStyle = FontStyle.Underline;
                 }
                 int size = this.gsize; int paperWid = this.widthPaper;
-                // Scaling by 1 changes nothing; the transform only starts clean because
-                // ResetTransform runs at the end of every call.
-                this.formGraphics.ScaleTransform(1f, 1f);
                 if (pi.size == 2)
                 {
                     size = this.gsize * 2;
@@ -865,7 +862,6 @@ namespace Print
                 fontStyle = FontStyle.Underline;
             }
             int size = this.gsize;int paperWid=this.widthPaper;
-            this.formGraphics.ScaleTransform(1f, 1f);
             if (pi.size == 2)
             {
                 size = this.gsize * 2;

@@ -142,7 +142,6 @@ namespace Print {
             }
             int gfontsize = gsize;
             int widthPaper1 = widthPaper;
-            formGraphics.ScaleTransform(1f, 1f);
             // Size 3 doubles the font but halves horizontal scale, giving tall, normal-width text;
             // the rect width is doubled to still span the paper, e.g. 320 becomes 640 and is drawn
             // back at 320 pixels.

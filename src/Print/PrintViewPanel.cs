@@ -194,7 +194,6 @@ namespace Print
             }
             int Fsize = gsize;
             int width = widthPaper;
-            formGraphics.ScaleTransform(1f, 1f);
             if (pi.size == 2)
             {
                 Fsize = gsize * 2;
