@@ -79,6 +79,7 @@ namespace IxbeTec
             Print.PrintOK p = new Print.PrintOK(doc.SelectSingleNode("/document/setting/add[@key=\"" + key + "\"]").Attributes["value"].Value);
             p.SetParam(width, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "templates", template));
             p.ShowDialog();
+            p.Dispose();
         }
 
         private static Print.ItemDataInfo Row(params string[] nameValues)

@@ -72,7 +72,8 @@ namespace IxbeTec
         {
             if (lvDepot.SelectedItems.Count > 0)
             {
-                new updateDepot((CDepotStandard)lvDepot.SelectedItems[0].Tag).ShowDialog();
+                using (updateDepot f = new updateDepot((CDepotStandard)lvDepot.SelectedItems[0].Tag))
+                    f.ShowDialog();
                 DepotQuery();
             }
         }

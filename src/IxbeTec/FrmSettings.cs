@@ -38,6 +38,7 @@ namespace IxbeTec
             UEmployeesAdd uea = new UEmployeesAdd();
             uea.EveEmployeesQuery += new Del(EmployeesQuery);
             uea.ShowDialog();
+            uea.Dispose();
         }
 
         private void btnSave_Click(object sender, EventArgs e)

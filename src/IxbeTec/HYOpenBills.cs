@@ -479,6 +479,7 @@ namespace IxbeTec
                 // After a recharge the balance and shortfall are looked up again.
                 if (f.ShowDialog() == DialogResult.OK)
                     memberCardNum_KeyDown(memberCardNum, new KeyEventArgs(Keys.Enter));
+                f.Dispose();
             }
             else
             {

@@ -85,6 +85,7 @@ namespace IxbeTec
             aus.dv1 += new deldv1(addDataView1);
             aus.dv2 += new deldv2(addDataView2);
             aus.ShowDialog();
+            aus.Dispose();
         }
 
         /// <summary>
@@ -105,6 +106,7 @@ namespace IxbeTec
             aus.udv1 += new deldv1(addDataView1);
             aus.udv2 += new deldv2(addDataView2);
             aus.ShowDialog();
+            aus.Dispose();
         }
 
         /// <summary>
@@ -125,6 +127,7 @@ namespace IxbeTec
                 inpwd.ddv1 += new deldv1(addDataView1);
                 inpwd.ddv2 += new deldv2(addDataView2);
                 inpwd.ShowDialog();
+                inpwd.Dispose();
             }
         }
 
@@ -179,6 +182,7 @@ namespace IxbeTec
             addr.rdv1 += new deldv1(addDataView1);
             addr.rdv2 += new deldv2(addDataView2);
             addr.ShowDialog();
+            addr.Dispose();
         }
 
         /// <summary>
@@ -197,6 +201,7 @@ namespace IxbeTec
                 ure.urdv1 += new deldv1(addDataView1);
                 ure.urdv2 += new deldv2(addDataView2);
                 ure.ShowDialog();
+                ure.Dispose();
             }
         } 
 
@@ -237,6 +242,7 @@ namespace IxbeTec
             addr.rdv1 += addDataView1;
             addr.rdv2 += addDataView2;
             addr.ShowDialog();
+            addr.Dispose();
 
         }
 
@@ -252,6 +258,7 @@ namespace IxbeTec
                 ure.urdv1 += addDataView1;
                 ure.urdv2 += addDataView2;
                 ure.ShowDialog();
+                ure.Dispose();
             }
         }
 
@@ -283,6 +290,7 @@ namespace IxbeTec
             addr.rdv1 += addDataView1;
             addr.rdv2 += addDataView2;
             addr.ShowDialog();
+            addr.Dispose();
         }
 
         private void toolStripButton2_Click_1(object sender, EventArgs e)
@@ -297,6 +305,7 @@ namespace IxbeTec
                 ure.urdv1 += addDataView1;
                 ure.urdv2 += addDataView2;
                 ure.ShowDialog();
+                ure.Dispose();
             }
         }
 

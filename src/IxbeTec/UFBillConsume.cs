@@ -585,6 +585,7 @@ namespace IxbeTec
                 // one row.
                 UBillListRemark billListRemark = new UBillListRemark(lvicbillMenu.Text, Zhu.lvSelect.rtzdId, Convert.ToInt32(lvicbillMenu.Tag), Convert.ToDateTime(lvicbillMenu.SubItems[4].Text));
                 if (billListRemark.ShowDialog() == DialogResult.OK) lvicbillMenu.msRemark = billListRemark.Remark;
+                billListRemark.Dispose();
             }
             else
             {
@@ -727,6 +728,7 @@ namespace IxbeTec
         {
             UBillListRemark billListRemark = new UBillListRemark(lvicbillMenu.Text, Zhu.lvSelect.rtzdId, Convert.ToInt32(lvicbillMenu.Tag), Convert.ToDateTime(lvicbillMenu.SubItems[4].Text));
             if (billListRemark.ShowDialog() == DialogResult.OK) lvicbillMenu.msRemark = billListRemark.Remark;
+            billListRemark.Dispose();
         }
 
         /// <summary>

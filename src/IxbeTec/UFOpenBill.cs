@@ -45,6 +45,7 @@ namespace IxbeTec
             UFBillConsume bc = new UFBillConsume();
             bc.EveNewBillListAndMoney += () => EveUpdateRoomsImage(1);
             bc.ShowDialog();
+            bc.Dispose();
             this.Close();
         }
 

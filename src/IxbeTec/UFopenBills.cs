@@ -411,6 +411,7 @@ namespace IxbeTec
                     // The receipt is modal, so this form closes only after the receipt is
                     // dismissed.
                     baobiao.ShowDialog();
+                    baobiao.Dispose();
                     this.Close();
                 }
                 catch (Exception ex)

@@ -45,6 +45,7 @@ namespace IxbeTec
             {
                 txtShuLiang.Text = num.ToString();
             }
+            u.Dispose();
         }
 
         private void txtShuLiang_KeyPress(object sender, KeyPressEventArgs e)
@@ -285,6 +286,7 @@ namespace IxbeTec
             ufrontBills u = new ufrontBills(lblTId.Text, money.ToString("0.00"));
             u.EveAddFrontBills += new Del(AddFrongUpdateStore);
             u.ShowDialog();
+            u.Dispose();
         }
 
         private void memberAddMoneyBtn_Click(object sender, EventArgs e)
@@ -294,13 +296,15 @@ namespace IxbeTec
             {
                 try
                 {
-                    new FrmUpdate2(f.Member, BLLMemberGrade.BLLMemberMgName(f.Member.CmgId1)).ShowDialog();
+                    using (FrmUpdate2 u = new FrmUpdate2(f.Member, BLLMemberGrade.BLLMemberMgName(f.Member.CmgId1)))
+                        u.ShowDialog();
                 }
                 catch (Exception ex)
                 {
                     MessageBoxNew.Show("查询会员等级失败!" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            f.Dispose();
         }
 
         private void memberManagerBtn_Click(object sender, EventArgs e)
@@ -308,6 +312,7 @@ namespace IxbeTec
             FrmAddMembers f = new FrmAddMembers();
             f.EveNewMembers += () => MessageBoxNew.Show("添加会员成功!", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void btnStoptel_Click(object sender, EventArgs e)
@@ -393,7 +398,8 @@ namespace IxbeTec
 
         private void 系统设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmSettings().ShowDialog();
+            using (FrmSettings f = new FrmSettings())
+                f.ShowDialog();
         }
 
         private void 检查更新ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -428,26 +434,31 @@ namespace IxbeTec
             f.AutoSize = true;
             f.Controls.Add(new MembersBills());
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void 会员预冲卡ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmMemberCard("预冲").ShowDialog();
+            using (FrmMemberCard f = new FrmMemberCard("预冲"))
+                f.ShowDialog();
         }
 
         private void 预冲卡转正ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmPreCardUp().ShowDialog();
+            using (FrmPreCardUp f = new FrmPreCardUp())
+                f.ShowDialog();
         }
 
         private void 会员转账ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new FrmMemberCard("转账").ShowDialog();
+            using (FrmMemberCard f = new FrmMemberCard("转账"))
+                f.ShowDialog();
         }
 
         private void MenuAccount_Click(object sender, EventArgs e)
         {
-            new FrmAccountDay(uName, uid.ToString()).ShowDialog();
+            using (FrmAccountDay f = new FrmAccountDay(uName, uid.ToString()))
+                f.ShowDialog();
         }
 
         private void 餐台管理ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -464,27 +475,32 @@ namespace IxbeTec
 
         private void 日结信息查询ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new SaleSummary().ShowDialog();
+            using (SaleSummary f = new SaleSummary())
+                f.ShowDialog();
         }
 
         private void 导出数据ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new SaleSummary { Text = "导出数据" }.ShowDialog();
+            using (SaleSummary f = new SaleSummary { Text = "导出数据" })
+                f.ShowDialog();
         }
 
         private void ProductTypeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new UProductType().ShowDialog();
+            using (UProductType f = new UProductType())
+                f.ShowDialog();
         }
 
         private void ProductToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new UProduct().ShowDialog();
+            using (UProduct f = new UProduct())
+                f.ShowDialog();
         }
 
         private void 打印机配置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new Print.Form1().ShowDialog();
+            using (Print.Form1 f = new Print.Form1())
+                f.ShowDialog();
         }
 
         #endregion

@@ -13,12 +13,14 @@ namespace IxbeTec
         {
             FrmBom bom = new FrmBom();
             bom.ShowDialog();
+            bom.Dispose();
         }
 
         private void DepotToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Depot depot = new Depot(uid);
             depot.ShowDialog();
+            depot.Dispose();
         }
         private void 入库ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -541,7 +543,8 @@ namespace IxbeTec
                     // Stock is reduced before printing, so a printer failure does not undo the
                     // deduction; the error message only mentions the printer.
                     productstockup(openbill.CobId1);//扣库存
-                    new BaoBiaoQT0223(payMode, uName, openbill.CobId1, receivedText, changeText, openbill.TName, "", openbill.CopTableRemark1, cardBalance, membercardnumber, true, Convert.ToDecimal(txtptPay.Text), Convert.ToDecimal(lblSaveMoney.Text)) { Bill = Bills }.ShowDialog();
+                    using (BaoBiaoQT0223 f = new BaoBiaoQT0223(payMode, uName, openbill.CobId1, receivedText, changeText, openbill.TName, "", openbill.CopTableRemark1, cardBalance, membercardnumber, true, Convert.ToDecimal(txtptPay.Text), Convert.ToDecimal(lblSaveMoney.Text)) { Bill = Bills })
+                        f.ShowDialog();
                 }
                 catch
                 {

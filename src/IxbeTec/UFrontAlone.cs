@@ -366,6 +366,7 @@ namespace IxbeTec
                 // The dialog is modal. t_GetTaste sets Cai while it is open, so Cai is read only
                 // after ShowDialog returns.
                 taste.ShowDialog();
+                taste.Dispose();
                 // When Cai is empty, no taste was chosen and nothing is added to the order.
                 if (Cai != "")
                 {

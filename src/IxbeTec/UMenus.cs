@@ -896,6 +896,7 @@ namespace IxbeTec
                 uk.EveMenusQuery += new Del(MenusQuery);
                 uk.EveMenusQuery += new Del(GetMoney);
                 uk.ShowDialog();
+                uk.Dispose();
             } catch (Exception) {
                 MessageBox.Show("采购进货失败！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -908,6 +909,7 @@ namespace IxbeTec
         {
             UStockQuery use = new UStockQuery();
             use.ShowDialog();
+            use.Dispose();
         }
 
         /// <summary>
@@ -917,6 +919,7 @@ namespace IxbeTec
         {
             UStockDH usd = new UStockDH();
             usd.ShowDialog();
+            usd.Dispose();
         }
 
         /// <summary>
@@ -926,6 +929,7 @@ namespace IxbeTec
         {
             Gys gy = new Gys();
             gy.ShowDialog();
+            gy.Dispose();
         }
 
         /// <summary>

@@ -118,6 +118,7 @@ namespace IxbeTec
             UFOpenBill open = new UFOpenBill();
             open.EveUpdateRoomsImage += UpdateRoomsImage;
             open.ShowDialog();
+            open.Dispose();
         }
 
         //点菜/加菜
@@ -129,6 +130,7 @@ namespace IxbeTec
             UFBillConsume bc = new UFBillConsume();
             bc.EveNewBillListAndMoney += RoomsQuery;
             bc.ShowDialog();
+            bc.Dispose();
         }
 
         //结账
@@ -150,6 +152,7 @@ namespace IxbeTec
             pay.EveUpdateRoomsImage += UpdateRoomsImage;
             pay.GoEveClearInfo += RoomsQuery;
             pay.ShowDialog();
+            pay.Dispose();
         }
 
         //状态
@@ -161,6 +164,7 @@ namespace IxbeTec
             UFZhuState zs = new UFZhuState();
             zs.EveUpdateRoomsImage += UpdateRoomsImage;
             zs.ShowDialog();
+            zs.Dispose();
         }
 
         private void btnExit_Click(object sender, EventArgs e)

@@ -234,6 +234,7 @@ namespace IxbeTec
                 EveAddFrontBills();
                 BaoBiaoQT0205 reportQT0205 = new BaoBiaoQT0205(lblQTId.Text, txtClientPay.Text, lblBackMoney.Text);
                 reportQT0205.ShowDialog();
+                reportQT0205.Dispose();
                 Close();
             }
             catch (Exception ex)
@@ -362,6 +363,7 @@ namespace IxbeTec
             u.button_point.Enabled = false;
             u.ShowDialog();
             txtClientPay.Text = u.Str;
+            u.Dispose();
 
         }
     }

@@ -127,6 +127,7 @@ namespace Print
             else
                 pv.SetParam(60, Application.StartupPath + "\\templates\\payment_kc_58.tpl");
             pv.ShowDialog();
+            pv.Dispose();
         }
 
         private void button3_Click(object sender, EventArgs e)
@@ -137,6 +138,7 @@ namespace Print
             else
                 pv.SetParam(60, Application.StartupPath + "\\templates\\send_order_58.tpl");
             pv.ShowDialog();
+            pv.Dispose();
         }
 
         private void button4_Click(object sender, EventArgs e)
@@ -144,6 +146,7 @@ namespace Print
             TemplatePreview pv = new TemplatePreview();
             pv.SetParam(60, Application.StartupPath + "\\templates\\send_order_40.tpl");
             pv.ShowDialog();
+            pv.Dispose();
         }
     }
 }
